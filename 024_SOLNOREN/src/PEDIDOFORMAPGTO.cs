@@ -1,0 +1,65 @@
+namespace SOLNOREN
+{
+    /// <summary>
+    /// Row holder linking an order to one payment method, condition and amount.
+    /// </summary>
+    public class PEDIDOFORMAPGTO
+    {
+        private int _IDPEDIDOFORMAPGTO = 0;
+        private int _CODPEDIDO = 0;
+        private int _CODFORMA = 0;
+        private int _CODCOND = 0;
+        private decimal _VLRFORMAPGTO = 0;
+        /// <summary>
+        /// Declared decimal although the other codes are int; callers must convert when comparing
+        /// it with an integer code.
+        /// </summary>
+        private decimal _CODADMINISTRADORA = 0;
+        public int IDPEDIDOFORMAPGTO
+        {
+            get { return _IDPEDIDOFORMAPGTO; }
+            set { _IDPEDIDOFORMAPGTO = value; }
+        }
+
+        public int CODPEDIDO
+        {
+            get { return _CODPEDIDO; }
+            set { _CODPEDIDO = value; }
+        }
+
+        public int CODFORMA
+        {
+            get { return _CODFORMA; }
+            set { _CODFORMA = value; }
+        }
+
+        public int CODCOND
+        {
+            get { return _CODCOND; }
+            set { _CODCOND = value; }
+        }
+
+        public decimal VLRFORMAPGTO
+        {
+            get { return _VLRFORMAPGTO; }
+            set { _VLRFORMAPGTO = value; }
+        }
+
+        public decimal CODADMINISTRADORA
+        {
+            get { return _CODADMINISTRADORA; }
+            set { _CODADMINISTRADORA = value; }
+        }
+        /// <summary>
+        /// Copies all six fields from tb; tb must not be null.
+        /// </summary>
+        public void Assign(PEDIDOFORMAPGTO tb) {
+		this.IDPEDIDOFORMAPGTO = tb.IDPEDIDOFORMAPGTO;
+		this.CODPEDIDO = tb.CODPEDIDO;
+		this.CODFORMA = tb.CODFORMA;
+		this.CODCOND = tb.CODCOND;
+		this.VLRFORMAPGTO = tb.VLRFORMAPGTO;
+		this.CODADMINISTRADORA = tb.CODADMINISTRADORA;
+        }
+    }
+}

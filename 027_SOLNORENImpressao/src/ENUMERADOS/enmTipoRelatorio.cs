@@ -1,0 +1,11 @@
+namespace SOLNOREN.Impressao.ENUMERADOS
+{
+    /// <summary>
+    /// Report kinds this module can select between; members are used by name as they stand.
+    /// </summary>
+    public enum enmTipoRelatorio 
+    { 
+        IXVENEX, 
+        AWR 
+    };
+}
