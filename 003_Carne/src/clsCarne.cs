@@ -3,10 +3,10 @@ using System.IO;
 using System.Data;
 using System.Collections.Generic;
 using IT_OBJNF;
-using Kcms.Forms;
-using Kcms.Database;
-using Kcms.Class;
-using Kcms.Dialog;
+using Draberix.Forms;
+using Draberix.Database;
+using Draberix.Class;
+using Draberix.Dialog;
 
 namespace Carne
 {
@@ -16,9 +16,9 @@ namespace Carne
     /// </summary>
     public class clsCarne
     {
-        private Kcms.Database.DatabaseConnection db = null;
+        private Draberix.Database.DatabaseConnection db = null;
         private IT_OBJNF.IT_OBJNF Imp = null;
-        private Kcms.Forms.Progress progresso = null;
+        private Draberix.Forms.Progress progresso = null;
 
         /// <summary>
         /// Number of lines the printer advances after the last installment, passed to Avanca in
@@ -28,7 +28,7 @@ namespace Carne
         private Int32 codFormaDinheiro = 0;
         private Decimal percJuros = 0;
         
-        public clsCarne(Kcms.Database.DatabaseConnection aDatabase, IT_OBJNF.IT_OBJNF aImp, Int32 DualQtdeAvanco, Int32 CodFormaDinheiro, Decimal PercJurosFinanceiro)
+        public clsCarne(Draberix.Database.DatabaseConnection aDatabase, IT_OBJNF.IT_OBJNF aImp, Int32 DualQtdeAvanco, Int32 CodFormaDinheiro, Decimal PercJurosFinanceiro)
         {
             db = aDatabase;
             Imp = aImp;
@@ -39,7 +39,7 @@ namespace Carne
 
         private void CriaProgresso(Int32 _Maximo)
         {
-            progresso = new Kcms.Forms.Progress(_Maximo);
+            progresso = new Draberix.Forms.Progress(_Maximo);
             progresso.Show();
         }
 

@@ -1,5 +1,5 @@
 using System.Windows.Forms;
-using Kcms.Dialog;
+using Draberix.Dialog;
 
 namespace SOLNOREN
 {

@@ -2,17 +2,17 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using Kcms.Database;
-using Kcms.Sql_Assistant;
-using Kcms.Log_Events;
-using Kcms.Solus.Param;
-using Kcms.Solus.MovEstoque;
-using Kcms.Class;
-using Kcms.Params;
+using Draberix.Database;
+using Draberix.Sql_Assistant;
+using Draberix.Log_Events;
+using Draberix.Solus.Param;
+using Draberix.Solus.MovEstoque;
+using Draberix.Class;
+using Draberix.Params;
 
 using SOLNOREN.VDA;
 using IT_OBJNF;
-using Kcms.Forms;
+using Draberix.Forms;
 
 namespace SOLNOREN
 {
@@ -29,20 +29,20 @@ namespace SOLNOREN
         public static Param Config;
 
 
-        public static Kcms.Notify.Notify formNotificar;
+        public static Draberix.Notify.Notify formNotificar;
 
-        public static Kcms.Database.DatabaseConnection db = null;
-        public static Kcms.Database.dbUtils dbu = null;
-        public static Kcms.Solus.bsLoginSolus.Login SlsLgn;
+        public static Draberix.Database.DatabaseConnection db = null;
+        public static Draberix.Database.dbUtils dbu = null;
+        public static Draberix.Solus.bsLoginSolus.Login SlsLgn;
         /// <summary>
         /// Created when the type initializes, before any connection, so logging is available even
         /// if Conectar fails.
         /// </summary>
-        public static Kcms.Log_Events.LogEvents le = new LogEvents(new AssemblyInfo().Version);
-        public static Kcms.Solus.Param.Parametros par = null;
-        public static Kcms.Solus.MovEstoque.AlterarEstoque ae = null;
+        public static Draberix.Log_Events.LogEvents le = new LogEvents(new AssemblyInfo().Version);
+        public static Draberix.Solus.Param.Parametros par = null;
+        public static Draberix.Solus.MovEstoque.AlterarEstoque ae = null;
         public static int IdTelas = 0;
-        public static Kcms.Sql_Assistant.SqlAssistant sqlAst = null;
+        public static Draberix.Sql_Assistant.SqlAssistant sqlAst = null;
         public static bool modelo = false;
         /// <summary>
         /// Read from Config.xml by Carrega_Config_XML, which must run before Conectar because
@@ -54,7 +54,7 @@ namespace SOLNOREN
         /// <summary>
         /// Estrutura que armazena a tabela de preço do pedido atual
         /// </summary>
-        public static Kcms.Solus.Structs.stcTabPreco TabelaDePreco = new Kcms.Solus.Structs.stcTabPreco();
+        public static Draberix.Solus.Structs.stcTabPreco TabelaDePreco = new Draberix.Solus.Structs.stcTabPreco();
 
         #endregion
 
@@ -76,9 +76,9 @@ namespace SOLNOREN
         #endregion
 
         //BINA
-        public static Kcms.Bina.IT_OBJBINA objBina = null;
-        public static Kcms.Bina.IT_OBJBINA.DLLBINA objDllBina = null;
-        public static Kcms.Solus.bsLoginSolus.Login loginUser = null;
+        public static Draberix.Bina.IT_OBJBINA objBina = null;
+        public static Draberix.Bina.IT_OBJBINA.DLLBINA objDllBina = null;
+        public static Draberix.Solus.bsLoginSolus.Login loginUser = null;
         public static bool importPedidoComanda = false;
         public static bool solicitaEntregadorAlteraVinculoEntregadorZona;
         public static int codEmpresa = 0;
@@ -96,11 +96,11 @@ namespace SOLNOREN
             {
                 if (objBina == null)
                 {
-                    objBina = new Kcms.Bina.IT_OBJBINA();
+                    objBina = new Draberix.Bina.IT_OBJBINA();
 
                     if (objBina != null)
                     {
-                        objDllBina = new Kcms.Bina.IT_OBJBINA.DLLBINA();
+                        objDllBina = new Draberix.Bina.IT_OBJBINA.DLLBINA();
                     }
                 }
             }
@@ -159,9 +159,9 @@ namespace SOLNOREN
 
                 // Needs par, so AbrirParametros must run first. The stock type comes from the
                 // sales parameters.
-                ae = new Kcms.Solus.MovEstoque.AlterarEstoque(db, dbu, par.Vendas.IdCdTipoEstoque, 0, String.Empty, true);
+                ae = new Draberix.Solus.MovEstoque.AlterarEstoque(db, dbu, par.Vendas.IdCdTipoEstoque, 0, String.Empty, true);
 
-                loginUser = new Kcms.Solus.bsLoginSolus.Login(db, dbu);
+                loginUser = new Draberix.Solus.bsLoginSolus.Login(db, dbu);
                 // Read before bsPedidoComanda is built. It is the screen id that every stock
                 // movement passes to ae.Start.
                 IdTelas = RetornaIdTelas();
@@ -196,8 +196,8 @@ namespace SOLNOREN
                         // rounded to DigitsQtde. For example, a component QTDE of 2.5 with aQtde 3
                         // gives 7.5.
                         decimal Qtde = ConvertValue.ToDecimal("QTDE", contComp, ds2) * aQtde;
-                        ae.CodigoUsuario = Kcms.Solus.Usr.Codigo;
-                        ae.LoginUsuario = Kcms.Solus.Usr.LoginUsuario;
+                        ae.CodigoUsuario = Draberix.Solus.Usr.Codigo;
+                        ae.LoginUsuario = Draberix.Solus.Usr.LoginUsuario;
                         ae.Start(ConvertValue.ToString("CODBARRA_PROD", contComp, ds2), Math.Round(Qtde, par.Geral.DigitsQtde), aObs, aTipoMovimentacao, IdTelas);
                     }
                 }
@@ -210,8 +210,8 @@ namespace SOLNOREN
             }
             else
             {
-                ae.CodigoUsuario = Kcms.Solus.Usr.Codigo;
-                ae.LoginUsuario = Kcms.Solus.Usr.LoginUsuario;
+                ae.CodigoUsuario = Draberix.Solus.Usr.Codigo;
+                ae.LoginUsuario = Draberix.Solus.Usr.LoginUsuario;
                 // A product that is not found also falls through to here and is moved by its own
                 // code.
                 ae.Start(aCodBarra, aQtde, aObs, aTipoMovimentacao, IdTelas);
@@ -230,10 +230,10 @@ namespace SOLNOREN
         }
 
         //Abre os parâmetros de sistema.
-        private static Kcms.Solus.Param.Parametros AbrirParametros()
+        private static Draberix.Solus.Param.Parametros AbrirParametros()
         {
-            Kcms.Solus.Sls.Inicialize(db);
-            Kcms.Solus.Param.Parametros bsFuncParams = new Kcms.Solus.Param.Parametros(db);
+            Draberix.Solus.Sls.Inicialize(db);
+            Draberix.Solus.Param.Parametros bsFuncParams = new Draberix.Solus.Param.Parametros(db);
             // Vendas.Open is called twice. The second call adds nothing the first does not already
             // do.
             bsFuncParams.Vendas.Open();

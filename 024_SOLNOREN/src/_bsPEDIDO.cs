@@ -2,19 +2,19 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Kcms.Class;
-using Kcms.Database;
-using Kcms.Solus;
-using Kcms.Solus.Financeiro;
-using Kcms.Solus.Financeiro.FinanceiroBL;
-using Kcms.Solus.Financeiro.ML;
-using Kcms.Solus.Param;
-using Kcms.Solus.Structs;
-using Kcms.Sql_Assistant;
-using Kcms.Forms;
-using Kcms.Controls;
-using Kcms.Params;
-using Kcms.Solus.Data;
+using Draberix.Class;
+using Draberix.Database;
+using Draberix.Solus;
+using Draberix.Solus.Financeiro;
+using Draberix.Solus.Financeiro.FinanceiroBL;
+using Draberix.Solus.Financeiro.ML;
+using Draberix.Solus.Param;
+using Draberix.Solus.Structs;
+using Draberix.Sql_Assistant;
+using Draberix.Forms;
+using Draberix.Controls;
+using Draberix.Params;
+using Draberix.Solus.Data;
 
 
 namespace SOLNOREN
@@ -630,16 +630,16 @@ namespace SOLNOREN
         {
             try
             {
-                if (Kcms.Solus.Financeiro.ML.Lancamento.FormaPagamento == null)
+                if (Draberix.Solus.Financeiro.ML.Lancamento.FormaPagamento == null)
                 {
                     return;
                 }
                 TotalDescontoDevolucao = 0;
-                for (int i = 0; i < Kcms.Solus.Financeiro.ML.Lancamento.FormaPagamento.Count; i++)
+                for (int i = 0; i < Draberix.Solus.Financeiro.ML.Lancamento.FormaPagamento.Count; i++)
                 {
-                    if (Kcms.Solus.Financeiro.ML.Lancamento.FormaPagamento[i].IsDevolucao)
+                    if (Draberix.Solus.Financeiro.ML.Lancamento.FormaPagamento[i].IsDevolucao)
                     {
-                        TotalDescontoDevolucao += Kcms.Solus.Financeiro.ML.Lancamento.FormaPagamento[i].VlrBruto;
+                        TotalDescontoDevolucao += Draberix.Solus.Financeiro.ML.Lancamento.FormaPagamento[i].VlrBruto;
                     }
                 }
             }

@@ -1,16 +1,16 @@
 using System;
 using System.Windows.Forms;
-using Kcms.Models;
-using Kcms.Dialog;
+using Draberix.Models;
+using Draberix.Dialog;
 using System.Collections.Generic;
 using LayoutImpressao;
 using IT_OBJNF;
-using Kcms.Params;
-using Kcms.Class;
+using Draberix.Params;
+using Draberix.Class;
 using System.Linq;
 using System.Data;
 using System.IO;
-using Kcms.Report;
+using Draberix.Report;
 
 namespace SOLNOREN
 {
@@ -26,7 +26,7 @@ namespace SOLNOREN
         private List<ItemCombo> LstTipoEntrega = new List<ItemCombo>();
         private List<ItemCombo> LstFiltroImpressao = new List<ItemCombo>();
 
-        private Kcms.Solus.Data.enmTipoDoPedido tipoImpressao { get; set; }
+        private Draberix.Solus.Data.enmTipoDoPedido tipoImpressao { get; set; }
 
 
         public frmImpressaoDtEntrega(int idOrigem)
@@ -35,7 +35,7 @@ namespace SOLNOREN
 
             this.idOrigem = idOrigem;
 
-            this.tipoImpressao = Kcms.Solus.Data.enmTipoDoPedido.Venda;
+            this.tipoImpressao = Draberix.Solus.Data.enmTipoDoPedido.Venda;
         }
 
         /// <summary>
@@ -483,7 +483,7 @@ namespace SOLNOREN
             int txFiltroImpressao = this.LstFiltroImpressao.Where(l => l.Descricao == cbFiltroImpressao.Text).FirstOrDefault().Cod.ToInt();
             string filtroFiltroImpressao = null;
 
-            string dataEntrega = Global.db.getDbDateValue(Kcms.Database.enmTypeDateField.Date, dtEntrega.Value);
+            string dataEntrega = Global.db.getDbDateValue(Draberix.Database.enmTypeDateField.Date, dtEntrega.Value);
             string whereTrustItem = null;
 
             // PRODUÇÃO OU PEDIDO
@@ -503,7 +503,7 @@ namespace SOLNOREN
                         + " LEFT OUTER JOIN CDENTREGADORES E"
                         + " ON (P.IDENTREGADOR = E.IDENTREGADOR)";
 
-                if (Global.par.Geral.TipoImpRemota == Kcms.Solus.Param.enmTipoImpRemota.Produto)
+                if (Global.par.Geral.TipoImpRemota == Draberix.Solus.Param.enmTipoImpRemota.Produto)
                 {
                     // IMPRESSO POR PRODUTO
                     if (cbFiltroImpressao.SelectedIndex > 0)
@@ -533,7 +533,7 @@ namespace SOLNOREN
 
                         + " WHERE P.DTENTREGA = " + Global.dbu.QuotedStr(dataEntrega) + filtroTipoEntrega + filtroStatusPedido + (filtroFiltroImpressao == null ? null : filtroFiltroImpressao.Replace("PROD.", "PROD1.")) + ")";
                 }
-                else if (Global.par.Geral.TipoImpRemota == Kcms.Solus.Param.enmTipoImpRemota.Origem)
+                else if (Global.par.Geral.TipoImpRemota == Draberix.Solus.Param.enmTipoImpRemota.Origem)
                 {
                     // IMPRESSO POR ORIGEM
                     if (cbFiltroImpressao.SelectedIndex > 0)
@@ -628,12 +628,12 @@ namespace SOLNOREN
                 string sql4 = " GROUP BY I.CODGENERO, G.DESCRICAO, I.CODPROD, I.DESCRICAO, I.UNIDADE "
                               + "ORDER BY G.DESCRICAO,I.CODGENERO, I.DESCRICAO";
 
-                if (Global.par.Geral.TipoImpRemota == Kcms.Solus.Param.enmTipoImpRemota.Produto)
+                if (Global.par.Geral.TipoImpRemota == Draberix.Solus.Param.enmTipoImpRemota.Produto)
                 {
                     if (cbFiltroImpressao.SelectedIndex > 0) filtroFiltroImpressao = " AND PROD.CODIMP_REMOTA = " + txFiltroImpressao + " ";
                     whereTrustItem = " WHERE P.DTENTREGA = " + Global.dbu.QuotedStr(dataEntrega) + filtroTipoEntrega + filtroStatusPedido + filtroFiltroImpressao;
                 }
-                else if (Global.par.Geral.TipoImpRemota == Kcms.Solus.Param.enmTipoImpRemota.Origem)
+                else if (Global.par.Geral.TipoImpRemota == Draberix.Solus.Param.enmTipoImpRemota.Origem)
                 {
                     // IMPRESSO POR ORIGEM
                     if (cbFiltroImpressao.SelectedIndex > 0)

@@ -32,28 +32,28 @@ namespace SOLNOREN
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmItens));
 			this.lblPegarPeso = new System.Windows.Forms.Label();
 			this.label22 = new System.Windows.Forms.Label();
-			this.txtObs = new Kcms.Controls.kcmTextBox(this.components);
-			this.txtValorDesconto = new Kcms.Controls.kcmTextBox(this.components);
-			this.txtPercDesconto = new Kcms.Controls.kcmTextBox(this.components);
+			this.txtObs = new Draberix.Controls.kcmTextBox(this.components);
+			this.txtValorDesconto = new Draberix.Controls.kcmTextBox(this.components);
+			this.txtPercDesconto = new Draberix.Controls.kcmTextBox(this.components);
 			this.label20 = new System.Windows.Forms.Label();
-			this.txtValorAcrescimo = new Kcms.Controls.kcmTextBox(this.components);
+			this.txtValorAcrescimo = new Draberix.Controls.kcmTextBox(this.components);
 			this.label24 = new System.Windows.Forms.Label();
 			this.lblTotalItem = new System.Windows.Forms.Label();
 			this.label25 = new System.Windows.Forms.Label();
 			this.label21 = new System.Windows.Forms.Label();
-			this.txtPercAcrescimo = new Kcms.Controls.kcmTextBox(this.components);
+			this.txtPercAcrescimo = new Draberix.Controls.kcmTextBox(this.components);
 			this.label23 = new System.Windows.Forms.Label();
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
 			this.groupBox6 = new System.Windows.Forms.GroupBox();
 			this.lblSubTotal = new System.Windows.Forms.Label();
-			this.txtPrecoVenda = new Kcms.Controls.kcmTextBox(this.components);
+			this.txtPrecoVenda = new Draberix.Controls.kcmTextBox(this.components);
 			this.label19 = new System.Windows.Forms.Label();
 			this.lblPrecoVenda = new System.Windows.Forms.Label();
-			this.txtQuantidade = new Kcms.Controls.kcmTextBox(this.components);
+			this.txtQuantidade = new Draberix.Controls.kcmTextBox(this.components);
 			this.label17 = new System.Windows.Forms.Label();
 			this.lblNomeVendedor = new System.Windows.Forms.Label();
 			this.label15 = new System.Windows.Forms.Label();
-			this.txtCodVendedor = new Kcms.Controls.kcmTextBox(this.components);
+			this.txtCodVendedor = new Draberix.Controls.kcmTextBox(this.components);
 			this.label6 = new System.Windows.Forms.Label();
 			this.lblSubGrupo = new System.Windows.Forms.Label();
 			this.lblGrupo = new System.Windows.Forms.Label();
@@ -73,14 +73,14 @@ namespace SOLNOREN
 			this.label12 = new System.Windows.Forms.Label();
 			this.lblContagem = new System.Windows.Forms.Label();
 			this.lblReceita = new System.Windows.Forms.Label();
-			this.txtReceita = new Kcms.Controls.kcmTextBox(this.components);
+			this.txtReceita = new Draberix.Controls.kcmTextBox(this.components);
 			this.lblNumSerie = new System.Windows.Forms.Label();
-			this.txtNumSerie = new Kcms.Controls.kcmTextBox(this.components);
+			this.txtNumSerie = new Draberix.Controls.kcmTextBox(this.components);
 			this.lblExigeReceita = new System.Windows.Forms.Label();
 			this.lblExigeNrSerie = new System.Windows.Forms.Label();
 			this.lblDescricaoTabPreco = new System.Windows.Forms.Label();
 			this.lblIdTabPreco = new System.Windows.Forms.Label();
-			this.txtCodTablePreco = new Kcms.Controls.kcmTextBox(this.components);
+			this.txtCodTablePreco = new Draberix.Controls.kcmTextBox(this.components);
 			this.lblPromocao = new System.Windows.Forms.Label();
 			this.btnTabPreco = new System.Windows.Forms.Button();
 			this.btnPegarPeso = new System.Windows.Forms.Button();
@@ -212,7 +212,7 @@ namespace SOLNOREN
             0,
             0,
             131072});
-			this.txtValorDesconto.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Decimal;
+			this.txtValorDesconto.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
 			this.txtValorDesconto.DestacaValorNegativo = false;
 			this.txtValorDesconto.ForeColor = System.Drawing.Color.Black;
 			this.txtValorDesconto.Location = new System.Drawing.Point(66, 45);
@@ -233,7 +233,7 @@ namespace SOLNOREN
             0,
             0,
             131072});
-			this.txtPercDesconto.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Decimal;
+			this.txtPercDesconto.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
 			this.txtPercDesconto.DestacaValorNegativo = false;
 			this.txtPercDesconto.ForeColor = System.Drawing.Color.Black;
 			this.txtPercDesconto.Location = new System.Drawing.Point(66, 19);
@@ -263,7 +263,7 @@ namespace SOLNOREN
             0,
             0,
             131072});
-			this.txtValorAcrescimo.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Decimal;
+			this.txtValorAcrescimo.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
 			this.txtValorAcrescimo.DestacaValorNegativo = false;
 			this.txtValorAcrescimo.ForeColor = System.Drawing.Color.Black;
 			this.txtValorAcrescimo.Location = new System.Drawing.Point(67, 45);
@@ -324,7 +324,7 @@ namespace SOLNOREN
             0,
             0,
             131072});
-			this.txtPercAcrescimo.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Decimal;
+			this.txtPercAcrescimo.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
 			this.txtPercAcrescimo.DestacaValorNegativo = false;
 			this.txtPercAcrescimo.ForeColor = System.Drawing.Color.Black;
 			this.txtPercAcrescimo.Location = new System.Drawing.Point(67, 19);
@@ -392,7 +392,7 @@ namespace SOLNOREN
             0,
             0,
             131072});
-			this.txtPrecoVenda.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Decimal;
+			this.txtPrecoVenda.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
 			this.txtPrecoVenda.DestacaValorNegativo = false;
 			this.txtPrecoVenda.ForeColor = System.Drawing.Color.Black;
 			this.txtPrecoVenda.Location = new System.Drawing.Point(347, 75);
@@ -434,7 +434,7 @@ namespace SOLNOREN
             0,
             0,
             196608});
-			this.txtQuantidade.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Decimal;
+			this.txtQuantidade.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
 			this.txtQuantidade.DestacaValorNegativo = false;
 			this.txtQuantidade.ForeColor = System.Drawing.Color.Black;
 			this.txtQuantidade.Location = new System.Drawing.Point(85, 75);
@@ -797,7 +797,7 @@ namespace SOLNOREN
             0});
 			this.txtCodTablePreco.AutoFormat = false;
 			this.txtCodTablePreco.AutoSelectNextControl = false;
-			this.txtCodTablePreco.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.NaoPermiteSinalDecimal;
+			this.txtCodTablePreco.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.NaoPermiteSinalDecimal;
 			this.txtCodTablePreco.DestacaValorNegativo = false;
 			this.txtCodTablePreco.Location = new System.Drawing.Point(106, 38);
 			this.txtCodTablePreco.MaxLength = 5;
@@ -938,9 +938,9 @@ namespace SOLNOREN
 		protected System.Windows.Forms.Label label25;
 		private System.Windows.Forms.GroupBox groupBox3;
 		private System.Windows.Forms.Label label20;
-		private Kcms.Controls.kcmTextBox txtValorAcrescimo;
+		private Draberix.Controls.kcmTextBox txtValorAcrescimo;
 		private System.Windows.Forms.Label label21;
-		private Kcms.Controls.kcmTextBox txtPercAcrescimo;
+		private Draberix.Controls.kcmTextBox txtPercAcrescimo;
 		private System.Windows.Forms.GroupBox groupBox6;
 		private System.Windows.Forms.Label label22;
 		private System.Windows.Forms.Label label23;
@@ -952,7 +952,7 @@ namespace SOLNOREN
 		private System.Windows.Forms.Label lblNomeVendedor;
 		private System.Windows.Forms.Button btnPesqVendedor;
 		private System.Windows.Forms.Label label15;
-		private Kcms.Controls.kcmTextBox txtCodVendedor;
+		private Draberix.Controls.kcmTextBox txtCodVendedor;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Label label4;
 		private System.Windows.Forms.Label lblSubGrupo;
@@ -970,21 +970,21 @@ namespace SOLNOREN
 		private System.Windows.Forms.Label label12;
 		private System.Windows.Forms.Label lblEstoque;
 		private System.Windows.Forms.Label lblContagem;
-		private Kcms.Controls.kcmTextBox txtNumSerie;
+		private Draberix.Controls.kcmTextBox txtNumSerie;
 		private System.Windows.Forms.Label lblNumSerie;
-		private Kcms.Controls.kcmTextBox txtReceita;
+		private Draberix.Controls.kcmTextBox txtReceita;
 		private System.Windows.Forms.Label lblReceita;
 		private System.Windows.Forms.Label lblExigeNrSerie;
 		private System.Windows.Forms.Label lblExigeReceita;
 		private System.Windows.Forms.Label lblDescricaoTabPreco;
 		private System.Windows.Forms.Button btnTabPreco;
 		private System.Windows.Forms.Label lblIdTabPreco;
-		private Kcms.Controls.kcmTextBox txtCodTablePreco;
-		public Kcms.Controls.kcmTextBox txtQuantidade;
-		public Kcms.Controls.kcmTextBox txtValorDesconto;
-		public Kcms.Controls.kcmTextBox txtPercDesconto;
-		public Kcms.Controls.kcmTextBox txtPrecoVenda;
-		public Kcms.Controls.kcmTextBox txtObs;
+		private Draberix.Controls.kcmTextBox txtCodTablePreco;
+		public Draberix.Controls.kcmTextBox txtQuantidade;
+		public Draberix.Controls.kcmTextBox txtValorDesconto;
+		public Draberix.Controls.kcmTextBox txtPercDesconto;
+		public Draberix.Controls.kcmTextBox txtPrecoVenda;
+		public Draberix.Controls.kcmTextBox txtObs;
 		private System.Windows.Forms.Label lblPromocao;
 		private System.Windows.Forms.Label lblDescPrMargem;
 		private System.Windows.Forms.Label lblPrMargem;

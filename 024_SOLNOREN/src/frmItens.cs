@@ -5,12 +5,12 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 
-using Kcms.Class;
-using Kcms.Forms;
-using Kcms.Dialog;
-using Kcms.Models;
-using Kcms.Controls;
-using Solus = Kcms.Solus;
+using Draberix.Class;
+using Draberix.Forms;
+using Draberix.Dialog;
+using Draberix.Models;
+using Draberix.Controls;
+using Solus = Draberix.Solus;
 
 namespace SOLNOREN
 {

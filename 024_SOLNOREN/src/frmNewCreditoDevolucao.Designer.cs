@@ -19,11 +19,11 @@ namespace SOLNOREN
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmNewCreditoDevolucao));
-            this.cbOrigem = new Kcms.Controls.kcmCombobox(this.components);
-            this.cbCodPdv = new Kcms.Controls.kcmCombobox(this.components);
-            this.txtCod = new Kcms.Controls.kcmTextBox(this.components);
+            this.cbOrigem = new Draberix.Controls.kcmCombobox(this.components);
+            this.cbCodPdv = new Draberix.Controls.kcmCombobox(this.components);
+            this.txtCod = new Draberix.Controls.kcmTextBox(this.components);
             this.btnPesquisarProd = new System.Windows.Forms.Button();
-            this.lstGridProd = new Kcms.Controls.kcmListview();
+            this.lstGridProd = new Draberix.Controls.kcmListview();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.marcarTodosComoDevolvidosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.desmararTodosToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -31,9 +31,9 @@ namespace SOLNOREN
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.txtCodCliente = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodCliente = new Draberix.Controls.kcmTextBox(this.components);
             this.lblRazaoSocial = new System.Windows.Forms.Label();
-            this.txtTotCredito = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtTotCredito = new Draberix.Controls.kcmTextBox(this.components);
             this.label6 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
@@ -123,7 +123,7 @@ namespace SOLNOREN
             0});
             this.txtCod.AutoFormat = false;
             this.txtCod.AutoSelectNextControl = false;
-            this.txtCod.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Integer;
+            this.txtCod.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtCod.DestacaValorNegativo = false;
             this.txtCod.Location = new System.Drawing.Point(269, 33);
             this.txtCod.MaxLength = 10;
@@ -233,7 +233,7 @@ namespace SOLNOREN
             0});
             this.txtCodCliente.AutoFormat = false;
             this.txtCodCliente.AutoSelectNextControl = false;
-            this.txtCodCliente.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Integer;
+            this.txtCodCliente.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtCodCliente.DestacaValorNegativo = false;
             this.txtCodCliente.Location = new System.Drawing.Point(10, 283);
             this.txtCodCliente.MaxLength = 10;
@@ -263,7 +263,7 @@ namespace SOLNOREN
             0,
             0,
             131072});
-            this.txtTotCredito.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Decimal;
+            this.txtTotCredito.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtTotCredito.DestacaValorNegativo = false;
             this.txtTotCredito.Location = new System.Drawing.Point(494, 283);
             this.txtTotCredito.MaxLength = 15;
@@ -389,18 +389,18 @@ namespace SOLNOREN
 
         #endregion
 
-        private Kcms.Controls.kcmTextBox txtCod;
-        private Kcms.Controls.kcmCombobox cbCodPdv;
-        private Kcms.Controls.kcmCombobox cbOrigem;
+        private Draberix.Controls.kcmTextBox txtCod;
+        private Draberix.Controls.kcmCombobox cbCodPdv;
+        private Draberix.Controls.kcmCombobox cbOrigem;
         private System.Windows.Forms.Label lblCod;
-        private Kcms.Controls.kcmListview lstGridProd;
+        private Draberix.Controls.kcmListview lstGridProd;
         private System.Windows.Forms.Button btnPesquisarProd;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label lblRazaoSocial;
-        private Kcms.Controls.kcmTextBox txtCodCliente;
-        private Kcms.Controls.kcmTextBox txtTotCredito;
+        private Draberix.Controls.kcmTextBox txtCodCliente;
+        private Draberix.Controls.kcmTextBox txtTotCredito;
         private System.Windows.Forms.Label label7;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.Label label8;

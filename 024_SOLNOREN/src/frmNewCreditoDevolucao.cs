@@ -3,25 +3,25 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using Kcms.Functions;
+using Draberix.Functions;
 
-using Kcms.Solus;
-using Kcms.Sql_Assistant;
-using Kcms.Class;
-using Kcms.Controls;
-using Kcms.Dialog;
-using Kcms.Report;
-using Kcms.Database;
-using Kcms.Functions.XML;
-using Kcms.Functions.Utils;
-using Kcms.Forms;
+using Draberix.Solus;
+using Draberix.Sql_Assistant;
+using Draberix.Class;
+using Draberix.Controls;
+using Draberix.Dialog;
+using Draberix.Report;
+using Draberix.Database;
+using Draberix.Functions.XML;
+using Draberix.Functions.Utils;
+using Draberix.Forms;
 
 using SOLNOREN;
 using SOLNOREN.Impressao;
 
 namespace SOLNOREN
 {
-    public partial class frmNewCreditoDevolucao : Kcms.Models.mdlBaseEdit
+    public partial class frmNewCreditoDevolucao : Draberix.Models.mdlBaseEdit
     {
         public frmNewCreditoDevolucao(int idOrigem)
         {
@@ -123,7 +123,7 @@ namespace SOLNOREN
         }
 
         enmOrigem StatusOrigem = enmOrigem.PDV;
-        Kcms.Sql_Assistant.enmCrud CrudTipo = Kcms.Sql_Assistant.enmCrud.Insert;
+        Draberix.Sql_Assistant.enmCrud CrudTipo = Draberix.Sql_Assistant.enmCrud.Insert;
 
         bool encontrouVenda = true;
 
@@ -135,7 +135,7 @@ namespace SOLNOREN
         decimal QuantidadeDevolucao = 0;
         int CodNota = 0;
         bool PermiteFracionar = false;
-        Kcms.Solus.Prod _objProd;
+        Draberix.Solus.Prod _objProd;
         int idOrigem;
         decimal TotalCredito = 0;
         bsCreditoCli bs = new bsCreditoCli(Global.db, Global.sqlAst);
@@ -878,7 +878,7 @@ namespace SOLNOREN
                         // Stock is added back only for codes that FNC.verificaSeLancaServico
                         // accepts. Every listed item is entered with its return quantity,
                         // including items whose quantity is zero.
-                        Global.Alterar_Estoque(listaProdutos[i].Codbarra, listaProdutos[i].QtdDevolucao, Kcms.Solus.MovEstoque.TipoMovimentacao.Entrada, aObs);
+                        Global.Alterar_Estoque(listaProdutos[i].Codbarra, listaProdutos[i].QtdDevolucao, Draberix.Solus.MovEstoque.TipoMovimentacao.Entrada, aObs);
                     }
                 }
             }
@@ -1109,7 +1109,7 @@ namespace SOLNOREN
         {
             // A new product object is created for each code before the lookup fills it by
             // reference.
-            _objProd = new Kcms.Solus.Prod();
+            _objProd = new Draberix.Solus.Prod();
             FindProd find = new FindProd(Global.db, Global.dbu, idOrigem, Global.par.Geral.TipoImpRemota);
             find.BuscaProduto(ref _objProd, Codbarra, Global.par.Vendas.IdCdTipoEstoque);
         }

@@ -4,24 +4,24 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Kcms.Class;
-using Kcms.Dialog;
-using Kcms.Forms;
-using Kcms.Functions;
-using Kcms.Help;
-using Kcms.Params;
-using Kcms.Security;
-using Kcms.Serialization;
-using Kcms.Solus;
-using Kcms.Solus.Data;
-using Kcms.Solus.MovEstoque;
-using Kcms.Solus.Param;
+using Draberix.Class;
+using Draberix.Dialog;
+using Draberix.Forms;
+using Draberix.Functions;
+using Draberix.Help;
+using Draberix.Params;
+using Draberix.Security;
+using Draberix.Serialization;
+using Draberix.Solus;
+using Draberix.Solus.Data;
+using Draberix.Solus.MovEstoque;
+using Draberix.Solus.Param;
 using System.Drawing.Drawing2D;
-using Kcms.Models;
+using Draberix.Models;
 
 namespace SOLNOREN
 {
-    public partial class frmPedido : Kcms.Models.mdlBaseEdit
+    public partial class frmPedido : Draberix.Models.mdlBaseEdit
     {
         #region L-Ações
 
@@ -38,7 +38,7 @@ namespace SOLNOREN
                 frmItens frm = new frmItens(idOrigem);
                 frm.TipoDesconto = this.TipoDesconto_Acrescimo;
                 frm.descontoMaximoPermitido = FNC.getDescontoMaximo(this.clienteProdRural,_bsPedido.PedidoItens[idx].Tab.DIFEREICMS);
-                frm.StatusForm = Kcms.Models.enmStatusForm.Edit;
+                frm.StatusForm = Draberix.Models.enmStatusForm.Edit;
                 frm.CodBarra = _bsPedido.PedidoItens[idx].Tab.CODBARRA;
 
                 frm.Item.Tab.OBS = _bsPedido.PedidoItens[idx].Tab.OBS;
@@ -54,7 +54,7 @@ namespace SOLNOREN
                 
                 somarItens();
 
-                frm.txtQuantidade.AutoTypeValue = (PermiteFracionarItem(_bsPedido.PedidoItens[idx].Tab.UNIDADE) ? Kcms.Controls.enmAutoTypeValue.Decimal : Kcms.Controls.enmAutoTypeValue.Integer);
+                frm.txtQuantidade.AutoTypeValue = (PermiteFracionarItem(_bsPedido.PedidoItens[idx].Tab.UNIDADE) ? Draberix.Controls.enmAutoTypeValue.Decimal : Draberix.Controls.enmAutoTypeValue.Integer);
                 frm.VisibleAcres = true;
                 frm.TipoDesconto = enmTipoDesconto.Percentual;
 
@@ -187,7 +187,7 @@ namespace SOLNOREN
                             if (TipoDesconto_Acrescimo == enmTipoDesconto.Undefined)
                                 strRemove += "Remover este item fará com que o desconto e/ou o acréscimo sejam zerados.\n";
                             strRemove += "Tem certeza que deseja remover este item ?";
-                            Remove = Kcms.Dialog.Msg.Question(strRemove);
+                            Remove = Draberix.Dialog.Msg.Question(strRemove);
                         }
 
                         if (Remove)
@@ -242,7 +242,7 @@ namespace SOLNOREN
                     }
                     else
                     {
-                        Kcms.Dialog.Msg.Information("Selecione um item para remover!");
+                        Draberix.Dialog.Msg.Information("Selecione um item para remover!");
                     }
                 }
             }
@@ -260,7 +260,7 @@ namespace SOLNOREN
             {
                 if (lstItensPedido.Items.Count > 0)
                 {
-                    if (Kcms.Dialog.Msg.Question("Tem certeza que deseja remover TODOS os itens do pedido?"))
+                    if (Draberix.Dialog.Msg.Question("Tem certeza que deseja remover TODOS os itens do pedido?"))
                     {
                         ZeraDescontoAcrescimoPedidoItems();
                         for (int i = 0; i < _bsPedido.PedidoItens.Count; i++)
@@ -288,7 +288,7 @@ namespace SOLNOREN
                         setTipoDesconto(this.TipoDesconto_Acrescimo);
                     }
                 }
-                else { Kcms.Dialog.Msg.Information("Selecione um item para remover!"); }
+                else { Draberix.Dialog.Msg.Information("Selecione um item para remover!"); }
             }
             catch (Exception e2) { Global.le.Save("Falha ao Remover todos os itens!\n", e2); }
         }
@@ -321,7 +321,7 @@ namespace SOLNOREN
 
                 if (conteudo == "")
                 { 
-                    Kcms.Solus.frmPesqProduto frm = new Kcms.Solus.frmPesqProduto(new Kcms.Solus.frmPesqProdutoParameters()
+                    Draberix.Solus.frmPesqProduto frm = new Draberix.Solus.frmPesqProduto(new Draberix.Solus.frmPesqProdutoParameters()
                     {
                         TipoEstoque = Global.par.Vendas.IdCdTipoEstoque,
                         MostraPrecoCusto = Global.par.Vendas.Mostra_Custo,
@@ -353,7 +353,7 @@ namespace SOLNOREN
                     }
                     else
                     {
-                        Kcms.Dialog.Msg.Warning("Não existe um produto cadastrado com este código de barras!\nPor favor, refaça a operação!");
+                        Draberix.Dialog.Msg.Warning("Não existe um produto cadastrado com este código de barras!\nPor favor, refaça a operação!");
                         return false;
                     }
                 }
@@ -369,7 +369,7 @@ namespace SOLNOREN
             {
                 // On any failure the user is told, the error is logged and the fields are cleared.
                 // The method returns false and never throws.
-                Kcms.Dialog.Msg.Error("Ocorreu uma falha ao pesquisar o produto!\nUm log de erro será gerado!");
+                Draberix.Dialog.Msg.Error("Ocorreu uma falha ao pesquisar o produto!\nUm log de erro será gerado!");
                 Global.le.Save("Falha ao pesquisar produto!\nSrc: " + e5.Source, e5);
                 txtCodBarra.Clear();
                 txtProduto.Text = "";
@@ -409,7 +409,7 @@ namespace SOLNOREN
                     _objProduto.VlrVenda = FNC.reajustePreco(_objProduto.VlrVenda);
 
             }
-            catch (Exception e2) { Kcms.Dialog.Msg.Error("Ocorreu um erro ao setar o objeto do produto!"); Global.le.Save("Houve uma falha ao setar o objeto do produto!\nSrc:" + e2.Source, e2); }
+            catch (Exception e2) { Draberix.Dialog.Msg.Error("Ocorreu um erro ao setar o objeto do produto!"); Global.le.Save("Houve uma falha ao setar o objeto do produto!\nSrc:" + e2.Source, e2); }
         }
 
         /// <summary>
@@ -436,7 +436,7 @@ namespace SOLNOREN
                 ItensVenda[idxItem].Comissao.Percent = oObjProd.Comissao.Percent;
 
             }
-            catch (Exception e6) { Global.le.Save("Houve uma falha ao setar o Item de Venda!\nSrc: " + e6.Source, e6); Kcms.Dialog.Msg.Error("Houve um erro ao setar o item de venda. Um log de erro foi gerado!"); }
+            catch (Exception e6) { Global.le.Save("Houve uma falha ao setar o Item de Venda!\nSrc: " + e6.Source, e6); Draberix.Dialog.Msg.Error("Houve um erro ao setar o item de venda. Um log de erro foi gerado!"); }
         }
         #endregion
 
@@ -572,7 +572,7 @@ namespace SOLNOREN
             frm.Item.Tab.CODVENDEDOR = dadosItens.CodVendedor;
             frm.ObjProd = dadosItens._objProd;
             frm.Item.Tab.CODBARRA = dadosItens.CodBarra;
-            frm.StatusForm = Kcms.Models.enmStatusForm.Novo;
+            frm.StatusForm = Draberix.Models.enmStatusForm.Novo;
             frm.codVendedor = dadosItens.CodVendedor;
             frm.precoVenda = dadosItens.PrecoVenda;
             frm.percDesconto = dadosItens.PercentualDesconto;
@@ -582,7 +582,7 @@ namespace SOLNOREN
             // TABELA DE PREÇO
             frm.TabPreco = dadosItens.TabPreco;
 
-            frm.txtQuantidade.AutoTypeValue = (PermiteFracionarItem(dadosItens._objProd.Unidade) ? Kcms.Controls.enmAutoTypeValue.Decimal : Kcms.Controls.enmAutoTypeValue.Integer);
+            frm.txtQuantidade.AutoTypeValue = (PermiteFracionarItem(dadosItens._objProd.Unidade) ? Draberix.Controls.enmAutoTypeValue.Decimal : Draberix.Controls.enmAutoTypeValue.Integer);
 
             // A quantity of 0 (none typed) becomes 1.
             frm.QtdeProduto = dadosItens.Quantidade == 0 ? 1 : dadosItens.Quantidade;
@@ -631,7 +631,7 @@ namespace SOLNOREN
             int PedidoItensIndex = _bsPedido.PedidoItens.Count - 1;
 
             // Same per-unit derivation as in AlterarItem; QTDE must not be zero.
-            decimal vlTotalReal = Kcms.Functions.FNC.tratarDigitos((_bsPedido.PedidoItens[PedidoItensIndex].Tab.TOTALITEM + _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRDESC - _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRACRES) / _bsPedido.PedidoItens[PedidoItensIndex].Tab.QTDE, Global.par.Geral.DigitsPrecoVenda);
+            decimal vlTotalReal = Draberix.Functions.FNC.tratarDigitos((_bsPedido.PedidoItens[PedidoItensIndex].Tab.TOTALITEM + _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRDESC - _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRACRES) / _bsPedido.PedidoItens[PedidoItensIndex].Tab.QTDE, Global.par.Geral.DigitsPrecoVenda);
             
             decimal vlrrDesc = _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRDESC > 0 ? _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRDESC / _bsPedido.PedidoItens[PedidoItensIndex].Tab.QTDE : 0;
             decimal vlrAcres = _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRACRES > 0 ? _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRACRES / _bsPedido.PedidoItens[PedidoItensIndex].Tab.QTDE : 0;
@@ -731,7 +731,7 @@ namespace SOLNOREN
                                                               "WHERE CODCLI = " + cliDependente).ToDecimal();
                         
                         // ADICIONO O SALDO DA VENDA ANTERIOR SE ESTA SENDO CHAMADO PELO MODO ALTERAÇÃO
-                        if (StatusForm == Kcms.Models.enmStatusForm.Edit)
+                        if (StatusForm == Draberix.Models.enmStatusForm.Edit)
                         {
                             slAbTitOriginalVenda += Global.db.SQL(" SELECT SUM(VLRTITULO) " +
                                                                   "FROM LANC_FIN " +
@@ -743,10 +743,10 @@ namespace SOLNOREN
 
                         if (FNC.liberaCliente(ref msg, txtCodCliente.AsInt, _bsPedido.TotalPedido, slAbTitOriginalVenda) == false)
                         {
-                            Kcms.Solus.LoginAdm adm = new Kcms.Solus.LoginAdm(Global.db, Global.dbu);
+                            Draberix.Solus.LoginAdm adm = new Draberix.Solus.LoginAdm(Global.db, Global.dbu);
 
                             if (!liberaVenda)
-                                Kcms.Dialog.Msg.Warning(msg);
+                                Draberix.Dialog.Msg.Warning(msg);
 
 
                             // An administrator login approves the sale; otherwise the item at idx

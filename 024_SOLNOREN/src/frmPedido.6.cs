@@ -1,17 +1,17 @@
 #region Using Directives
 
-using Kcms.Class;
-using Kcms.Controls;
-using Kcms.Dialog;
-using Kcms.Models;
-using Kcms.Sql_Assistant;
-using Kcms.Solus;
-using Kcms.Solus.Calculos;
-using Kcms.Solus.Data;
-using Kcms.Solus.Diversos;
-using Kcms.Solus.Financeiro.DAL;
-using Kcms.Solus.Param;
-using Kcms.Solus.vda;
+using Draberix.Class;
+using Draberix.Controls;
+using Draberix.Dialog;
+using Draberix.Models;
+using Draberix.Sql_Assistant;
+using Draberix.Solus;
+using Draberix.Solus.Calculos;
+using Draberix.Solus.Data;
+using Draberix.Solus.Diversos;
+using Draberix.Solus.Financeiro.DAL;
+using Draberix.Solus.Param;
+using Draberix.Solus.vda;
 using SOLNOREN.Class;
 using SOLNOREN.CRUD.CDHISTORICO;
 using SOLNOREN.CRUD.INICONTA;

@@ -1,8 +1,8 @@
-using Kcms.Database;
+using Draberix.Database;
 using System;
-using Kcms.Models;
+using Draberix.Models;
 using System.Windows.Forms;
-using Kcms.Class;
+using Draberix.Class;
 using IT_ABS;
 using SOLNOREN.Impressao.ENUMERADOS;
 using System.Diagnostics;

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using SOLNOREN.Impressao.ENUMERADOS;
-using Kcms.Database;
+using Draberix.Database;
 using IT_ABS;
-using Kcms.Class;
+using Draberix.Class;
 using System.Windows.Forms;
 using System.IO;
 using System.Data;
@@ -112,7 +112,7 @@ namespace SOLNOREN.Impressao
                     }
                     else if (this.tipoRelatorio == enmTipoRelatorio.STILMUSOFT)
                     {
-                        Kcms.Report.Reports.Exibir(this.dadosImpCarne.param.Vendas.PathCarnePersonalizado);
+                        Draberix.Report.Reports.Exibir(this.dadosImpCarne.param.Vendas.PathCarnePersonalizado);
                     }
 
                     return true;
@@ -256,7 +256,7 @@ namespace SOLNOREN.Impressao
 
             if (this.tipoRelatorio == enmTipoRelatorio.STILMUSOFT)
             {
-                Kcms.Report.Reports.Exibir(this.dadosImpCarne.param.Vendas.PathReportCarne);
+                Draberix.Report.Reports.Exibir(this.dadosImpCarne.param.Vendas.PathReportCarne);
                 return true;
             }
             else
@@ -291,7 +291,7 @@ namespace SOLNOREN.Impressao
                 // settled cannot be printed.
                 if (!this.pedidoPossuiTitulos(this.dadosImpCarne.codPedido))
                 {
-                    Kcms.Dialog.Msg.Warning(
+                    Draberix.Dialog.Msg.Warning(
                         " Não é possível imprimir o carnê do pedido '" + dadosImpCarne.codPedido.ToString() + "'! " +
                         "O pedido não possui títulos no financeiro!"
                         );

@@ -2,9 +2,9 @@ using System;
 using SOLNOREN.Impressao.ENUMERADOS;
 using System.Windows.Forms;
 using System.IO;
-using Kcms.Database;
+using Draberix.Database;
 using IT_OBJNF;
-using Kcms.Class;
+using Draberix.Class;
 using IT_ABS;
 using System.Data;
 
@@ -53,7 +53,7 @@ namespace SOLNOREN.Impressao
                     }
                     else if (this.tipoRelatorio == enmTipoRelatorio.STILMUSOFT)
                     {
-                        Kcms.Report.Reports.Exibir(this.DadosImp.par.Vendas.RepCredDevPersonalizado);
+                        Draberix.Report.Reports.Exibir(this.DadosImp.par.Vendas.RepCredDevPersonalizado);
                     }
 
                     return true;
@@ -122,7 +122,7 @@ namespace SOLNOREN.Impressao
             {
                 if (this.tipoRelatorio == enmTipoRelatorio.STILMUSOFT)
                 {
-                    Kcms.Report.Reports.Exibir(this.DadosImp.par.Vendas.ReportCreditoDevolucao, "BARRACREDITO", DadosImp.codBarraDevolucao);
+                    Draberix.Report.Reports.Exibir(this.DadosImp.par.Vendas.ReportCreditoDevolucao, "BARRACREDITO", DadosImp.codBarraDevolucao);
 
                     return true;
                 }

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
-using Kcms.Database;
+using Draberix.Database;
 using IT_OBJNF;
-using Kcms.Solus.Param;
+using Draberix.Solus.Param;
 using IT_ABS;
 using System.IO;
 using SOLNOREN.Impressao.ENUMERADOS;
@@ -61,7 +61,7 @@ namespace SOLNOREN.Impressao
 
             if (this.tipoRelatorio == enmTipoRelatorio.STILMUSOFT)
             {
-                Kcms.Report.Reports.Exibir(this.Par.Vendas.RepRomaneioEntrega);
+                Draberix.Report.Reports.Exibir(this.Par.Vendas.RepRomaneioEntrega);
 
                 return true;
             }

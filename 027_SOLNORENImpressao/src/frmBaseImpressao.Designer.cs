@@ -22,7 +22,7 @@ namespace SOLNOREN.Impressao
             this.chkReport = new System.Windows.Forms.CheckBox();
             this.chkRemota = new System.Windows.Forms.CheckBox();
             this.chkDual = new System.Windows.Forms.CheckBox();
-            this.txtParametros = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtParametros = new Draberix.Controls.kcmTextBox(this.components);
             this.lblParametro = new System.Windows.Forms.Label();
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
@@ -93,7 +93,7 @@ namespace SOLNOREN.Impressao
             0});
             this.txtParametros.AutoFormat = false;
             this.txtParametros.AutoSelectNextControl = false;
-            this.txtParametros.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Integer;
+            this.txtParametros.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
             this.txtParametros.DestacaValorNegativo = false;
             this.txtParametros.Location = new System.Drawing.Point(18, 24);
             this.txtParametros.Name = "txtParametros";
@@ -130,7 +130,7 @@ namespace SOLNOREN.Impressao
 
         #endregion
 
-        public Kcms.Controls.kcmTextBox txtParametros;
+        public Draberix.Controls.kcmTextBox txtParametros;
         protected System.Windows.Forms.Label lblParametro;
         public System.Windows.Forms.CheckBox chkDual;
         public System.Windows.Forms.CheckBox chkRemota;

@@ -1,14 +1,14 @@
 using System;
-using Kcms.Controls;
-using Kcms.Class;
-using Kcms.Models;
+using Draberix.Controls;
+using Draberix.Class;
+using Draberix.Models;
 using System.Data;
 using System.Windows.Forms;
-using Kcms.Dialog;
-using Kcms.Database;
-using Kcms.Report;
+using Draberix.Dialog;
+using Draberix.Database;
+using Draberix.Report;
 
-using Kcms.Solus.Param;
+using Draberix.Solus.Param;
 
 namespace SOLNOREN.Impressao
 {

@@ -1,5 +1,5 @@
-using Kcms.Database;
-using Kcms.Solus.Param;
+using Draberix.Database;
+using Draberix.Solus.Param;
 
 namespace SOLNOREN.Impressao
 {

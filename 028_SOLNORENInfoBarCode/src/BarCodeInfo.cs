@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Kcms.Database; 
-using Kcms.Solus;
-using Kcms.Class;
+using Draberix.Database; 
+using Draberix.Solus;
+using Draberix.Class;
 
 namespace SOLNOREN.InfoBarCode
 {

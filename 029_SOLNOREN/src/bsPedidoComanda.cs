@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 
-using Kcms.Database;
-using Kcms.Log_Events;
-using Kcms.Sql_Assistant;
-using Kcms.Solus.Data;
-using Kcms.Solus;
+using Draberix.Database;
+using Draberix.Log_Events;
+using Draberix.Sql_Assistant;
+using Draberix.Solus.Data;
+using Draberix.Solus;
 using System.Data;
-using Kcms.Class;
+using Draberix.Class;
 
 namespace SOLNOREN
 {
@@ -22,7 +22,7 @@ namespace SOLNOREN
         LogEvents log;
         DatabaseConnection db;
         SqlAssistant sa;
-        Kcms.Solus.Param.Parametros parametros;
+        Draberix.Solus.Param.Parametros parametros;
         /// <summary>
         /// Package group counter. It is reset for each transfer and increases once per package
         /// item, so the components of one package share an id. gravarItemComanda also reads it to
@@ -32,7 +32,7 @@ namespace SOLNOREN
         #endregion
 
         #region Construtor
-        public bsPedidoComanda(DatabaseConnection adb, SqlAssistant asa, Kcms.Solus.Param.Parametros par)
+        public bsPedidoComanda(DatabaseConnection adb, SqlAssistant asa, Draberix.Solus.Param.Parametros par)
         {
             db = adb;
             sa = asa;
@@ -68,7 +68,7 @@ namespace SOLNOREN
                 // still marked 'AB'.
                 if (bsPedido.Tab.STATUS == "CA")
                 {
-                    Kcms.Dialog.Msg.Warning("Este pedido está cancelado e não pode ser transferido para a comanda " + codComanda.ToString() + "!");
+                    Draberix.Dialog.Msg.Warning("Este pedido está cancelado e não pode ser transferido para a comanda " + codComanda.ToString() + "!");
                     exibirMsg = false;
                     return false;
                 }
@@ -94,7 +94,7 @@ namespace SOLNOREN
                         
                         msg += "\nValor do Pedido: R$ " + bsPedido.Tab.VLRTOTAL.ToString("#,##0.00");
 
-                        if (Kcms.Dialog.Msg.Question(msg))
+                        if (Draberix.Dialog.Msg.Question(msg))
                         {
                             // bsPedido.PedidoItens is passed as loaded by Open above. The items
                             // are not read again after the user confirms.
@@ -109,7 +109,7 @@ namespace SOLNOREN
                     else
                     {
                         string msg = "Não foram localizados itens do pedido " + codPedido.ToString() + " para transferir para a comanda " + codComanda.ToString();
-                        Kcms.Dialog.Msg.Warning(msg);
+                        Draberix.Dialog.Msg.Warning(msg);
                         log.Save(msg);
 
                         exibirMsg = false;
@@ -184,15 +184,15 @@ namespace SOLNOREN
                 switch (statusComanda)
                 {
                     case StatusComanda.Inexistente:
-                        Kcms.Dialog.Msg.Warning("Comanda " + codComanda.ToString() + " inexistente");
+                        Draberix.Dialog.Msg.Warning("Comanda " + codComanda.ToString() + " inexistente");
                         return false;
                     case StatusComanda.Bloqueada:
-                        Kcms.Dialog.Msg.Warning("Comanda " + codComanda.ToString() + " bloqueada");
+                        Draberix.Dialog.Msg.Warning("Comanda " + codComanda.ToString() + " bloqueada");
                         return false;
                     case StatusComanda.Aberta:
                         return true;
                     case StatusComanda.Cobranca:
-                        Kcms.Dialog.Msg.Warning("Comanda " + codComanda.ToString() + " em cobrança.");
+                        Draberix.Dialog.Msg.Warning("Comanda " + codComanda.ToString() + " em cobrança.");
                         return false;
                     case StatusComanda.Fechada:
                         // A closed tab is accepted on purpose: transferirItensPedidoParaComanda

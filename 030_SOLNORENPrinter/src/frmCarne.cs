@@ -2,14 +2,14 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Kcms.Models;
+using Draberix.Models;
 
-using Kcms.Database;
-using Kcms.Controls;
-using Kcms.Solus.Param;
+using Draberix.Database;
+using Draberix.Controls;
+using Draberix.Solus.Param;
 using IT_OBJNF;
-using Kcms.Dialog;
-using Kcms.Functions;
+using Draberix.Dialog;
+using Draberix.Functions;
 using Carne;
 
 namespace SOLNOREN.Printer
@@ -167,7 +167,7 @@ namespace SOLNOREN.Printer
 		private void InitializeComponent()
 		{
             this.components = new System.ComponentModel.Container();
-            this.txtCodPedido = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodPedido = new Draberix.Controls.kcmTextBox(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
@@ -191,7 +191,7 @@ namespace SOLNOREN.Printer
             0,
             0});
             this.txtCodPedido.AutoFormat = false;
-            this.txtCodPedido.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.ftInteger;
+            this.txtCodPedido.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.ftInteger;
             this.txtCodPedido.Location = new System.Drawing.Point(81, 9);
             this.txtCodPedido.Name = "txtCodPedido";
             this.txtCodPedido.SelectedColor = System.Drawing.SystemColors.Info;

@@ -4,16 +4,16 @@ using System.Xml;
 using System.IO;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Kcms.Models;
+using Draberix.Models;
 
-using Kcms.Database;
-using Kcms.Controls;
-using Kcms.Solus.Param;
+using Draberix.Database;
+using Draberix.Controls;
+using Draberix.Solus.Param;
 using IT_OBJNF;
-using Kcms.Class;
-using Kcms.Functions;
-using Kcms.Serialization;
-using Kcms.Dialog;
+using Draberix.Class;
+using Draberix.Functions;
+using Draberix.Serialization;
+using Draberix.Dialog;
 
 namespace SOLNOREN.Printer
 {
@@ -78,8 +78,8 @@ namespace SOLNOREN.Printer
 		private void InitializeComponent()
 		{
             this.components = new System.ComponentModel.Container();
-            this.cmbPorta = new Kcms.Controls.kcmCombobox(this.components);
-            this.kcmTextBox1 = new Kcms.Controls.kcmTextBox(this.components);
+            this.cmbPorta = new Draberix.Controls.kcmCombobox(this.components);
+            this.kcmTextBox1 = new Draberix.Controls.kcmTextBox(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.tbGeneral.SuspendLayout();

@@ -3,19 +3,19 @@ using System.Drawing;
 using System.IO;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Kcms.Database;
-using Kcms.Models;
+using Draberix.Database;
+using Draberix.Models;
 
-using Kcms.Controls;
-using Kcms.Solus.Param;
+using Draberix.Controls;
+using Draberix.Solus.Param;
 using IT_OBJNF;
 using SOLNOREN.VDA;
 using IT_ABS;
-using Kcms.Class;
-using Kcms.Functions;
+using Draberix.Class;
+using Draberix.Functions;
 using System.Data;
-using Kcms.Dialog;
-using Kcms.Forms;
+using Draberix.Dialog;
+using Draberix.Forms;
 
 namespace SOLNOREN.Printer
 {
@@ -342,9 +342,9 @@ namespace SOLNOREN.Printer
         {
             this.components = new System.ComponentModel.Container();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtCodPedido = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodPedido = new Draberix.Controls.kcmTextBox(this.components);
             this.gbItens = new System.Windows.Forms.GroupBox();
-            this.lstItensPedido = new Kcms.Controls.kcmListview();
+            this.lstItensPedido = new Draberix.Controls.kcmListview();
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
             this.gbItens.SuspendLayout();
@@ -370,7 +370,7 @@ namespace SOLNOREN.Printer
             0});
             this.txtCodPedido.AsInt = 0;
             this.txtCodPedido.AutoFormat = false;
-            this.txtCodPedido.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.ftInteger;
+            this.txtCodPedido.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.ftInteger;
             this.txtCodPedido.Location = new System.Drawing.Point(69, 11);
             this.txtCodPedido.Name = "txtCodPedido";
             this.txtCodPedido.SelectedColor = System.Drawing.SystemColors.Info;

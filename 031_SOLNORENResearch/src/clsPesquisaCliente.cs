@@ -1,7 +1,7 @@
-using Kcms.Database;
-using Kcms.Class;
-using Kcms.Forms;
-using Kcms.Dialog;
+using Draberix.Database;
+using Draberix.Class;
+using Draberix.Forms;
+using Draberix.Dialog;
 using System.Data;
 
 namespace SOLNOREN.Research

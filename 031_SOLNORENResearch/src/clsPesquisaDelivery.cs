@@ -11,12 +11,12 @@ namespace SOLNOREN.Research {
 		public abstract bool PesquisaDescricao();
 
 		public int Codigo = 0;
-		public Kcms.Database.DatabaseConnection db = null;
-		public Kcms.Database.dbUtils dbu = null;
+		public Draberix.Database.DatabaseConnection db = null;
+		public Draberix.Database.dbUtils dbu = null;
 		protected string _Descricao = "";
 		protected bool blnMostrarMensagens = false;
 
-		public clsPesquisaDelivery(Kcms.Database.DatabaseConnection aDatabase, Kcms.Database.dbUtils aDbUtils, bool MostrarMensagens) {
+		public clsPesquisaDelivery(Draberix.Database.DatabaseConnection aDatabase, Draberix.Database.dbUtils aDbUtils, bool MostrarMensagens) {
 			db = aDatabase;
 			dbu = aDbUtils;
 			blnMostrarMensagens = MostrarMensagens;
@@ -32,7 +32,7 @@ namespace SOLNOREN.Research {
 	public class clsPesquisaBanco : clsPesquisaDelivery {
 		public string strCodigo = "";
 
-		public clsPesquisaBanco(Kcms.Database.DatabaseConnection aDatabase, Kcms.Database.dbUtils aDbUtils, bool MostrarMensagens) : base(aDatabase,aDbUtils,MostrarMensagens) {
+		public clsPesquisaBanco(Draberix.Database.DatabaseConnection aDatabase, Draberix.Database.dbUtils aDbUtils, bool MostrarMensagens) : base(aDatabase,aDbUtils,MostrarMensagens) {
 		}
 
 		/// <summary>
@@ -40,7 +40,7 @@ namespace SOLNOREN.Research {
 		/// still checked; the result only says whether a code is set, not whether it exists.
 		/// </summary>
 		public override bool PesquisaCodigo() {
-			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(db, "SOLNOREN", "PesquisaBanco");
+			Draberix.Forms.AdvancedQuery aq = new Draberix.Forms.AdvancedQuery(db, "SOLNOREN", "PesquisaBanco");
 			aq.Sql = "SELECT CODBANCO, DESCRICAO FROM CDBANCOS ";
 			aq.Table = "CDBANCOS";
 			aq.AddColumn("Código", "CODBANCO", 60, HorizontalAlignment.Right);
@@ -64,7 +64,7 @@ namespace SOLNOREN.Research {
 			// An empty description counts as "not found", including one left over from an earlier
 			// lookup.
 			if (_Descricao.Trim() == String.Empty) {
-				if (blnMostrarMensagens) Kcms.Dialog.Msg.Warning("Banco inexistente!");
+				if (blnMostrarMensagens) Draberix.Dialog.Msg.Warning("Banco inexistente!");
 				return false;
 			} else {
 				return true;
@@ -78,11 +78,11 @@ namespace SOLNOREN.Research {
 	public class clsPesquisaCondicao : clsPesquisaDelivery {
 		public int CodigoForma = 0;
 
-		public clsPesquisaCondicao(Kcms.Database.DatabaseConnection aDatabase, Kcms.Database.dbUtils aDbUtils, bool MostrarMensagens) : base(aDatabase,aDbUtils,MostrarMensagens) {
+		public clsPesquisaCondicao(Draberix.Database.DatabaseConnection aDatabase, Draberix.Database.dbUtils aDbUtils, bool MostrarMensagens) : base(aDatabase,aDbUtils,MostrarMensagens) {
 		}
 
 		public override bool PesquisaCodigo() {
-			Kcms.Forms.AdvancedQuery aq = new Kcms.Forms.AdvancedQuery(db, "SOLNOREN", "PesquisaCondicao",true);
+			Draberix.Forms.AdvancedQuery aq = new Draberix.Forms.AdvancedQuery(db, "SOLNOREN", "PesquisaCondicao",true);
 			aq.Sql = "SELECT C.CODCOND, C.DESCRICAO FROM CDCONDPGTO C INNER JOIN CDCONDFORMA CF ON (CF.CODCOND = C.CODCOND) ";
 			// Only conditions linked to the current payment form are listed, so CodigoForma must
 			// be set before the search.
@@ -106,7 +106,7 @@ namespace SOLNOREN.Research {
 				_Descricao = db.SQL("SELECT C.DESCRICAO FROM CDCONDPGTO C INNER JOIN CDCONDFORMA CF ON (CF.CODCOND = C.CODCOND) WHERE C.CODCOND = " + Codigo.ToString() + " AND CF.CODFORMA = " + CodigoForma.ToString() + " AND C.INATIVO = 'N' ").ToString();
 			}
 			if (_Descricao.Trim() == String.Empty) {
-				if (blnMostrarMensagens) Kcms.Dialog.Msg.Warning("Condição inexistente!");
+				if (blnMostrarMensagens) Draberix.Dialog.Msg.Warning("Condição inexistente!");
 				return false;
 			} else {
 				return true;

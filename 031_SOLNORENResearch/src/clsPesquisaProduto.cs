@@ -6,11 +6,11 @@ namespace SOLNOREN.Research {
         #region Declaracoes de Propriedades Privadas da Classe
         private int idOrigem;
         //Database
-        private Kcms.Database.DatabaseConnection db = null;
-        private Kcms.Database.dbUtils dbu = null;
+        private Draberix.Database.DatabaseConnection db = null;
+        private Draberix.Database.dbUtils dbu = null;
 
         //Parametros
-        private Kcms.Solus.Param.Parametros par = null;
+        private Draberix.Solus.Param.Parametros par = null;
 
         //Informações do Código de Barras
         private SOLNOREN.InfoBarCode.BarCodeInfo _dc = null;
@@ -29,7 +29,7 @@ namespace SOLNOREN.Research {
 
         private Boolean _blnMostrarMensagem = false;
 
-        private Kcms.Solus.Prod P = null;
+        private Draberix.Solus.Prod P = null;
 
         #endregion
 
@@ -37,12 +37,12 @@ namespace SOLNOREN.Research {
         /// <summary>
         /// Sales parameters are opened once here; PegarPeso reads them later.
         /// </summary>
-        public clsPesquisaProduto(Kcms.Database.DatabaseConnection aDatabase, Kcms.Database.dbUtils aDbUtils, Boolean MostrarMensagem, int idOrigem) {
+        public clsPesquisaProduto(Draberix.Database.DatabaseConnection aDatabase, Draberix.Database.dbUtils aDbUtils, Boolean MostrarMensagem, int idOrigem) {
             db = aDatabase;
             dbu = aDbUtils;
-            par = new Kcms.Solus.Param.Parametros(aDatabase);
+            par = new Draberix.Solus.Param.Parametros(aDatabase);
             par.Vendas.Open();
-            P = new Kcms.Solus.Prod();
+            P = new Draberix.Solus.Prod();
             _blnMostrarMensagem = MostrarMensagem;
             this.idOrigem = idOrigem;
         }
@@ -50,7 +50,7 @@ namespace SOLNOREN.Research {
         #endregion
 
         #region Propriedades
-        public Kcms.Solus.Prod Produto {
+        public Draberix.Solus.Prod Produto {
             get {
                 return P;
             }
@@ -143,7 +143,7 @@ namespace SOLNOREN.Research {
             if (_CodigoDeBarra != null && _CodigoDeBarra.Trim() != "") {
                 string strCodBarra = RetornaCodBarraSemQtde(_CodigoDeBarra.Trim());
                 if (strCodBarra != "") {
-                    Kcms.Solus.FindProd fp = new Kcms.Solus.FindProd(db, dbu,idOrigem,par.Geral.TipoImpRemota);
+                    Draberix.Solus.FindProd fp = new Draberix.Solus.FindProd(db, dbu,idOrigem,par.Geral.TipoImpRemota);
                     // The quantity already in the product object is passed to the search.
                     fp.QtdeBusca = P.Qtde;
                     // BuscaProduto may replace P through the ref, so the Produto property points
@@ -169,7 +169,7 @@ namespace SOLNOREN.Research {
                                 _PegarPeso = P.Flags.PegarPeso;
                             } else {
                                 if (_blnMostrarMensagem) 
-                                    Kcms.Dialog.Msg.Warning("Somente são aceitos produtos que permitem fracionamento. Favor verificar!");
+                                    Draberix.Dialog.Msg.Warning("Somente são aceitos produtos que permitem fracionamento. Favor verificar!");
                             }
                         } else {
                             blnRetorno = true;
@@ -187,7 +187,7 @@ namespace SOLNOREN.Research {
 
                     } else {
                         if (_blnMostrarMensagem) 
-                            Kcms.Dialog.Msg.Warning("Código de Barras inexistente!");
+                            Draberix.Dialog.Msg.Warning("Código de Barras inexistente!");
                     }
                 }
             }

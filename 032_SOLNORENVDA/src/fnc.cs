@@ -3,18 +3,18 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Kcms.Class;
-using Kcms.Models;
-using Kcms.Database;
-using Kcms.Dialog;
-using Kcms.Controls;
-using Kcms.Solus;
-using Kcms.Solus.Param;
-using Kcms.Solus.Structs;
-using Kcms.Solus.MovEstoque;
-using Kcms.Solus.Financeiro;
-using Kcms.Solus.Financeiro.BLL;
-using Kcms.Log_Events;
+using Draberix.Class;
+using Draberix.Models;
+using Draberix.Database;
+using Draberix.Dialog;
+using Draberix.Controls;
+using Draberix.Solus;
+using Draberix.Solus.Param;
+using Draberix.Solus.Structs;
+using Draberix.Solus.MovEstoque;
+using Draberix.Solus.Financeiro;
+using Draberix.Solus.Financeiro.BLL;
+using Draberix.Log_Events;
 using SOLNOREN.InfoBarCode;
 using SOLNOREN.Research;
 using SOLNOREN.Desconto;
@@ -28,7 +28,7 @@ namespace SOLNOREN.VDA
 
         public static bool AdmLiberou(DatabaseConnection db, dbUtils dbu)
         {
-            return new Kcms.Solus.LoginAdm(db, dbu).Show();
+            return new Draberix.Solus.LoginAdm(db, dbu).Show();
         }
         /// <summary>
         /// Runs the customer checks in order: card blocked, then card validity, then balance. The
@@ -117,7 +117,7 @@ namespace SOLNOREN.VDA
 
         public static bool LiberaVendaSaldoCliente(DatabaseConnection db, dbUtils dbu, cls_PedidoProposta aPedidoProposta, string aLancTelas)
         {
-            return new Kcms.Solus.Financeiro.BLL.VerificaSaldoCliente(
+            return new Draberix.Solus.Financeiro.BLL.VerificaSaldoCliente(
                 db,
                 dbu,
                 aPedidoProposta.CodCli,

@@ -36,16 +36,16 @@ namespace SOLNOREN.VDA
             this.gbCheque = new System.Windows.Forms.GroupBox();
             this.lblValorCheque = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtCheque = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCheque = new Draberix.Controls.kcmTextBox(this.components);
             this.label3 = new System.Windows.Forms.Label();
             this.gbBanco = new System.Windows.Forms.GroupBox();
-            this.txtConta = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtConta = new Draberix.Controls.kcmTextBox(this.components);
             this.label2 = new System.Windows.Forms.Label();
-            this.txtAgencia = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtAgencia = new Draberix.Controls.kcmTextBox(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.lblBanco = new System.Windows.Forms.Label();
             this.btnPesqBanco = new System.Windows.Forms.Button();
-            this.txtBanco = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtBanco = new Draberix.Controls.kcmTextBox(this.components);
             this.label4 = new System.Windows.Forms.Label();
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
@@ -322,16 +322,16 @@ namespace SOLNOREN.VDA
         #endregion
 
         private System.Windows.Forms.GroupBox gbBanco;
-        private Kcms.Controls.kcmTextBox txtConta;
+        private Draberix.Controls.kcmTextBox txtConta;
         private System.Windows.Forms.Label label2;
-        private Kcms.Controls.kcmTextBox txtAgencia;
+        private Draberix.Controls.kcmTextBox txtAgencia;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label lblBanco;
         private System.Windows.Forms.Button btnPesqBanco;
-        private Kcms.Controls.kcmTextBox txtBanco;
+        private Draberix.Controls.kcmTextBox txtBanco;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.GroupBox gbCheque;
-        private Kcms.Controls.kcmTextBox txtCheque;
+        private Draberix.Controls.kcmTextBox txtCheque;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Panel pnValores;
         private System.Windows.Forms.Label lblValorTotal;

@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Kcms.Controls;
-using Kcms.Models;
-using Kcms.Database;
-using Kcms.Solus.Param;
-using Kcms.Solus;
-using Kcms.Dialog;
+using Draberix.Controls;
+using Draberix.Models;
+using Draberix.Database;
+using Draberix.Solus.Param;
+using Draberix.Solus;
+using Draberix.Dialog;
 using SOLNOREN.Research;
 
 namespace SOLNOREN.VDA

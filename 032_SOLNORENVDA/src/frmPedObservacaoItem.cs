@@ -3,9 +3,9 @@ using System.Windows.Forms;
 
 namespace SOLNOREN.VDA
 {
-     public class frmPedObservacaoItem : Kcms.Models.mdlBaseEdit
+     public class frmPedObservacaoItem : Draberix.Models.mdlBaseEdit
     {
-         public Kcms.Controls.kcmListview lstObservacoes;
+         public Draberix.Controls.kcmListview lstObservacoes;
          private GroupBox gbObsComplementar;
          public TextBox txtObs;
 
@@ -96,7 +96,7 @@ namespace SOLNOREN.VDA
 
          private void InitializeComponent()
          {
-             this.lstObservacoes = new Kcms.Controls.kcmListview();
+             this.lstObservacoes = new Draberix.Controls.kcmListview();
              this.gbObsComplementar = new System.Windows.Forms.GroupBox();
              this.txtObs = new System.Windows.Forms.TextBox();
              this.tbGeneral.SuspendLayout();

@@ -2,12 +2,12 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Kcms.Controls;
-using Kcms.Database;
-using Kcms.Dialog;
-using Kcms.Models;
-using Kcms.Security;
-using Kcms.Solus.Param;
+using Draberix.Controls;
+using Draberix.Database;
+using Draberix.Dialog;
+using Draberix.Models;
+using Draberix.Security;
+using Draberix.Solus.Param;
 
 namespace SOLNOREN.VDA {
     public class frmPedSenhaVendedor : frmPedeVendedor {
@@ -122,7 +122,7 @@ namespace SOLNOREN.VDA {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtSenha = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtSenha = new Draberix.Controls.kcmTextBox(this.components);
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
             this.SuspendLayout();

@@ -30,7 +30,7 @@ namespace SOLNOREN.VDA
         {
             this.components = new System.ComponentModel.Container();
             this.label1 = new System.Windows.Forms.Label();
-            this.txtValor = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtValor = new Draberix.Controls.kcmTextBox(this.components);
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
             this.SuspendLayout();
@@ -73,7 +73,7 @@ namespace SOLNOREN.VDA
             0,
             0,
             131072}));
-            this.txtValor.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.atvDecimal;
+            this.txtValor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.atvDecimal;
             this.txtValor.CharacterCasing = System.Windows.Forms.CharacterCasing.Normal;
             this.txtValor.Location = new System.Drawing.Point(147, 15);
             this.txtValor.Name = "txtValor";
@@ -101,6 +101,6 @@ namespace SOLNOREN.VDA
         #endregion
 
         private System.Windows.Forms.Label label1;
-        private Kcms.Controls.kcmTextBox txtValor;
+        private Draberix.Controls.kcmTextBox txtValor;
     }
 }

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Kcms.Models;
+using Draberix.Models;
 using SOLNOREN.Research;
 
 namespace SOLNOREN.VDA

@@ -1,20 +1,20 @@
 using System;
 using System.Windows.Forms;
-using Kcms.Dialog;
-using Kcms.Solus;
-using Kcms.Class;
-using Kcms.Database;
-using Kcms.Forms;
+using Draberix.Dialog;
+using Draberix.Solus;
+using Draberix.Class;
+using Draberix.Database;
+using Draberix.Forms;
 
 namespace SOLNOREN.VDA
 {
-    public class frmPedeVendedor : Kcms.Models.mdlBaseEdit
+    public class frmPedeVendedor : Draberix.Models.mdlBaseEdit
     {
 
         protected System.Windows.Forms.Label lblLabelFormaPgto;
         protected System.Windows.Forms.Button btnPesqVendedor;
         protected System.Windows.Forms.Label lblDescrVendedor;
-        public Kcms.Controls.kcmTextBox txtCodVendedor;
+        public Draberix.Controls.kcmTextBox txtCodVendedor;
 
         /// <summary>
         /// Returns the typed code when the dialog is confirmed and 0 when it is cancelled, so
@@ -226,7 +226,7 @@ namespace SOLNOREN.VDA
             this.lblDescrVendedor = new System.Windows.Forms.Label();
             this.btnPesqVendedor = new System.Windows.Forms.Button();
             this.lblLabelFormaPgto = new System.Windows.Forms.Label();
-            this.txtCodVendedor = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodVendedor = new Draberix.Controls.kcmTextBox(this.components);
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
             this.SuspendLayout();
@@ -285,7 +285,7 @@ namespace SOLNOREN.VDA
             this.txtCodVendedor.AsDecimal = 0M;
             this.txtCodVendedor.AutoFormat = false;
             this.txtCodVendedor.AutoSelectNextControl = false;
-            this.txtCodVendedor.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Numerico;
+            this.txtCodVendedor.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Numerico;
             this.txtCodVendedor.CharacterCasing = CharacterCasing.Upper;
             this.txtCodVendedor.DestacaValorNegativo = false;
             this.txtCodVendedor.Location = new System.Drawing.Point(65, 14);

@@ -1,8 +1,8 @@
 using System;
 using System.Data;
-using Kcms.Sql_Assistant;
-using Kcms.Database;
-using Kcms.Class;
+using Draberix.Sql_Assistant;
+using Draberix.Database;
+using Draberix.Class;
 
 namespace SOLNOREN.CRUD
 {

@@ -1,4 +1,4 @@
-using Kcms.Class;
+using Draberix.Class;
 using System.Data;
 
 using SOLNOREN.VDA;
@@ -54,12 +54,12 @@ namespace SOLNOREN.PedidoDelivery
         private bool PodeBaixar()
         {
             //verifica se o pedido não tem títulos pagos no financeiro
-            return !Kcms.Solus.Financeiro.BLL.VerificaTitulos.Pagos(Global.db, Global.dbu, "P", CodigoPedido.ToString());
+            return !Draberix.Solus.Financeiro.BLL.VerificaTitulos.Pagos(Global.db, Global.dbu, "P", CodigoPedido.ToString());
         }
 
         private void RemoveLancamentosAnteriores()
         {
-            Kcms.Solus.Financeiro.BLL.CancelarLancamento.Start(Global.db, Global.dbu, CodigoPedido, "P");
+            Draberix.Solus.Financeiro.BLL.CancelarLancamento.Start(Global.db, Global.dbu, CodigoPedido, "P");
         }
 
         private bool MudaStatusPedido()
@@ -103,7 +103,7 @@ namespace SOLNOREN.PedidoDelivery
 
                         // Goes through Global.Alterar_Estoque, so kits and packages return stock
                         // to their components.
-                        Global.Alterar_Estoque(strCodBarra, Qtde, Kcms.Solus.MovEstoque.TipoMovimentacao.Entrada, strObs);
+                        Global.Alterar_Estoque(strCodBarra, Qtde, Draberix.Solus.MovEstoque.TipoMovimentacao.Entrada, strObs);
                     }
                 }
             }
@@ -146,34 +146,34 @@ namespace SOLNOREN.PedidoDelivery
                             VoltaEstoquePedido();
                             // This success message is shown even when blnMostrarMensagens is
                             // false.
-                            Kcms.Dialog.Msg.Warning("Operação concluída com sucesso!");
+                            Draberix.Dialog.Msg.Warning("Operação concluída com sucesso!");
                             return true;
                         }
                     }
                     else
                     {
                         if (blnMostrarMensagens)
-                            Kcms.Dialog.Msg.Warning("Este pedido não pode ser cancelado por ter parcelas pagas no financeiro. Favor verificar!");
+                            Draberix.Dialog.Msg.Warning("Este pedido não pode ser cancelado por ter parcelas pagas no financeiro. Favor verificar!");
                         return false;
                     }
                 }
                 else if ((Status == "BT") || (Status == "BP"))
                 {
                     if (blnMostrarMensagens)
-                        Kcms.Dialog.Msg.Warning("Pedido já baixado, permitido somente cancelar pedidos em aberto!");
+                        Draberix.Dialog.Msg.Warning("Pedido já baixado, permitido somente cancelar pedidos em aberto!");
                     return false;
                 }
                 else if (Status == "CA")
                 {
                     if (blnMostrarMensagens)
-                        Kcms.Dialog.Msg.Warning("O pedido selecionado já está cancelado. Favor verificar!");
+                        Draberix.Dialog.Msg.Warning("O pedido selecionado já está cancelado. Favor verificar!");
                     return false;
                 }
             }
             else
             {
                 if (blnMostrarMensagens)
-                    Kcms.Dialog.Msg.Warning("Pedido inexistente!");
+                    Draberix.Dialog.Msg.Warning("Pedido inexistente!");
                 return false;
             }
 

@@ -7,10 +7,10 @@ namespace SOLNOREN.PedidoDelivery
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        private Kcms.Controls.kcmTextBox txtCodPedido;
+        private Draberix.Controls.kcmTextBox txtCodPedido;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
-        private Kcms.Controls.kcmTextBox txtStatus;
+        private Draberix.Controls.kcmTextBox txtStatus;
         private System.Windows.Forms.ProgressBar pbBaixaPedido;
         protected System.Windows.Forms.Button btnPesquisa;
 
@@ -37,8 +37,8 @@ namespace SOLNOREN.PedidoDelivery
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SOLNOREN.PedidoDelivery.frmBaixaPedido));
-            this.txtCodPedido = new Kcms.Controls.kcmTextBox(this.components);
-            this.txtStatus = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCodPedido = new Draberix.Controls.kcmTextBox(this.components);
+            this.txtStatus = new Draberix.Controls.kcmTextBox(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.pbBaixaPedido = new System.Windows.Forms.ProgressBar();

@@ -2,10 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using Kcms.Dialog;
-using Kcms.Class;
-using Kcms.Models;
-using Kcms.Forms;
+using Draberix.Dialog;
+using Draberix.Class;
+using Draberix.Models;
+using Draberix.Forms;
 
 namespace SOLNOREN.PedidoDelivery
 {

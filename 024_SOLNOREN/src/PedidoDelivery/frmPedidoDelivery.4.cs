@@ -4,14 +4,14 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Kcms.Solus.Param;
-using Kcms.Solus.Data;
-using Kcms.Models;
-using Kcms.Dialog;
-using Kcms.Solus;
-using Kcms.Controls;
-using Kcms.Forms;
-using Kcms.Class;
+using Draberix.Solus.Param;
+using Draberix.Solus.Data;
+using Draberix.Models;
+using Draberix.Dialog;
+using Draberix.Solus;
+using Draberix.Controls;
+using Draberix.Forms;
+using Draberix.Class;
 using SOLNOREN.Impressao;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
@@ -24,11 +24,11 @@ using SOLNOREN.PAF_ECF.Forms.emitirLeitX;
 using SOLNOREN.PAF_ECF.Class;
 using IT_OBJNF;
 using IT_OBJNF.Class;
-using Kcms.Solus.MovEstoque;
-using Kcms.Solus.Class;
-using Kcms.Notify;
+using Draberix.Solus.MovEstoque;
+using Draberix.Solus.Class;
+using Draberix.Notify;
 using SOLNOREN.EnmUtils;
-using Kcms.Solus.FindProd;
+using Draberix.Solus.FindProd;
 
 namespace SOLNOREN.PedidoDelivery
 {
@@ -423,7 +423,7 @@ namespace SOLNOREN.PedidoDelivery
                 frmItensItem.txtQuantidade.AutoTypeValue =
                     PermiteFracionarItem(bs.PedidoItens[indice].Tab.UNIDADE)
                     ? enmAutoTypeValue.DecimalMinusSinal : enmAutoTypeValue.Decimal;
-                frmItensItem.TipoPedido = Kcms.Solus.Data.enmTipoDoPedido.PedidoDelivery;
+                frmItensItem.TipoPedido = Draberix.Solus.Data.enmTipoDoPedido.PedidoDelivery;
                 frmItensItem.descontoMaximoPermitido = FNC.getDescontoMaximo(false, bs.PedidoItens[indice].Tab.DIFEREICMS);
                 somarItens();
                 if (frmItensItem.Item.Tab.VLRACRES > 0)

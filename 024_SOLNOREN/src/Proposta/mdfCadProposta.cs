@@ -3,11 +3,11 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Kcms.Class;
-using Kcms.Database;
-using Kcms.Sql_Assistant;
-using Kcms.Models;
-using Kcms.Controls;
+using Draberix.Class;
+using Draberix.Database;
+using Draberix.Sql_Assistant;
+using Draberix.Models;
+using Draberix.Controls;
 using SOLNOREN.VDA;
 
 namespace SOLNOREN.Proposta
@@ -20,7 +20,7 @@ namespace SOLNOREN.Proposta
     {
         private int idOrigem;
         protected System.Windows.Forms.Button btnPesqDtValidade;
-        protected Kcms.Controls.kcmTextBox txtDtValidade;
+        protected Draberix.Controls.kcmTextBox txtDtValidade;
         protected System.Windows.Forms.Label label77;
         private System.Windows.Forms.Label label11;
         private System.Windows.Forms.Label lblStatus;
@@ -158,8 +158,8 @@ namespace SOLNOREN.Proposta
 
                 if (StatusForm == enmStatusForm.Incluir)
                 {
-                    sa.AddField("DTEMISSAO", enmTypeDateField.Date, Kcms.Class.ConvertValue.ToDateTime(PedidoProposta.DtEmissao));
-                    sa.AddField("DTVALIDADE", enmTypeDateField.Date, Kcms.Class.ConvertValue.ToDateTime(PedidoProposta.DtValidade));
+                    sa.AddField("DTEMISSAO", enmTypeDateField.Date, Draberix.Class.ConvertValue.ToDateTime(PedidoProposta.DtEmissao));
+                    sa.AddField("DTVALIDADE", enmTypeDateField.Date, Draberix.Class.ConvertValue.ToDateTime(PedidoProposta.DtValidade));
                     sa.AddField("CODCLI", PedidoProposta.CodCli);
                     sa.AddField("CODFORMA", PedidoProposta.CodForma);
                     sa.AddField("CODCOND", PedidoProposta.CodCond);
@@ -181,7 +181,7 @@ namespace SOLNOREN.Proposta
                     // keep their stored values.
                     sa.AddField("CODFORMA", PedidoProposta.CodForma);
                     sa.AddField("CODCOND", PedidoProposta.CodCond);
-                    sa.AddField("DTVALIDADE", enmTypeDateField.Date, Kcms.Class.ConvertValue.ToDateTime(PedidoProposta.DtValidade));
+                    sa.AddField("DTVALIDADE", enmTypeDateField.Date, Draberix.Class.ConvertValue.ToDateTime(PedidoProposta.DtValidade));
                     sa.AddField("VLRTOTAL", PedidoProposta.VlrTotal);
                     sa.AddField("PERDESC", PedidoProposta.PercDesconto);
                     sa.AddField("PERACRES", PedidoProposta.PercAcrescimo);
@@ -315,8 +315,8 @@ namespace SOLNOREN.Proposta
             {
                 try
                 {
-                    DateTime d1 = Kcms.Class.ConvertValue.ToDateTime(lblDtEmissao.Text.Trim());
-                    DateTime d2 = Kcms.Class.ConvertValue.ToDateTime(txtDtValidade.Text.Trim());
+                    DateTime d1 = Draberix.Class.ConvertValue.ToDateTime(lblDtEmissao.Text.Trim());
+                    DateTime d2 = Draberix.Class.ConvertValue.ToDateTime(txtDtValidade.Text.Trim());
 
                     // A validity date on the same day as the issue date passes. When the field is
                     // filled, this comparison replaces the base result. An unparsable date gives
@@ -463,12 +463,12 @@ namespace SOLNOREN.Proposta
         }
         private void InitializeComponent()
         {
-            Kcms.Class.GenerateKey generateKey2 = new Kcms.Class.GenerateKey();
-            Kcms.Class.MaskName maskName2 = new Kcms.Class.MaskName();
-            Kcms.Class.MaskType maskType2 = new Kcms.Class.MaskType();
+            Draberix.Class.GenerateKey generateKey2 = new Draberix.Class.GenerateKey();
+            Draberix.Class.MaskName maskName2 = new Draberix.Class.MaskName();
+            Draberix.Class.MaskType maskType2 = new Draberix.Class.MaskType();
             this.components = new System.ComponentModel.Container();
             this.btnPesqDtValidade = new System.Windows.Forms.Button();
-            this.txtDtValidade = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtDtValidade = new Draberix.Controls.kcmTextBox(this.components);
             this.label77 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.lblStatus = new System.Windows.Forms.Label();
@@ -500,7 +500,7 @@ namespace SOLNOREN.Proposta
             // txtCodBarra
             // 
             this.txtCodBarra.AsDateTime = new System.DateTime(2010, 5, 13, 7, 45, 5, 782);
-            this.txtCodBarra.DefaultKeyAction = Kcms.Controls.enmKeyAction.ToUpper;
+            this.txtCodBarra.DefaultKeyAction = Draberix.Controls.enmKeyAction.ToUpper;
             // 
             // label6
             // 
@@ -542,7 +542,7 @@ namespace SOLNOREN.Proposta
             // txtCodCliente
             // 
             this.txtCodCliente.AsDateTime = new System.DateTime(2010, 5, 13, 7, 45, 5, 875);
-            this.txtCodCliente.DefaultKeyAction = Kcms.Controls.enmKeyAction.Integer;
+            this.txtCodCliente.DefaultKeyAction = Draberix.Controls.enmKeyAction.Integer;
             this.txtCodCliente.TabIndex = 10;
             // 
             // btnPesqCodCliente
@@ -670,8 +670,8 @@ namespace SOLNOREN.Proposta
             0,
             0});
             this.txtDtValidade.AutoSelectNextControl = false;
-            this.txtDtValidade.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Data;
-            this.txtDtValidade.DefaultKeyAction = Kcms.Controls.enmKeyAction.Date;
+            this.txtDtValidade.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Data;
+            this.txtDtValidade.DefaultKeyAction = Draberix.Controls.enmKeyAction.Date;
             this.txtDtValidade.DestacaValorNegativo = false;
             generateKey2.DaysAdd = 30;
             generateKey2.DaysRemove = 30;
@@ -689,7 +689,7 @@ namespace SOLNOREN.Proposta
             this.txtDtValidade.NameMask = maskName2;
             maskType2.AutoRemove = false;
             maskType2.EditMask = "";
-            maskType2.Type = Kcms.Class.TypeMask.None;
+            maskType2.Type = Draberix.Class.TypeMask.None;
             this.txtDtValidade.SelectedColor = System.Drawing.SystemColors.Info;
             this.txtDtValidade.Size = new System.Drawing.Size(72, 20);
             this.txtDtValidade.TabIndex = 5;

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
-using Kcms.Solus;
-using Kcms.Forms;
+using Draberix.Solus;
+using Draberix.Forms;
 
 namespace SOLNOREN.Formularios.OUTROS
 {
@@ -41,7 +41,7 @@ namespace SOLNOREN.Formularios.OUTROS
 
         public static void Cadastrar()
         {
-            Kcms.Forms.Register F = new Kcms.Forms.Register(Global.db);
+            Draberix.Forms.Register F = new Draberix.Forms.Register(Global.db);
             F.AddColumn("Código", "CODTEMPLATE", 45, HorizontalAlignment.Right);
             F.AddColumn("Nome Template", "NOMETEMPLATE", 220);
             F.AddColumn("Baixa Estoque", "BAIXAESTOQUE", 130);

@@ -2,20 +2,20 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.ComponentModel;
-using Kcms.Class;
-using Kcms.Database;
-using Kcms.Forms;
-using Kcms.Functions;
-using Kcms.Models;
-using Kcms.Notify;
-using Kcms.Params;
-using Kcms.Report;
-using Kcms.Security;
-using Kcms.Serialization;
-using Kcms.Solus;
-using Kcms.Solus.Param;
-using Kcms.Sql_Assistant;
-using Kcms.Dialog;
+using Draberix.Class;
+using Draberix.Database;
+using Draberix.Forms;
+using Draberix.Functions;
+using Draberix.Models;
+using Draberix.Notify;
+using Draberix.Params;
+using Draberix.Report;
+using Draberix.Security;
+using Draberix.Serialization;
+using Draberix.Solus;
+using Draberix.Solus.Param;
+using Draberix.Sql_Assistant;
+using Draberix.Dialog;
 
 namespace SOLNOREN.Formularios.OUTROS
 {
@@ -23,14 +23,14 @@ namespace SOLNOREN.Formularios.OUTROS
     /// Edit form for one order template: a name of up to 30 characters plus stock, finance and
     /// inactive flags. The base class decides whether it opens for insert or update.
     /// </summary>
-    public class frmTemplatePedido : Kcms.Models.mdlBaseEdit
+    public class frmTemplatePedido : Draberix.Models.mdlBaseEdit
     {
         //modo de gravação do registro - insert ou update
-        Kcms.Sql_Assistant.enmCrud crud = enmCrud.Insert;
+        Draberix.Sql_Assistant.enmCrud crud = enmCrud.Insert;
         private System.Windows.Forms.CheckBox chkPermiteLancFin;
         private System.Windows.Forms.CheckBox chkPermiteBaixarEstq;
         private System.ComponentModel.IContainer components = null;
-        private Kcms.Controls.kcmTextBox txtNomeTemplate;
+        private Draberix.Controls.kcmTextBox txtNomeTemplate;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label lblCod;
         private System.Windows.Forms.Label label1;
@@ -195,7 +195,7 @@ namespace SOLNOREN.Formularios.OUTROS
             this.label3 = new System.Windows.Forms.Label();
             this.chkPermiteBaixarEstq = new System.Windows.Forms.CheckBox();
             this.chkPermiteLancFin = new System.Windows.Forms.CheckBox();
-            this.txtNomeTemplate = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtNomeTemplate = new Draberix.Controls.kcmTextBox(this.components);
             this.chkInativo = new System.Windows.Forms.CheckBox();
             this.lblCont = new System.Windows.Forms.Label();
             this.tbGeneral.SuspendLayout();

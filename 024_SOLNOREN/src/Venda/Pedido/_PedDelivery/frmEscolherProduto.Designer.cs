@@ -19,10 +19,10 @@ namespace SOLNOREN.Venda.Pedido._PedDelivery
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.cmbPesquisarPor = new System.Windows.Forms.ComboBox();
-            this.txtCod = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtCod = new Draberix.Controls.kcmTextBox(this.components);
             this.btnCod = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.lvProdutos = new Kcms.Controls.kcmListview();
+            this.lvProdutos = new Draberix.Controls.kcmListview();
             this.lblMensagem = new System.Windows.Forms.Label();
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
@@ -164,12 +164,12 @@ namespace SOLNOREN.Venda.Pedido._PedDelivery
         }
 
         private System.Windows.Forms.Button btnCod;
-        private Kcms.Controls.kcmTextBox txtCod;
+        private Draberix.Controls.kcmTextBox txtCod;
         private System.Windows.Forms.ComboBox cmbPesquisarPor;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.GroupBox groupBox1;
-        private Kcms.Controls.kcmListview lvProdutos;
+        private Draberix.Controls.kcmListview lvProdutos;
         private System.Windows.Forms.Label lblMensagem;
     }
 }

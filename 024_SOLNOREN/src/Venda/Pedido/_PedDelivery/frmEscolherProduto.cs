@@ -2,16 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Kcms.Class;
-using Kcms.Functions;
-using Kcms.Solus;
-using Kcms.Controls;
-using Kcms.Dialog;
+using Draberix.Class;
+using Draberix.Functions;
+using Draberix.Solus;
+using Draberix.Controls;
+using Draberix.Dialog;
 using SOLNOREN.Properties;
 
 namespace SOLNOREN.Venda.Pedido._PedDelivery
 {
-    public partial class frmEscolherProduto : Kcms.Models.mdlBaseEdit
+    public partial class frmEscolherProduto : Draberix.Models.mdlBaseEdit
     {
         private string codPesquisar = "", ultimaPesquisa = "";
         int idOrigem;
@@ -93,7 +93,7 @@ namespace SOLNOREN.Venda.Pedido._PedDelivery
                 {
                     for (int i = 0; i < resultado.Tables[0].Rows.Count; i++)
                     {
-                        LstcodBarrasEncontrados.Add(Kcms.Class.ConvertValue.ToString("CODBARRA", i, resultado));
+                        LstcodBarrasEncontrados.Add(Draberix.Class.ConvertValue.ToString("CODBARRA", i, resultado));
                     }
                 }
                 else

@@ -20,7 +20,7 @@ namespace SOLNOREN.Venda.Pedido._PedDelivery
             this.lblCodBarra = new System.Windows.Forms.Label();
             this.lblDescricao = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
-            this.txtPrecoVenda = new Kcms.Controls.kcmTextBox(this.components);
+            this.txtPrecoVenda = new Draberix.Controls.kcmTextBox(this.components);
             this.label4 = new System.Windows.Forms.Label();
             this.tbGeneral.SuspendLayout();
             this.tcEdit.SuspendLayout();
@@ -104,7 +104,7 @@ namespace SOLNOREN.Venda.Pedido._PedDelivery
             0,
             0,
             131072});
-            this.txtPrecoVenda.AutoTypeValue = Kcms.Controls.enmAutoTypeValue.Decimal;
+            this.txtPrecoVenda.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Decimal;
             this.txtPrecoVenda.DestacaValorNegativo = false;
             this.txtPrecoVenda.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPrecoVenda.ForeColor = System.Drawing.Color.Black;
@@ -145,7 +145,7 @@ namespace SOLNOREN.Venda.Pedido._PedDelivery
         private System.Windows.Forms.Label lblCodBarra;
         private System.Windows.Forms.Label lblDescricao;
         private System.Windows.Forms.Label label7;
-        public Kcms.Controls.kcmTextBox txtPrecoVenda;
+        public Draberix.Controls.kcmTextBox txtPrecoVenda;
         private System.Windows.Forms.Label label4;
     }
 }

@@ -5,16 +5,16 @@ using System.Windows.Forms;
 
 namespace SOLNOREN.Venda.Pedido._PedDelivery
 {
-    public partial class frmPedePrecoProduto : Kcms.Models.mdlBaseEdit
+    public partial class frmPedePrecoProduto : Draberix.Models.mdlBaseEdit
     {
-        Kcms.Solus.Prod _produto;
+        Draberix.Solus.Prod _produto;
         /// <summary>
         /// Read by the caller after the dialog returns OK; ToConfirm only sets OK when this is
         /// greater than zero.
         /// </summary>
         public decimal ValorPrecoVenda { get { return txtPrecoVenda.AsDecimal; } }
 
-        public frmPedePrecoProduto(Kcms.Solus.Prod produto)
+        public frmPedePrecoProduto(Draberix.Solus.Prod produto)
         {
             _produto = produto;
             InitializeComponent();
@@ -25,7 +25,7 @@ namespace SOLNOREN.Venda.Pedido._PedDelivery
             // Zero or negative keeps the dialog open and moves focus back to the price field.
             if (txtPrecoVenda.AsDecimal <= 0)
             {
-                Kcms.Dialog.Msg.Information("Informe o preço de venda!");
+                Draberix.Dialog.Msg.Information("Informe o preço de venda!");
                 txtPrecoVenda.Select();
             }
             else
