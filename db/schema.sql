@@ -1,0 +1,366 @@
+-- SOLNOREN database for PostgreSQL 15: every table and column that the program reads or writes, in plain
+-- types, and the rows that the start needs. Tables are in alphabetical order. Flags are CHAR(1) 'S'/'N';
+-- statuses are AB (open), BT (settled), CA (cancelled), MD (template order).
+
+SET client_min_messages = warning;
+-- The reports send dates as dd/MM/yyyy text.
+SET DateStyle = 'ISO, DMY';
+DO $$ BEGIN EXECUTE format('ALTER DATABASE %I SET DateStyle = %L', current_database(), 'ISO, DMY'); END $$;
+
+-- T-SQL's isnull(a, b), which the given SQL calls.
+CREATE FUNCTION isnull(anycompatible, anycompatible) RETURNS anycompatible
+    LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2)';
+
+-- T-SQL joins texts with +, which the given SQL does.
+CREATE FUNCTION texto_mais_texto(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT $1 || $2';
+CREATE OPERATOR + (LEFTARG = text, RIGHTARG = text, FUNCTION = texto_mais_texto);
+
+CREATE TABLE CDBANCOS (
+    CODBANCO integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);
+
+CREATE TABLE CDCLIENTES (
+    CODCLI integer PRIMARY KEY,
+    RAZAOSOCIAL varchar(60),
+    FANTASIA varchar(60),
+    TIPOCLI integer,
+    TIPOJURFIS char(1) DEFAULT 'F',
+    CPF varchar(20),
+    CNPJ varchar(20),
+    RG varchar(20),
+    IE varchar(20),
+    ENDERECO varchar(60),
+    NRCASA varchar(10),
+    COMPLEMENTO varchar(60),
+    BAIRRO varchar(40),
+    CIDADE varchar(40),
+    ESTADO char(2),
+    CEP varchar(10),
+    FONE varchar(20),
+    FONE2 varchar(20),
+    CELULAR varchar(20),
+    EMAIL varchar(60),
+    ENDENTRG varchar(60),
+    BAIRROENTRG varchar(40),
+    CIDADEENTRG varchar(40),
+    ESTADOENTRG char(2),
+    REFERENCIAENDERECO varchar(100),
+    CODZONA integer,
+    NRCARTAO varchar(20),
+    DATAVALCARD date,
+    DTNASC date,
+    SALDO numeric(15,2) DEFAULT 0,
+    LIMITE numeric(15,2) DEFAULT 0,
+    PONTOS integer DEFAULT 0,
+    PRODUTOR_RURAL char(1) DEFAULT 'N',
+    INATIVO char(1) DEFAULT 'N',
+    BLOQCLI char(1) DEFAULT 'N',
+    BLOQCARTAO char(1) DEFAULT 'N'
+);
+
+CREATE TABLE CDCOLABORADORES (
+    IDCDCOLABORADORES integer PRIMARY KEY,
+    NOME varchar(60),
+    INATIVO char(1) DEFAULT 'N'
+);
+
+CREATE TABLE CDCOMPOSICAO (
+    CODBARRA_COMP varchar(20),
+    CODBARRA_PROD varchar(20),
+    QTDE numeric(15,3)
+);
+
+CREATE TABLE CDCONDFORMA (
+    CODCOND integer,
+    CODFORMA integer,
+    DESC_COMISSAO numeric(15,4) DEFAULT 0
+);
+
+CREATE TABLE CDCONDPGTO (
+    CODCOND integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    QTDPARC integer DEFAULT 1,
+    VENC1 integer, VENC2 integer, VENC3 integer, VENC4 integer, VENC5 integer, VENC6 integer,
+    VENC7 integer, VENC8 integer, VENC9 integer, VENC10 integer, VENC11 integer, VENC12 integer,
+    PERACRESC numeric(15,4) DEFAULT 0,
+    INATIVO char(1) DEFAULT 'N'
+);
+
+CREATE TABLE CDEMBALAGEM (
+    IDEMBALAGEM integer,
+    CODBARRA_EMBAL varchar(20),
+    CODBARRA_PROD varchar(20),
+    QTDE numeric(15,3)
+);
+
+CREATE TABLE CDESTOQUE (
+    CODBARRA varchar(20),
+    IDCDTIPOESTOQUE integer,
+    QTDE numeric(15,3) DEFAULT 0
+);
+
+CREATE TABLE CDFORMAPGTO (
+    CODFORMA integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    VERIFICASALDO char(1) DEFAULT 'N',
+    PERMITE_TROCO char(1) DEFAULT 'N',
+    CODOPERACAO integer,
+    IDPLANOCONTASPEDVDA integer,
+    IDCENTROCUSTOPEDVDA integer,
+    INATIVO char(1) DEFAULT 'N'
+);
+
+CREATE TABLE CDFORNECEDOR (
+    CODFORN integer PRIMARY KEY,
+    IDCDCOLABORADORES integer
+);
+
+CREATE TABLE CDGENEROS (
+    CODGENERO integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);
+
+CREATE TABLE CDGRUPOS (
+    IDGRUPO integer,
+    CODGENERO integer,
+    CODGRUPO integer,
+    GRUPO varchar(60)
+);
+
+CREATE TABLE CDOBSERVACAOPROD (
+    CODOBSPROD integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);
+
+CREATE TABLE CDPRODUTOS (
+    CODBARRA varchar(20) PRIMARY KEY,
+    CODPROD integer,
+    CODFABRIC varchar(20),
+    REFERENCIA varchar(20),
+    DESCRICAO varchar(60),
+    DESCRNF varchar(60),
+    UNIDADE varchar(6) DEFAULT 'UN',
+    CODGENERO integer,
+    CODGRUPO integer,
+    CODSUBGRUPO integer,
+    CODTIPOPRODUTO integer,
+    PRECOCUST numeric(15,4) DEFAULT 0,
+    PRECOVEND numeric(15,4) DEFAULT 0,
+    ESTOATU numeric(15,3) DEFAULT 0,
+    COMISSAO numeric(15,4) DEFAULT 0,
+    PONTOS integer DEFAULT 0,
+    ISS char(1) DEFAULT 'N',
+    COMPOSICAO char(1) DEFAULT 'N',
+    EMBALAGEM char(1) DEFAULT 'N',
+    PEGAR_PESO char(1) DEFAULT 'N',
+    CELULAR char(1) DEFAULT 'N',
+    GARANTIA_QTDE integer DEFAULT 0,
+    GARANTIA_PERIODO varchar(10),
+    INATIVO char(1) DEFAULT 'N'
+);
+
+CREATE TABLE CDSUBGRUPOS (
+    CODGENERO integer,
+    CODGRUPO integer,
+    CODSUBGRUPO integer,
+    DESCRICAO varchar(60)
+);
+
+CREATE TABLE CDTABPRECOS (
+    CODTABPRECO integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    PERCDESC numeric(15,4) DEFAULT 0,
+    PERCACRES numeric(15,4) DEFAULT 0,
+    INATIVO char(1) DEFAULT 'N'
+);
+
+-- The program's screens; stock movements carry the screen's id.
+CREATE TABLE CDTELAS (
+    IDTELAS integer PRIMARY KEY,
+    NOME_TABELA varchar(40)
+);
+
+CREATE TABLE CDUNIDADES (
+    UNIDADE varchar(6) PRIMARY KEY,
+    PERMFRACIONAR char(1) DEFAULT 'N'
+);
+
+CREATE TABLE CDVENDEDORES (
+    CODVENDEDOR integer PRIMARY KEY,
+    IDCDCOLABORADORES integer,
+    COMISSAO numeric(15,4) DEFAULT 0,
+    DIA_PGTO integer,
+    SENHA varchar(64),
+    INATIVO char(1) DEFAULT 'N'
+);
+
+CREATE TABLE EMPRESA (
+    CODLOJA integer PRIMARY KEY,
+    RAZAOSOCIAL varchar(60),
+    FANTASIA varchar(60),
+    CNPJ varchar(20),
+    IE varchar(20),
+    ENDERECO varchar(60),
+    BAIRRO varchar(40),
+    CIDADE varchar(40),
+    ESTADO char(2),
+    CEP varchar(10),
+    FONE varchar(20)
+);
+
+-- Key counters of the framework's GeneratorID.
+CREATE TABLE IDCONTROL (
+    NOMETABELA varchar(40) PRIMARY KEY,
+    VALORID integer NOT NULL
+);
+
+-- Stock movements written by the framework's AlterarEstoque.
+CREATE TABLE MOVESTOQUE (
+    IDMOVESTOQUE integer PRIMARY KEY,
+    CODBARRA varchar(20),
+    IDCDTIPOESTOQUE integer,
+    QTDE numeric(15,3),
+    OBS varchar(200),
+    IDTELAS integer,
+    IDREF integer,
+    CODUSUARIO integer,
+    DTMOVIMENTO timestamp
+);
+
+CREATE TABLE PARAM_COMPRAS (
+    IDCDTIPOESTOQUE integer DEFAULT 0
+);
+
+CREATE TABLE PARAM_FINANCEIRO (
+    CODCENTROCUSTOCOMISSAO integer,
+    CODFORMAPGTOCOMISSAO integer,
+    CODOPERFINANCOMISSAO integer,
+    CODPLANOCONTASCOMISSAO integer,
+    DEFINEDATAVENCDIANAOUTIL char(1) DEFAULT 'P',
+    PERCENTUALJUROS numeric(15,4) DEFAULT 0
+);
+
+CREATE TABLE PARAM_GERAL (
+    ALTERAESTOQUESERVICO char(1) DEFAULT 'N',
+    COD_FORMACREDITO integer,
+    CODFORMAPGTOCHEQUE integer,
+    CODFORMAPGTODINHEIRO integer,
+    DESCONTOMAXIMOPERMITIDO numeric(15,4) DEFAULT 0,
+    DESCONTOMAXIMOPERMITIDOPRODRURAL numeric(15,4) DEFAULT 0,
+    DIGITSPERCENTUAL integer DEFAULT 2,
+    DIGITSPRECOCUSTO integer DEFAULT 2,
+    DIGITSPRECOVENDA integer DEFAULT 2,
+    DIGITSQTDE integer DEFAULT 3,
+    DIGITSVALOR integer DEFAULT 2,
+    PATHIMPREMOTA varchar(200),
+    TIPOIMPREMOTA integer DEFAULT 0
+);
+
+-- One row a station, by the IdentificadorPV of its Config.xml.
+CREATE TABLE PARAM_IDENTIFICACAO (
+    IDENTIFICADORPV integer PRIMARY KEY,
+    PONTOVENDA integer,
+    IDORIGEM integer
+);
+
+CREATE TABLE PARAM_PDV (
+    PDV integer,
+    PDVNF integer
+);
+
+CREATE TABLE PARAM_PDVGERAL (
+    CABECALHONAOFISCAL varchar(200),
+    PESOMAXIMOBALANCA numeric(15,3) DEFAULT 0,
+    RODAPENAOFISCAL varchar(200)
+);
+
+CREATE TABLE PARAM_VENDAS (
+    CHECALIMITECLIENTE char(1) DEFAULT 'N',
+    CHECAR_ESTOQUE char(1) DEFAULT 'N',
+    CHECARESTQPEDVENDA char(1) DEFAULT 'N',
+    CRED_OBEDECE_PRECO_VIGENTE char(1) DEFAULT 'N',
+    CRED_QTD_DIAS_VALIDADE integer DEFAULT 30,
+    DATAMOVIMENTO date,
+    DUALQTDEAVANCO integer DEFAULT 5,
+    DUALQTDELINHA integer DEFAULT 48,
+    EXIGIRSENHAADMALTERARPRECOVENDA char(1) DEFAULT 'N',
+    HORAMOVIMENTO timestamp,
+    IDCDTIPOESTOQUE integer DEFAULT 0,
+    ITBINA varchar(100),
+    LANCAPEDIDONOFINANCEIRO char(1) DEFAULT 'N',
+    MOSTRA_CUSTO char(1) DEFAULT 'N',
+    PATHCARNEPERSONALIZADO varchar(200),
+    PATHPEDPERSONALIZADO varchar(200),
+    PATHREPORTCARNE varchar(200),
+    PED_BLOQITEM_SEMESTOQ char(1) DEFAULT 'N',
+    PEDIDOALTERAESTOQUE char(1) DEFAULT 'N',
+    PEDIDOINSTALABALANCA char(1) DEFAULT 'N',
+    PEDIDOINTERIMPRNF varchar(100),
+    PEDIDOITPORTA varchar(100),
+    PEDIDOPEDESENHAVENDEDOR char(1) DEFAULT 'N',
+    PEDIDOPORTABALANCA varchar(20),
+    PEDIDOTIPOBALANCA integer DEFAULT 0,
+    PEDIDOTIPOMONTAGEMITEM integer DEFAULT 0,
+    PERMITECADASTROCLIENTE char(1) DEFAULT 'S',
+    REPCREDDEVPERSONALIZADO varchar(200),
+    REPORTCREDITODEVOLUCAO varchar(200),
+    REPORTPEDCORP varchar(200),
+    REPORTPEDDELIVERY varchar(200),
+    REPROMANEIOENTREGA varchar(200),
+    TIPOCOMISSAO integer DEFAULT 0,
+    TIPOSEPARACAOPRODUCAO integer DEFAULT 0,
+    TRUNCAR_VLR_PROD char(1) DEFAULT 'N',
+    USACARNEPERSONALIZADO char(1) DEFAULT 'N',
+    USACMT char(1) DEFAULT 'N',
+    USAIDENTIFICADORCHAMADA char(1) DEFAULT 'N',
+    USAPEDPERSONALIZADO char(1) DEFAULT 'N',
+    USAREPCREDDEVPERSONALIZADO char(1) DEFAULT 'N',
+    USATABPRECOS char(1) DEFAULT 'N'
+);
+
+CREATE TABLE TIPOCLIENTE (
+    TIPOCLI integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    PERDESC numeric(15,4) DEFAULT 0
+);
+
+CREATE TABLE USR_ACCESS (
+    IDACCESS integer PRIMARY KEY,
+    ACCESS_ADDRESS varchar(200)
+);
+
+CREATE TABLE USR_PERMISSIONS (
+    IDACCESS integer,
+    IDPROFILE integer
+);
+
+-- Users of the login; PASSWORD is the hex SHA-256 of the password (Draberix.Security.Criptografy).
+CREATE TABLE USR_USERS (
+    IDUSER integer PRIMARY KEY,
+    USER_NAME varchar(40) UNIQUE,
+    PASSWORD varchar(64),
+    IDPROFILE integer,
+    IDCDCOLABORADORES integer,
+    ADMINISTRADOR char(1) DEFAULT 'N',
+    INATIVO char(1) DEFAULT 'N'
+);
+
+CREATE VIEW VW_FONESCLIENTES AS
+    SELECT CODCLI, FONE FROM CDCLIENTES WHERE FONE IS NOT NULL AND FONE <> ''
+    UNION SELECT CODCLI, FONE2 FROM CDCLIENTES WHERE FONE2 IS NOT NULL AND FONE2 <> ''
+    UNION SELECT CODCLI, CELULAR FROM CDCLIENTES WHERE CELULAR IS NOT NULL AND CELULAR <> '';
+
+-- The rows that the start needs: the parameters, the company, the stock screen and one user,
+-- ADMIN with the password admin.
+INSERT INTO PARAM_COMPRAS DEFAULT VALUES;
+INSERT INTO PARAM_FINANCEIRO DEFAULT VALUES;
+INSERT INTO PARAM_GERAL (COD_FORMACREDITO, CODFORMAPGTOCHEQUE, CODFORMAPGTODINHEIRO) VALUES (99, 2, 1);
+INSERT INTO PARAM_IDENTIFICACAO (IDENTIFICADORPV, PONTOVENDA, IDORIGEM) VALUES (0, 1, 1);
+INSERT INTO PARAM_PDV (PDV, PDVNF) VALUES (1, 1);
+INSERT INTO PARAM_PDVGERAL (CABECALHONAOFISCAL, RODAPENAOFISCAL) VALUES ('', '');
+INSERT INTO PARAM_VENDAS (DATAMOVIMENTO, HORAMOVIMENTO) VALUES (CURRENT_DATE, '2000-01-01 23:59:00');
+INSERT INTO EMPRESA (CODLOJA, RAZAOSOCIAL, FANTASIA) VALUES (1, 'EMPRESA', 'EMPRESA');
+INSERT INTO CDTELAS (IDTELAS, NOME_TABELA) VALUES (11, 'PEDIDOITEM');
+INSERT INTO USR_USERS (IDUSER, USER_NAME, PASSWORD, IDPROFILE, ADMINISTRADOR)
+    VALUES (1, 'ADMIN', '8C6976E5B5410415BDE908BD4DEE15DFB167A9C873FC4BB8A81F6F2AB448A918', 1, 'S');

@@ -1,0 +1,21 @@
+// Stand-in for the framework's price table record (Draberix.Solus.Structs): a row of CDTABPRECOS.
+namespace Draberix.Solus.Structs
+{
+    public class stcTabPreco
+    {
+        public int codigo { get; set; }
+        public string descricao { get; set; }
+        public decimal percDesc { get; set; }
+        public decimal percAcres { get; set; }
+
+        public stcTabPreco() { }
+
+        public stcTabPreco(int codigo, string descricao, decimal percDesc, decimal percAcres)
+        {
+            this.codigo = codigo;
+            this.descricao = descricao;
+            this.percDesc = percDesc;
+            this.percAcres = percAcres;
+        }
+    }
+}
