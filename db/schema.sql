@@ -48,7 +48,7 @@ CREATE TABLE CDCLIENTES (
     REFERENCIAENDERECO varchar(100),
     CODZONA integer,
     NRCARTAO varchar(20),
-    DATAVALCARD date,
+    DATAVALCARD varchar(7),
     DTNASC date,
     SALDO numeric(15,2) DEFAULT 0,
     LIMITE numeric(15,2) DEFAULT 0,
@@ -133,13 +133,21 @@ CREATE TABLE CDOBSERVACAOPROD (
     DESCRICAO varchar(60)
 );
 
+CREATE TABLE CDPACOTESVENDAS (
+    CODPACOTESVENDAS integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    INATIVO char(1) DEFAULT 'N'
+);
+
 CREATE TABLE CDPRODUTOS (
     CODBARRA varchar(20) PRIMARY KEY,
     CODPROD integer,
     CODFABRIC varchar(20),
+    CODCORREDOR integer,
     REFERENCIA varchar(20),
     DESCRICAO varchar(60),
     DESCRNF varchar(60),
+    DESCRICAO_TECNICA text,
     UNIDADE varchar(6) DEFAULT 'UN',
     CODGENERO integer,
     CODGRUPO integer,
@@ -157,6 +165,17 @@ CREATE TABLE CDPRODUTOS (
     CELULAR char(1) DEFAULT 'N',
     GARANTIA_QTDE integer DEFAULT 0,
     GARANTIA_PERIODO varchar(10),
+    PESOBRUTO numeric(15,3) DEFAULT 0,
+    PESOLIQUIDO numeric(15,3) DEFAULT 0,
+    ALTURA numeric(15,2) DEFAULT 0,
+    LARGURA numeric(15,2) DEFAULT 0,
+    PROFUNDIDADE numeric(15,2) DEFAULT 0,
+    TIPOMEDIDA varchar(6),
+    PEDENRSERIE char(1) DEFAULT 'N',
+    PEDERECEITA char(1) DEFAULT 'N',
+    DIFEREICMS char(1) DEFAULT 'N',
+    PERMITEVENDER char(1) DEFAULT 'S',
+    COMBUSTIVEL char(1) DEFAULT 'N',
     INATIVO char(1) DEFAULT 'N'
 );
 
@@ -195,6 +214,27 @@ CREATE TABLE CDVENDEDORES (
     INATIVO char(1) DEFAULT 'N'
 );
 
+CREATE TABLE CREDITO_CLI (
+    IDCREDITOCLI integer PRIMARY KEY,
+    CODCLI integer,
+    BARRACREDITO varchar(30),
+    VLRCREDITO numeric(15,2) DEFAULT 0,
+    DTVALIDADE date,
+    STATUS char(2) DEFAULT 'AB'
+);
+
+-- The line data of a mobile phone sold in an order item.
+CREATE TABLE DADOS_CELULAR (
+    IDDADOS_CELULAR integer PRIMARY KEY,
+    CODPACOTESVENDAS integer,
+    NUMERO varchar(20),
+    IMEI varchar(20),
+    ICCID varchar(20),
+    CODBARRA varchar(20),
+    CODPEDIDO integer,
+    CODPEDIDOITEM integer
+);
+
 CREATE TABLE EMPRESA (
     CODLOJA integer PRIMARY KEY,
     RAZAOSOCIAL varchar(60),
@@ -213,6 +253,56 @@ CREATE TABLE EMPRESA (
 CREATE TABLE IDCONTROL (
     NOMETABELA varchar(40) PRIMARY KEY,
     VALORID integer NOT NULL
+);
+
+CREATE TABLE LANC_CHEQUES (
+    IDLANCCHEQUES integer PRIMARY KEY,
+    IDLANCFIN integer,
+    CODBANCO varchar(10),
+    AGENCIA varchar(10),
+    CTACORRENTE varchar(20),
+    NRCHEQUE varchar(20),
+    DTALTER date,
+    HRALTER time
+);
+
+-- Receivable and payable titles; IDREF is the document of the screen IDLANCTELAS ('P': orders).
+CREATE TABLE LANC_FIN (
+    IDLANCFIN integer PRIMARY KEY,
+    IDREF integer,
+    IDLANCTELAS varchar(2),
+    CODLOJA integer,
+    CODFORN integer,
+    CODVENDEDOR integer,
+    CODCLI integer,
+    CODFORMA integer,
+    NRSEQPARC integer,
+    NRTITULO varchar(20),
+    HISTORICO varchar(100),
+    CODOPERACAO integer,
+    TIPOTRANS char(1),
+    STATUS char(2) DEFAULT 'AB',
+    DTENTRADA date,
+    DTEMISSAO date,
+    DTVENC_INICIAL date,
+    DTVENC date,
+    VLRTITULO numeric(15,2) DEFAULT 0,
+    VLRPAGO numeric(15,2) DEFAULT 0,
+    VLRINICIAL numeric(15,2) DEFAULT 0,
+    PERJUROS numeric(15,4) DEFAULT 0,
+    VLRJUROS numeric(15,2) DEFAULT 0,
+    DTALTER date,
+    HRALTER time
+);
+
+CREATE TABLE LANC_FIN_RATEIOS (
+    IDLANCRATEIOS integer PRIMARY KEY,
+    IDLANCFIN integer,
+    IDCUSTO integer,
+    IDPLANOCONTAS integer,
+    VLRRATEIO numeric(15,2) DEFAULT 0,
+    DTALTER date,
+    HRALTER time
 );
 
 -- Stock movements written by the framework's AlterarEstoque.
@@ -317,6 +407,65 @@ CREATE TABLE PARAM_VENDAS (
     USAPEDPERSONALIZADO char(1) DEFAULT 'N',
     USAREPCREDDEVPERSONALIZADO char(1) DEFAULT 'N',
     USATABPRECOS char(1) DEFAULT 'N'
+);
+
+CREATE TABLE PEDIDO (
+    CODPEDIDO integer PRIMARY KEY,
+    DTEMISSAO date,
+    HREMISSAO time,
+    CODCLI integer,
+    VLRTOTAL numeric(15,2) DEFAULT 0,
+    PERDESC numeric(15,4) DEFAULT 0,
+    PERACRES numeric(15,4) DEFAULT 0,
+    VLRDESC numeric(15,2) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
+    OBS varchar(200),
+    STATUS char(2),
+    CODUSUARIO integer,
+    NOMECOMPT varchar(60),
+    IDPEDPROPORIGEM integer,
+    VLRPAGO numeric(15,2) DEFAULT 0,
+    TROCO numeric(15,2) DEFAULT 0,
+    CODTPENTR integer,
+    IDENTREGADOR integer,
+    CODZONA integer,
+    CODPEDIDOWEB integer,
+    DTENTREGA timestamp,
+    VLRPGTOTXENTREGA numeric(15,2) DEFAULT 0,
+    DTMOVTO date,
+    CODTABPRECO integer
+);
+
+CREATE TABLE PEDIDOFORMAPGTO (
+    IDPEDIDOFORMAPGTO integer PRIMARY KEY,
+    CODPEDIDO integer,
+    CODFORMA integer,
+    CODCOND integer,
+    VLRFORMAPGTO numeric(15,2) DEFAULT 0
+);
+
+CREATE TABLE PEDIDOITEM (
+    CODPEDIDOITEM integer PRIMARY KEY,
+    CODPEDIDO integer,
+    CODBARRA varchar(20),
+    CODPROD integer,
+    CODGENERO integer,
+    CODGRUPO integer,
+    CODSUBGRUPO integer,
+    DESCRICAO varchar(60),
+    UNIDADE varchar(6),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOCUST numeric(15,4) DEFAULT 0,
+    PRECOVEND numeric(15,4) DEFAULT 0,
+    TOTALITEM numeric(15,2) DEFAULT 0,
+    PERDESC numeric(15,4) DEFAULT 0,
+    VLRDESC numeric(15,4) DEFAULT 0,
+    PERACRES numeric(15,4) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
+    OBS varchar(200),
+    CODVENDEDOR integer,
+    COMISSAO numeric(15,4) DEFAULT 0,
+    MONTAGEM char(1) DEFAULT 'N'
 );
 
 CREATE TABLE TIPOCLIENTE (

@@ -18,8 +18,8 @@ namespace Draberix.Database
     public enum enmTypeDateField
     {
         Date, DateOnly, NoHour, OnlyDate, Ano_Mes_Dia, WithoutTime, DateFieldGeneric, DateNow, dtNewDate, ModeDate,
-        DateTime = 100, FullDate, rcDateTime, DATETIME, fdDateTime, WithTime, DateTimeNoFormat, MySql,
-        Time = 200, TimeOnly, TimeField, TimeNow
+        DateTime = 100, FullDate, rcDateTime, DATETIME, fdDateTime, WithTime, DateTimeNoFormat, MySql, Time,
+        TimeOnly = 200, TimeField, TimeNow
     }
 
     public enum enmTypeGenerator { IncFirst, Increment, Next, Sequence, ByTable, Max, iBase, LastKey }
@@ -174,7 +174,7 @@ namespace Draberix.Database
         /// <summary>A date as SQL text, without quotes, in the form the field type names.</summary>
         public string getDbDateValue(enmTypeDateField tipo, DateTime valor)
         {
-            if (tipo >= enmTypeDateField.Time) return valor.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+            if (tipo >= enmTypeDateField.TimeOnly) return valor.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
             if (tipo >= enmTypeDateField.DateTime) return valor.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             return valor.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
         }

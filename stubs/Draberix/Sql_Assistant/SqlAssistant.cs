@@ -53,7 +53,7 @@ namespace Draberix.Sql_Assistant
         /// <summary>A date, kept whole or cut to the date or the time that the field type names.</summary>
         public void AddField(string campo, enmTypeDateField tipo, DateTime valor)
         {
-            if (tipo >= enmTypeDateField.Time) AddField(campo, (object)valor.ToString("HH:mm:ss", CultureInfo.InvariantCulture));
+            if (tipo >= enmTypeDateField.TimeOnly) AddField(campo, (object)valor.ToString("HH:mm:ss", CultureInfo.InvariantCulture));
             else if (tipo >= enmTypeDateField.DateTime) AddField(campo, (object)valor);
             else AddField(campo, (object)valor.Date);
         }
