@@ -2,7 +2,6 @@ using System;
 using Draberix.Database;
 using Draberix.Class;
 using System.Windows.Forms;
-using Draberix.LogEvents;
 
 namespace SOLNOREN.VDA
 {

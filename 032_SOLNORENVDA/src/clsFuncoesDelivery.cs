@@ -3,7 +3,6 @@ using System.Data.Odbc;
 using System.Windows.Forms;
 using Draberix.Database;
 using Draberix.Class;
-using Draberix.Group;
 using Draberix.Models;
 using Draberix.Security;
 using Draberix.Controls;
@@ -13,7 +12,6 @@ using Draberix.Solus;
 using Draberix.Solus.Param;
 
 using Draberix.Sql_Assistant;
-using Draberix.Solus.FindProd;
 
 namespace SOLNOREN.VDA
 {

@@ -20,9 +20,13 @@ namespace Draberix.Solus
 
     public static class Sls
     {
+        /// <summary>The session's connection, for the framework's dialogs that are not handed one.</summary>
+        public static DatabaseConnection Db { get; private set; }
+
         /// <summary>Starts the session on a connection: the store is the company of EMPRESA.</summary>
         public static void Inicialize(DatabaseConnection db)
         {
+            Db = db;
             Usr.Loja.Codigo = db.SQL("SELECT MIN(CODLOJA) FROM EMPRESA").ToInt();
         }
     }
