@@ -481,7 +481,7 @@ namespace SOLNOREN {
         /// <param name="bs"></param>
         /// <param name="acrescimo"></param>
         /// <param name="desconto"></param>
-        private static void ItensDesAcresCalculo(Draberix.Solus.Data.bsPEDIDO bs, decimal acrescimo, decimal desconto) {
+        private static void ItensDesAcresCalculo(bsPEDIDO bs, decimal acrescimo, decimal desconto) {
 
             List<Draberix.Solus.Prod> prod = new List<Draberix.Solus.Prod>();
             Draberix.Solus.bsDescontoAcrescimo bsDA = new Draberix.Solus.bsDescontoAcrescimo();
@@ -531,7 +531,7 @@ namespace SOLNOREN {
             }
         }
 
-        public static void PedidoDescAcresCalculo(Draberix.Solus.Data.bsPEDIDO bs, decimal acrescimo, decimal desconto) {
+        public static void PedidoDescAcresCalculo(bsPEDIDO bs, decimal acrescimo, decimal desconto) {
 
             ItensDesAcresCalculo(bs, acrescimo, desconto);
 
@@ -552,7 +552,7 @@ namespace SOLNOREN {
             }
         }
 
-        public static void ZeraDescontoAcrescimoPedido(Draberix.Solus.Data.bsPEDIDO bs, Draberix.Models.enmStatusForm StatusForm) {
+        public static void ZeraDescontoAcrescimoPedido(bsPEDIDO bs, Draberix.Models.enmStatusForm StatusForm) {
 
             for (int i = 0; i < bs.PedidoItens.Count; i++) {
                 bs.TotalVlrDescontoItem = bs.TotalVlrDescontoItem - bs.PedidoItens[i].Tab.VLRDESC;
@@ -584,7 +584,7 @@ namespace SOLNOREN {
 
 
 
-        public static void ZeraDescontoAcrescimoItems(Draberix.Solus.Data.bsPEDIDO bs) {
+        public static void ZeraDescontoAcrescimoItems(bsPEDIDO bs) {
             for (int i = 0; i < bs.PedidoItens.Count; i++) {
                 //1 - Zera o item e valor de venda para apagar o valor de desconto / acrescimo
                 bs.PedidoItens[i].Tab.PRECOVEND = (bs.PedidoItens[i].Tab.TOTALITEM + bs.PedidoItens[i].Tab.VLRDESC - bs.PedidoItens[i].Tab.VLRACRES) / bs.PedidoItens[i].Tab.QTDE;

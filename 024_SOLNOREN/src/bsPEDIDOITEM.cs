@@ -12,13 +12,13 @@ namespace SOLNOREN
     /// One order line, plus working fields for its totals, discount and surcharge, and the product
     /// data shown alongside it.
     /// </summary>
-    public class _bsPEDIDOITEM:bsPEDIDO
+    public class bsPEDIDOITEM:bsPEDIDO
     {
         private Prod objProd;
         int idOrigem;
         private PEDIDOITEM _Tab = new PEDIDOITEM();
 
-        public _bsPEDIDOITEM(DatabaseConnection adb, SqlAssistant asa, int idOrigem)
+        public bsPEDIDOITEM(DatabaseConnection adb, SqlAssistant asa, int idOrigem = 0)
             : base(adb, asa)
         {
             this.idOrigem =  idOrigem;
@@ -159,7 +159,7 @@ namespace SOLNOREN
             }
         }
 
-        public void Assign(_bsPEDIDOITEM bs)
+        public void Assign(bsPEDIDOITEM bs)
         {
             _Tab.Assign(bs.Tab);
         }

@@ -24,7 +24,7 @@ namespace SOLNOREN
     /// list of the items as they were loaded, which is used to give back stock for items removed
     /// before an update.
     /// </summary>
-    public class _bsPEDIDO : mdlCrud
+    public class bsPEDIDO : mdlCrud
     {
         private int _codVendedor;
         private stcTabPreco _tabelaDePreco;
@@ -36,7 +36,7 @@ namespace SOLNOREN
 	    /// <summary>
 	    /// idOrigem is kept only to be passed to FindProd when a product is looked up.
 	    /// </summary>
-	    public _bsPEDIDO(DatabaseConnection adb, SqlAssistant asa, int idOrigem) : base(adb, asa) { this.idOrigem = idOrigem; }
+	    public bsPEDIDO(DatabaseConnection adb, SqlAssistant asa, int idOrigem = 0) : base(adb, asa) { this.idOrigem = idOrigem; }
 
         public bool isImportacao { get; set; }
         public bool isModelo { get; set; }
@@ -285,7 +285,7 @@ namespace SOLNOREN
             }
         }
      
-        public void Assign(_bsPEDIDO bs)
+        public void Assign(bsPEDIDO bs)
         {
             this._Tab.Assign(bs.Tab); 
         }
