@@ -14,7 +14,7 @@ namespace SOLNOREN
     public class formConfirmacaoNovoDelivery : mdlBaseDialog
     {
         private Panel panel1;
-        private Label lblINfo;
+        protected Label lblINfo;
         public bool PerguntarNovamente { get; set; }
         private bool peloBotao = true;
         CheckBox checkBox1;
@@ -36,7 +36,7 @@ namespace SOLNOREN
         /// <summary>
         /// Runs at load and replaces the captions set in the designer.
         /// </summary>
-        private void mostraTextoInfo()
+        protected virtual void mostraTextoInfo()
         {
             this.btnConfirmar.Text = "Experimentar Nova Tela";
             this.btnCancelar.Text = "Continuar com tela tradicional";
