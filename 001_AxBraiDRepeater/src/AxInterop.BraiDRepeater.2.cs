@@ -1,5 +1,144 @@
 namespace AxBraiDRepeater
 {
+    /// <summary>
+    /// The BraiDRepeater caller-ID control. There is no COM here, and Mono can't host an ActiveX control in an
+    /// AxHost, so it is a plain Control over the device stand-in BraiDRepeater.BraiDRepeaterXClass
+    /// (stubs/BraiDRepeater): what the device raises reaches this control's events through the multicaster.
+    /// </summary>
+    public class AxBraiDRepeaterX : System.Windows.Forms.Control
+    {
+        private BraiDRepeater.BraiDRepeaterXClass ocx;
+        private AxBraiDRepeaterXEventMulticaster eventMulticaster;
+
+        public AxBraiDRepeaterX()
+        {
+            this.ocx = new BraiDRepeater.BraiDRepeaterXClass();
+            this.eventMulticaster = new AxBraiDRepeaterXEventMulticaster(this);
+            this.ocx.Advise(this.eventMulticaster);
+        }
+
+        /// <summary>The control's device object, as AxHost.GetOcx gives the ActiveX object.</summary>
+        public object GetOcx()
+        {
+            return this.ocx;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) this.ocx.Unadvise(this.eventMulticaster);
+            base.Dispose(disposing);
+        }
+
+        public event IBraiDRepeaterXEvents_a0OnDataFriendsEventHandler a0OnDataFriends;
+        public event IBraiDRepeaterXEvents_a1OnHandShakeEventHandler a1OnHandShake;
+        public event IBraiDRepeaterXEvents_a2DetectPhoneEventHandler a2DetectPhone;
+        public event IBraiDRepeaterXEvents_a3OnFormatPhoneEventHandler a3OnFormatPhone;
+        public event IBraiDRepeaterXEvents_a4OnKeyEventEventHandler a4OnKeyEvent;
+        public event IBraiDRepeaterXEvents_a5OnFileRecEventHandler a5OnFileRec;
+        public event IBraiDRepeaterXEvents_a6OnRingEventHandler a6OnRing;
+        public event IBraiDRepeaterXEvents_a7OnAllEventsEventHandler a7OnAllEvents;
+        public event IBraiDRepeaterXEvents_a8OnSTatusEventEventHandler a8OnSTatusEvent;
+        public event IBraiDRepeaterXEvents_a9OnIndexPhoneEventHandler a9OnIndexPhone;
+        public event IBraiDRepeaterXEvents_a9OnIPMonitorEventHandler a9OnIPMonitor;
+        public event System.EventHandler OnChange;
+        public new event System.EventHandler OnClick;
+        public event System.EventHandler OnCloseUp;
+        public event System.EventHandler OnDblClick;
+        public event System.EventHandler OnDropDown;
+        public new event IBraiDRepeaterXEvents_OnKeyPressEventHandler OnKeyPress;
+        public event System.EventHandler OnSelect;
+
+        internal void RaiseOna0OnDataFriends(object sender, IBraiDRepeaterXEvents_a0OnDataFriendsEvent e)
+        {
+            if (this.a0OnDataFriends != null) this.a0OnDataFriends(sender, e);
+        }
+
+        internal void RaiseOna1OnHandShake(object sender, IBraiDRepeaterXEvents_a1OnHandShakeEvent e)
+        {
+            if (this.a1OnHandShake != null) this.a1OnHandShake(sender, e);
+        }
+
+        internal void RaiseOna2DetectPhone(object sender, IBraiDRepeaterXEvents_a2DetectPhoneEvent e)
+        {
+            if (this.a2DetectPhone != null) this.a2DetectPhone(sender, e);
+        }
+
+        internal void RaiseOna3OnFormatPhone(object sender, IBraiDRepeaterXEvents_a3OnFormatPhoneEvent e)
+        {
+            if (this.a3OnFormatPhone != null) this.a3OnFormatPhone(sender, e);
+        }
+
+        internal void RaiseOna4OnKeyEvent(object sender, IBraiDRepeaterXEvents_a4OnKeyEventEvent e)
+        {
+            if (this.a4OnKeyEvent != null) this.a4OnKeyEvent(sender, e);
+        }
+
+        internal void RaiseOna5OnFileRec(object sender, IBraiDRepeaterXEvents_a5OnFileRecEvent e)
+        {
+            if (this.a5OnFileRec != null) this.a5OnFileRec(sender, e);
+        }
+
+        internal void RaiseOna6OnRing(object sender, IBraiDRepeaterXEvents_a6OnRingEvent e)
+        {
+            if (this.a6OnRing != null) this.a6OnRing(sender, e);
+        }
+
+        internal void RaiseOna7OnAllEvents(object sender, IBraiDRepeaterXEvents_a7OnAllEventsEvent e)
+        {
+            if (this.a7OnAllEvents != null) this.a7OnAllEvents(sender, e);
+        }
+
+        internal void RaiseOna8OnSTatusEvent(object sender, IBraiDRepeaterXEvents_a8OnSTatusEventEvent e)
+        {
+            if (this.a8OnSTatusEvent != null) this.a8OnSTatusEvent(sender, e);
+        }
+
+        internal void RaiseOna9OnIndexPhone(object sender, IBraiDRepeaterXEvents_a9OnIndexPhoneEvent e)
+        {
+            if (this.a9OnIndexPhone != null) this.a9OnIndexPhone(sender, e);
+        }
+
+        internal void RaiseOna9OnIPMonitor(object sender, IBraiDRepeaterXEvents_a9OnIPMonitorEvent e)
+        {
+            if (this.a9OnIPMonitor != null) this.a9OnIPMonitor(sender, e);
+        }
+
+        internal void RaiseOnOnChange(object sender, System.EventArgs e)
+        {
+            if (this.OnChange != null) this.OnChange(sender, e);
+        }
+
+        internal void RaiseOnOnClick(object sender, System.EventArgs e)
+        {
+            if (this.OnClick != null) this.OnClick(sender, e);
+        }
+
+        internal void RaiseOnOnCloseUp(object sender, System.EventArgs e)
+        {
+            if (this.OnCloseUp != null) this.OnCloseUp(sender, e);
+        }
+
+        internal void RaiseOnOnDblClick(object sender, System.EventArgs e)
+        {
+            if (this.OnDblClick != null) this.OnDblClick(sender, e);
+        }
+
+        internal void RaiseOnOnDropDown(object sender, System.EventArgs e)
+        {
+            if (this.OnDropDown != null) this.OnDropDown(sender, e);
+        }
+
+        internal void RaiseOnOnKeyPress(object sender, IBraiDRepeaterXEvents_OnKeyPressEvent e)
+        {
+            if (this.OnKeyPress != null) this.OnKeyPress(sender, e);
+        }
+
+        internal void RaiseOnOnSelect(object sender, System.EventArgs e)
+        {
+            if (this.OnSelect != null) this.OnSelect(sender, e);
+        }
+    }
+
 
     /// <summary>
     /// With ClassInterfaceType.None, COM gets no class interface for this type. It is reached only

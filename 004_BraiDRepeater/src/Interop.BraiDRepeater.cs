@@ -73,4 +73,36 @@ namespace BraiDRepeater
     imSHanguel = 10,
     imHanguel = 11,
   }
+
+
+  /// <summary>
+  /// The control's own interface. No caller uses a method or property of it, so it holds none; the device
+  /// stand-in (stubs/BraiDRepeater) implements it.
+  /// </summary>
+  public interface IBraiDRepeaterX
+  {
+  }
+
+  /// <summary>The events that the control raises, as the event multicaster of AxBraiDRepeater receives them.</summary>
+  public interface IBraiDRepeaterXEvents
+  {
+    void a0OnDataFriends(string vFilter, string vLine, string vDate, string vOpr, string vDDD, string vPhone, string vName, string vCity, string vCountry, string vTimeInit, string vStatus);
+    void a1OnHandShake(string remoteIP, string remotePort);
+    void a2DetectPhone(string line, string tipo, string dDD, string phone);
+    void a3OnFormatPhone(string line, string phoneFormat, bool dTMF, bool fSK);
+    void a4OnKeyEvent(string line, string key);
+    void a5OnFileRec(string line, string fileName, string duraction);
+    void a6OnRing(string line, int ringCount);
+    void a7OnAllEvents(string texto);
+    void a8OnSTatusEvent(string line, string status);
+    void a9OnIndexPhone(string line, string indexPhone);
+    void a9OnIPMonitor(string iPLocal);
+    void OnChange();
+    void OnClick();
+    void OnCloseUp();
+    void OnDblClick();
+    void OnDropDown();
+    void OnKeyPress(ref short key);
+    void OnSelect();
+  }
 }
