@@ -41,10 +41,13 @@ CREATE TABLE CDCLIENTES (
     FONE2 varchar(20),
     CELULAR varchar(20),
     EMAIL varchar(60),
+    CONTATO varchar(60),
     ENDENTRG varchar(60),
+    NRCASAENTR varchar(10),
     BAIRROENTRG varchar(40),
     CIDADEENTRG varchar(40),
     ESTADOENTRG char(2),
+    CEPENTRG varchar(10),
     REFERENCIAENDERECO varchar(100),
     CODZONA integer,
     NRCARTAO varchar(20),
@@ -206,13 +209,24 @@ CREATE TABLE EMPRESA (
     CIDADE varchar(40),
     ESTADO char(2),
     CEP varchar(10),
-    FONE varchar(20)
+    FONE varchar(20),
+    NRCASA varchar(10),
+    EMAIL varchar(60),
+    IM varchar(20)
 );
 
 -- Key counters of the framework's GeneratorID.
 CREATE TABLE IDCONTROL (
     NOMETABELA varchar(40) PRIMARY KEY,
     VALORID integer NOT NULL
+);
+
+-- Financial entries; the payment of an order points at its PEDIDOFORMAPGTO row (IDREF_FORMA).
+CREATE TABLE LANC_FIN (
+    IDLANCFIN integer PRIMARY KEY,
+    IDREF_FORMA integer,
+    TIPOTRANS char(1),
+    NRTITULO varchar(20)
 );
 
 -- Stock movements written by the framework's AlterarEstoque.
@@ -317,6 +331,42 @@ CREATE TABLE PARAM_VENDAS (
     USAPEDPERSONALIZADO char(1) DEFAULT 'N',
     USAREPCREDDEVPERSONALIZADO char(1) DEFAULT 'N',
     USATABPRECOS char(1) DEFAULT 'N'
+);
+
+CREATE TABLE PEDIDO (
+    CODPEDIDO integer PRIMARY KEY,
+    CODCLI integer,
+    STATUS char(2) DEFAULT 'AB',
+    DTEMISSAO date,
+    HREMISSAO time,
+    CODFORMA integer,
+    CODCOND integer,
+    VLRTOTAL numeric(15,2) DEFAULT 0,
+    OBS varchar(200)
+);
+
+CREATE TABLE PEDIDOFORMAPGTO (
+    IDPEDIDOFORMAPGTO integer PRIMARY KEY,
+    CODPEDIDO integer,
+    CODFORMA integer,
+    CODCOND integer,
+    VLRFORMAPGTO numeric(15,2) DEFAULT 0
+);
+
+CREATE TABLE PEDIDOITEM (
+    CODPEDIDO integer,
+    CODBARRA varchar(20),
+    CODPROD integer,
+    DESCRICAO varchar(60),
+    UNIDADE varchar(6),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOCUST numeric(15,4) DEFAULT 0,
+    PRECOVEND numeric(15,4) DEFAULT 0,
+    PRECOVENDBRUTO numeric(15,4) DEFAULT 0,
+    VLRDESC numeric(15,2) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
+    TOTALITEM numeric(15,2) DEFAULT 0,
+    CODVENDEDOR integer
 );
 
 CREATE TABLE TIPOCLIENTE (

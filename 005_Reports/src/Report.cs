@@ -12,11 +12,8 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using Stimulsoft.Base;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Events;
-using Stimulsoft.Report.Export;
 using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Database;
 using Stimulsoft.Report.Print;
 
 namespace Reports

@@ -6,14 +6,11 @@ namespace Reports
     using System.Windows.Forms;
     using Stimulsoft.Base;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Controls;
-    using Stimulsoft.Controls.Win.DialogControls;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Events;
-    using Stimulsoft.Report.Export;
     using Stimulsoft.Report.Print;
     
     public partial class Report : Stimulsoft.Report.StiReport
