@@ -292,7 +292,7 @@ namespace Stimulsoft.Report
             var paginas = new TextBox
             {
                 Name = "txtPaginas", Multiline = true, ReadOnly = true, WordWrap = false, ScrollBars = ScrollBars.Both, Dock = DockStyle.Fill,
-                Font = new Font(FontFamily.GenericMonospace, 9f),
+                Font = new Font(FontFamily.GenericMonospace, 9f), BackColor = SystemColors.Window,
                 Text = string.Join("\r\n" + new string('-', 80) + "\r\n", report.RenderedPages.Select(p => p.Replace("\r\n", "\n").Replace("\n", "\r\n")))
             };
             var imprimir = new Button { Name = "btnImprimir", Text = "&Imprimir", Dock = DockStyle.Top };
@@ -303,6 +303,7 @@ namespace Stimulsoft.Report
             };
             Controls.Add(paginas);
             Controls.Add(imprimir);
+            Shown += (s, e) => paginas.Select(0, 0);
         }
 
         public StiReport Report { get; }
