@@ -98,8 +98,11 @@ namespace Stimulsoft.Report.Components
 
     public class StiPanel : StiContainer { }
 
-    /// <summary>Prints the bands that it holds where it stands, as a page of its own would.</summary>
-    public class StiSubReport : StiContainer { }
+    /// <summary>Prints, where it stands, the bands of the report page whose Guid it names (that page prints nowhere else).</summary>
+    public class StiSubReport : StiContainer
+    {
+        public string SubReportPageGuid { get; set; }
+    }
 
     public class StiBand : StiContainer
     {

@@ -136,7 +136,6 @@ namespace Stimulsoft.Report
                     for (int g = nivel; g < grupos.Count; g++)
                     {
                         grupos[g].InvokeBeginRender();
-                        if (grupos[g].StartNewPage && conteudo) NovaPagina();
                         Imprimir(grupos[g]);
                     }
                     grupos.ForEach(g => g.InvokeRendering());
@@ -221,7 +220,7 @@ namespace Stimulsoft.Report
             banda.InvokeBeforePrint();
             if (!banda.Enabled) return;
             double h = banda.ClientRectangle.Height / (banda is StiDataBand && pagina.Columns > 1 ? pagina.Columns : 1);
-            if (conteudo && usada + h > altura && !(banda is StiPageFooterBand)) NovaPagina();
+            if (conteudo && (usada + h > altura || banda is StiBand b && b.StartNewPage) && !(banda is StiPageFooterBand)) NovaPagina();
             var celulas = new List<Celula>();
             var subRelatorios = new List<StiSubReport>();
             Atual.Bandas.Add(celulas);
@@ -230,7 +229,8 @@ namespace Stimulsoft.Report
             usada += h;
             conteudo = true;
             banda.InvokeAfterPrint();
-            subRelatorios.ForEach(Container);
+            foreach (StiSubReport s in subRelatorios)
+                Container(report.Pages.FirstOrDefault(p => p.Guid != null && p.Guid == s.SubReportPageGuid) ?? (StiContainer)s);
         }
 
         private void Coletar(StiContainer c, double x, double y, List<Celula> celulas, List<StiSubReport> subRelatorios)

@@ -245,7 +245,8 @@ namespace Stimulsoft.Report
             RenderedPages.Clear();
             pendentes.Clear();
             Time = DateTime.Now;
-            foreach (StiPage p in Pages) Ligar(p);
+            var subRelatorios = new List<string>();
+            foreach (StiPage p in Pages) Ligar(p, subRelatorios);
             foreach (StiDataSource s in DataSources)
             {
                 s.Report = this;
@@ -259,7 +260,7 @@ namespace Stimulsoft.Report
             foreach (StiForm f in Pages.OfType<StiForm>().Where(f => f.Enabled))
                 if (f.Mostrar() != DialogResult.OK) return;
             var r = new StiRenderer(this);
-            foreach (StiPage p in Pages.Where(p => !(p is StiForm) && p.Enabled)) r.Renderizar(p);
+            foreach (StiPage p in Pages.Where(p => !(p is StiForm) && p.Enabled && !subRelatorios.Contains(p.Guid))) r.Renderizar(p);
             r.Fim();
             TotalPageCount = r.Paginas.Count;
             EndRender?.Invoke(this, EventArgs.Empty);
@@ -267,10 +268,12 @@ namespace Stimulsoft.Report
             IsRendered = true;
         }
 
-        private void Ligar(StiComponent c)
+        /// <summary>Points every component at the report, and lists the pages that sub-reports print.</summary>
+        private void Ligar(StiComponent c, List<string> subRelatorios)
         {
             c.Report = this;
-            if (c is StiContainer k) foreach (StiComponent x in k.Components) Ligar(x);
+            if (c is StiSubReport s && s.SubReportPageGuid != null) subRelatorios.Add(s.SubReportPageGuid);
+            if (c is StiContainer k) foreach (StiComponent x in k.Components) Ligar(x, subRelatorios);
         }
 
         /// <summary>Renders the report, when not yet rendered, and shows its pages in a preview window.</summary>
