@@ -166,11 +166,6 @@ namespace Stimulsoft.Report
         /// <summary>A report variable, by name: the field of the compiled report that holds it.</summary>
         public object this[string name]
         {
-            get
-            {
-                FieldInfo f = GetType().GetField(name);
-                return f != null ? f.GetValue(this) : Dictionary.Variables.FirstOrDefault(v => v.Name == name)?.Value;
-            }
             set
             {
                 FieldInfo f = GetType().GetField(name);

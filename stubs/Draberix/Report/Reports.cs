@@ -49,7 +49,7 @@ namespace Draberix.Report
             string arquivo = Path.IsPathRooted(dllName) ? dllName : Path.Combine(Application.StartupPath, "Reports", dllName);
             Type tipo = Assembly.LoadFrom(arquivo).GetTypes().First(t => typeof(StiReport).IsAssignableFrom(t) && !t.IsAbstract);
             var report = (StiReport)Activator.CreateInstance(tipo);
-            report.Connection = sql => db.AsDataset(sql).Tables[0];
+            if (db != null) report.Connection = sql => db.AsDataset(sql).Tables[0];
             return report;
         }
     }
