@@ -4,6 +4,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Draberix.Database;
 using Draberix.Dialog;
+using Draberix.Report;
 using Draberix.Solus;
 
 namespace SOLNOREN
@@ -26,6 +27,8 @@ namespace SOLNOREN
                 Msg.Error("Não foi possível conectar ao banco de dados." + (Global.db == null ? "" : "\n" + Global.db.MsgErro));
                 return;
             }
+            // The report host runs every report on the program's connection.
+            Reports.Conectar(Global.db);
             Login login = new Login(Global.db, Global.dbu);
             if (!login.Show())
                 return;

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using Draberix.Report;
 
 namespace SOLNOREN
 {
@@ -20,6 +22,16 @@ namespace SOLNOREN
 
             ToolStripMenuItem arquivo = Grupo("&Arquivo");
             Item(arquivo, "&Sair", Close);
+
+            ToolStripMenuItem relatorios = Grupo("&Relatórios");
+            string pasta = Path.Combine(Application.StartupPath, "Reports");
+            string[] dlls = Directory.Exists(pasta) ? Directory.GetFiles(pasta, "*.dll") : new string[0];
+            Array.Sort(dlls);
+            foreach (string dll in dlls)
+            {
+                string nome = Path.GetFileName(dll);
+                Item(relatorios, Path.GetFileNameWithoutExtension(dll), () => { Reports.Conectar(Global.db); Reports.Exibir(nome); });
+            }
         }
 
         private ToolStripMenuItem Grupo(string texto)
