@@ -9,7 +9,7 @@ using Draberix.Database;
 
 namespace Draberix.Forms
 {
-    public class AdvancedQuery : Pesquisa
+    public class AdvancedQuery : ConsultaBase
     {
         private readonly bool pesquisarAoAbrir;
 

@@ -12,7 +12,7 @@ namespace Draberix.Forms
     /// <summary>Acts on the record whose key is Code (0 when none is selected); the handler may set Code to 0.</summary>
     public delegate void UpdateConsultEventHandler(ref int Code);
 
-    public class Register : Pesquisa
+    public class Register : ConsultaBase
     {
         private readonly Button btnIncluir = Botao("btnIncluir", "&Incluir", 10);
         private readonly Button btnAlterar = Botao("btnAlterar", "&Alterar", 100);

@@ -6,7 +6,7 @@ namespace Draberix.Models
 {
     public class mdlBaseDialog : mdlBaseSimpleDialog
     {
-        protected Button btnCancelar;
+        public Button btnCancelar;
 
         public mdlBaseDialog()
         {

@@ -10,7 +10,7 @@ namespace Draberix.Models
     /// </summary>
     public class mdlBaseSimpleDialog : Form
     {
-        protected Button btnConfirmar;
+        public Button btnConfirmar;
         private bool fechado;
 
         public mdlBaseSimpleDialog()

@@ -12,7 +12,7 @@ using Draberix.Dialog;
 
 namespace Draberix.Forms
 {
-    public abstract class Pesquisa : Form
+    public abstract class ConsultaBase : Form
     {
         /// <summary>At most this many rows are listed; the user narrows the list with the filter.</summary>
         protected const int MaxLinhas = 1000;
@@ -28,7 +28,7 @@ namespace Draberix.Forms
             Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
             ItemBackColor = Color.White, ItemAlternateBackColor = Color.FromArgb(232, 232, 232) };
 
-        protected Pesquisa(DatabaseConnection db)
+        protected ConsultaBase(DatabaseConnection db)
         {
             this.db = db;
             ClientSize = new Size(700, 420);
