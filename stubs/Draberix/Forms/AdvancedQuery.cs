@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Draberix.Class;
-using Draberix.Controls;
 using Draberix.Database;
 
 namespace Draberix.Forms

@@ -18,9 +18,8 @@ namespace Draberix.Forms
         protected const int MaxLinhas = 1000;
 
         protected readonly DatabaseConnection db;
-        private readonly List<string[]> colunas = new List<string[]>();
-        private readonly List<HorizontalAlignment> alinhamentos = new List<HorizontalAlignment>();
-        private readonly List<int> larguras = new List<int>();
+        private class Coluna { public string Titulo, Campo, Formato; public int Largura; public HorizontalAlignment Alinhamento; }
+        private readonly List<Coluna> colunas = new List<Coluna>();
         protected readonly ComboBox cmbCampo = new ComboBox { Name = "cmbCampo", DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(95, 10), Width = 150 };
         protected readonly TextBox txtFiltro = new TextBox { Name = "txtFiltro", Location = new Point(250, 10), Width = 250 };
         protected readonly Button btnPesquisar = new Button { Name = "btnPesquisar", Text = "&Pesquisar", Location = new Point(505, 9), Width = 85 };
@@ -47,16 +46,14 @@ namespace Draberix.Forms
         public void AddColumn(string titulo, string campo, int largura, HorizontalAlignment alinhamento) { AddColumn(titulo, campo, largura, alinhamento, ""); }
         public void AddColumn(string titulo, string campo, int largura, HorizontalAlignment alinhamento, string formato)
         {
-            colunas.Add(new[] { titulo, campo, formato ?? "" });
-            alinhamentos.Add(alinhamento);
-            larguras.Add(largura);
+            colunas.Add(new Coluna { Titulo = titulo, Campo = campo, Largura = largura, Alinhamento = alinhamento, Formato = formato ?? "" });
             cmbCampo.Items.Add(titulo);
             // The search goes by the second column (usually a name), else by the first.
             cmbCampo.SelectedIndex = Math.Min(1, cmbCampo.Items.Count - 1);
         }
 
         /// <summary>The fields of the columns added.</summary>
-        protected IEnumerable<string> Campos { get { foreach (string[] c in colunas) yield return c[1]; } }
+        protected IEnumerable<string> Campos { get { foreach (Coluna c in colunas) yield return c.Campo; } }
 
         /// <summary>The query of the list, before the filters.</summary>
         protected abstract string Comando();
@@ -74,7 +71,7 @@ namespace Draberix.Forms
             var p = new List<KeyValuePair<string, object>>();
             if (txtFiltro.Text.Trim() != "" && cmbCampo.SelectedIndex >= 0)
             {
-                condicoes.Add("CAST(" + colunas[cmbCampo.SelectedIndex][1] + " AS TEXT) ILIKE @filtro");
+                condicoes.Add("CAST(" + colunas[cmbCampo.SelectedIndex].Campo + " AS TEXT) ILIKE @filtro");
                 p.Add(new KeyValuePair<string, object>("filtro", "%" + txtFiltro.Text.Trim() + "%"));
             }
             if (condicoes.Count > 0)
@@ -91,8 +88,8 @@ namespace Draberix.Forms
             }
             lista.BeginUpdate();
             lista.Clear();
-            for (int i = 0; i < colunas.Count; i++)
-                lista.AddColumn(colunas[i][0], colunas[i][1], larguras[i], colunas[i][2], alinhamentos[i]);
+            foreach (Coluna c in colunas)
+                lista.AddColumn(c.Titulo, c.Campo, c.Largura, c.Formato, c.Alinhamento);
             lista.EndUpdate();
             lista.AddItems(ds);
             if (lista.Items.Count > 0) lista.Items[0].Selected = lista.Items[0].Focused = true;
