@@ -41,10 +41,13 @@ CREATE TABLE CDCLIENTES (
     FONE2 varchar(20),
     CELULAR varchar(20),
     EMAIL varchar(60),
+    CONTATO varchar(60),
     ENDENTRG varchar(60),
+    NRCASAENTR varchar(10),
     BAIRROENTRG varchar(40),
     CIDADEENTRG varchar(40),
     ESTADOENTRG char(2),
+    CEPENTRG varchar(10),
     REFERENCIAENDERECO varchar(100),
     CODZONA integer,
     NRCARTAO varchar(20),
@@ -246,7 +249,10 @@ CREATE TABLE EMPRESA (
     CIDADE varchar(40),
     ESTADO char(2),
     CEP varchar(10),
-    FONE varchar(20)
+    FONE varchar(20),
+    NRCASA varchar(10),
+    EMAIL varchar(60),
+    IM varchar(20)
 );
 
 -- Key counters of the framework's GeneratorID.
@@ -266,10 +272,12 @@ CREATE TABLE LANC_CHEQUES (
     HRALTER time
 );
 
--- Receivable and payable titles; IDREF is the document of the screen IDLANCTELAS ('P': orders).
+-- Receivable and payable titles; IDREF is the document of the screen IDLANCTELAS ('P': orders), and the payment
+-- of an order points at its PEDIDOFORMAPGTO row (IDREF_FORMA).
 CREATE TABLE LANC_FIN (
     IDLANCFIN integer PRIMARY KEY,
     IDREF integer,
+    IDREF_FORMA integer,
     IDLANCTELAS varchar(2),
     CODLOJA integer,
     CODFORN integer,
@@ -411,16 +419,18 @@ CREATE TABLE PARAM_VENDAS (
 
 CREATE TABLE PEDIDO (
     CODPEDIDO integer PRIMARY KEY,
+    CODCLI integer,
+    STATUS char(2) DEFAULT 'AB',
     DTEMISSAO date,
     HREMISSAO time,
-    CODCLI integer,
+    CODFORMA integer,
+    CODCOND integer,
     VLRTOTAL numeric(15,2) DEFAULT 0,
+    OBS varchar(200),
     PERDESC numeric(15,4) DEFAULT 0,
     PERACRES numeric(15,4) DEFAULT 0,
     VLRDESC numeric(15,2) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
-    OBS varchar(200),
-    STATUS char(2),
     CODUSUARIO integer,
     NOMECOMPT varchar(60),
     IDPEDPROPORIGEM integer,
@@ -445,7 +455,7 @@ CREATE TABLE PEDIDOFORMAPGTO (
 );
 
 CREATE TABLE PEDIDOITEM (
-    CODPEDIDOITEM integer PRIMARY KEY,
+    CODPEDIDOITEM integer,
     CODPEDIDO integer,
     CODBARRA varchar(20),
     CODPROD integer,
@@ -457,6 +467,7 @@ CREATE TABLE PEDIDOITEM (
     QTDE numeric(15,3) DEFAULT 0,
     PRECOCUST numeric(15,4) DEFAULT 0,
     PRECOVEND numeric(15,4) DEFAULT 0,
+    PRECOVENDBRUTO numeric(15,4) DEFAULT 0,
     TOTALITEM numeric(15,2) DEFAULT 0,
     PERDESC numeric(15,4) DEFAULT 0,
     VLRDESC numeric(15,4) DEFAULT 0,
