@@ -204,15 +204,19 @@ namespace Draberix.Database
 
         /// <summary>
         /// The next key of a table. The counters are kept in IDCONTROL (NOMETABELA, VALORID), where the
-        /// order screen rolls a key back; a table without a row starts from the largest key in use.
+        /// order screen rolls a key back; a counter never falls behind the largest key in use. Max and
+        /// LastKey show the next key without using it up; the other kinds take it.
         /// </summary>
         public int GeneratorID(string tabela, string campo, enmTypeGenerator tipo)
         {
             var p = new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("tabela", tabela.ToUpperInvariant()) };
             if (db.AsDataset("SELECT VALORID FROM IDCONTROL WHERE NOMETABELA = @tabela", "IDCONTROL", 0, p).Tables[0].Rows.Count == 0)
-                db.Executar("INSERT INTO IDCONTROL (NOMETABELA, VALORID) SELECT @tabela, COALESCE(MAX(" + campo + "), 0) FROM " + tabela, p);
-            DataSet ds = db.AsDataset("UPDATE IDCONTROL SET VALORID = VALORID + 1 WHERE NOMETABELA = @tabela RETURNING VALORID", "IDCONTROL", 0, p);
-            return ConvertValue.ToInt("VALORID", ds);
+                db.Executar("INSERT INTO IDCONTROL (NOMETABELA, VALORID) VALUES (@tabela, 0)", p);
+            string proximo = "GREATEST(VALORID, (SELECT COALESCE(MAX(" + campo + "), 0) FROM " + tabela + ")) + 1";
+            string sql = tipo == enmTypeGenerator.Max || tipo == enmTypeGenerator.LastKey
+                ? "SELECT " + proximo + " AS VALORID FROM IDCONTROL WHERE NOMETABELA = @tabela"
+                : "UPDATE IDCONTROL SET VALORID = " + proximo + " WHERE NOMETABELA = @tabela RETURNING VALORID";
+            return ConvertValue.ToInt("VALORID", db.AsDataset(sql, "IDCONTROL", 0, p));
         }
     }
 }
