@@ -4,10 +4,7 @@ namespace Reports
     using System.Collections.Generic;
     using System.Drawing.Drawing2D;
     using System.Xml.Serialization;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Json;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Drawing.Printing;
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
@@ -9,7 +8,6 @@ using Stimulsoft.Report.Components;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
 using System.Windows.Forms;
-using Bussiness;
 using Reports;
 
 namespace Reports

@@ -8,22 +8,11 @@ namespace Reports
     using System.Drawing.Printing;
     using System.Linq;
     using System.Windows.Forms; 
-    using Stimulsoft.Controls;
     using Stimulsoft.Base;
     using Stimulsoft.Report;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report.Dialogs;
-    using Stimulsoft.Report.Mobile;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Components.ZXingBarcode;
-    using Stimulsoft.Report.Components.ZXing.Common;
-    using Stimulsoft.Report.Components.ZXing;
-    using Stimulsoft.Report.Components.ZXing.OneD;
-    using Stimulsoft.Report.Components.ZXing.PDF417;
-    using Stimulsoft.Report.Components.ZXing.Datamatrix;
-    using Stimulsoft.Report.Components.ZXing.QrCode;
-    using Stimulsoft.Report.Components.ZXing.Aztec;
 
     public partial class Report : Stimulsoft.Report.StiReport 
     {

@@ -1,17 +1,11 @@
 using System;
 using System.Windows.Forms;
 using Stimulsoft.Base;
-using Stimulsoft.Base.Context;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Design;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.CrossTab;
-using Stimulsoft.Report.Chart;
-using Stimulsoft.Report.Gauge;
 
 
 namespace Reports
