@@ -44,6 +44,7 @@ CREATE TABLE CDCLIENTES (
     CONTATO varchar(60),
     ENDENTRG varchar(60),
     NRCASAENTR varchar(10),
+    COMPLENTRG varchar(60),
     BAIRROENTRG varchar(40),
     CIDADEENTRG varchar(40),
     ESTADOENTRG char(2),
@@ -225,8 +226,14 @@ CREATE TABLE IDCONTROL (
 CREATE TABLE LANC_FIN (
     IDLANCFIN integer PRIMARY KEY,
     IDREF_FORMA integer,
+    IDREF integer,
+    IDLANCTELAS char(1),
+    CODFORMA integer,
     TIPOTRANS char(1),
-    NRTITULO varchar(20)
+    NRTITULO varchar(20),
+    DTVENC date,
+    VLRTITULO numeric(15,2) DEFAULT 0,
+    VLR_SEMTXADM numeric(15,2)
 );
 
 -- Stock movements written by the framework's AlterarEstoque.
@@ -339,8 +346,13 @@ CREATE TABLE PEDIDO (
     STATUS char(2) DEFAULT 'AB',
     DTEMISSAO date,
     HREMISSAO time,
+    DTENTREGA date,
+    HRENTREGA timestamp,
     CODFORMA integer,
     CODCOND integer,
+    VLRDESC numeric(15,2) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
+    VLRPGTOTXENTREGA numeric(15,2) DEFAULT 0,
     VLRTOTAL numeric(15,2) DEFAULT 0,
     OBS varchar(200)
 );
@@ -354,6 +366,7 @@ CREATE TABLE PEDIDOFORMAPGTO (
 );
 
 CREATE TABLE PEDIDOITEM (
+    CODPEDIDOITEM integer,
     CODPEDIDO integer,
     CODBARRA varchar(20),
     CODPROD integer,
@@ -363,10 +376,14 @@ CREATE TABLE PEDIDOITEM (
     PRECOCUST numeric(15,4) DEFAULT 0,
     PRECOVEND numeric(15,4) DEFAULT 0,
     PRECOVENDBRUTO numeric(15,4) DEFAULT 0,
+    PERDESC numeric(15,4) DEFAULT 0,
     VLRDESC numeric(15,2) DEFAULT 0,
+    PERACRES numeric(15,4) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
+    TOTALITEMBRUTO numeric(15,2) DEFAULT 0,
     TOTALITEM numeric(15,2) DEFAULT 0,
-    CODVENDEDOR integer
+    CODVENDEDOR integer,
+    OBS varchar(200)
 );
 
 CREATE TABLE TIPOCLIENTE (
