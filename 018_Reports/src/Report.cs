@@ -442,6 +442,7 @@ namespace Reports
         /// </summary>
         public void ButtonControl1_Click(object sender, System.EventArgs e)
         {
+            int.TryParse(CodPedido.Text, out CODIGO);
             Dictionary.Connect();
         }
 
