@@ -16,6 +16,44 @@ namespace Reports
     public partial class Report : Stimulsoft.Report.StiReport
     {
         /// <summary>
+        /// Gets default value of data source "PedidoDataSource" of MS Sql Connection.
+        /// </summary>
+        public void GetPedido_SqlCommand(object sender, System.EventArgs e)
+        {
+            this.Pedido.SqlCommand = @"select
+      codpedido, dtemissao, hremissao,
+	  codcli, codforma, codcond, vlrtotal, obs,
+	  vlracres, vlrdesc, vlrpgtotxentrega
+  from 
+      pedido
+		   
+where
+   codpedido = " + this.ToString(CODIGO);
+        }
+        
+        /// <summary>
+        /// Gets default value of data source "PedidoItemDataSource" of MS Sql Connection.
+        /// </summary>
+        public void GetPedidoItem_SqlCommand(object sender, System.EventArgs e)
+        {
+            this.PedidoItem.SqlCommand = @"SELECT ITEM.CODPEDIDOITEM, ITEM.CODPEDIDO, ITEM.CODBARRA, ITEM.CODPROD, ITEM.DESCRICAO, ITEM.QTDE, 
+	   ITEM.UNIDADE, ITEM.PRECOVENDBRUTO, ITEM.TOTALITEM, ITEM.VLRDESC,
+	   ITEM.VLRACRES, COL.NOME
+   FROM PEDIDOITEM ITEM
+		   
+INNER JOIN CDVENDEDORES VEND ON
+           ITEM.CODVENDEDOR = VEND.CODVENDEDOR
+   
+INNER JOIN CDCOLABORADORES COL ON
+           VEND.IDCDCOLABORADORES = COL.IDCDCOLABORADORES
+
+where
+   codpedido = " + this.ToString(CODIGO) + @"
+
+order by item.codpedidoitem";
+        }
+        
+        /// <summary>
         /// Gets default value of data source "ClientesDataSource" of MS Sql Connection.
         /// </summary>
         public void GetClientes_SqlCommand(object sender, System.EventArgs e)

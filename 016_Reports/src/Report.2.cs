@@ -28,6 +28,7 @@ namespace Reports {
         /// Connects the report dictionary's data sources when the dialog button is clicked.
         /// </summary>
         public void ButtonControl1_Click(object sender, System.EventArgs e) {
+            int.TryParse(this.CodPedido.Text, out this.CODIGO);
             this.Dictionary.Connect();
         }
     }
