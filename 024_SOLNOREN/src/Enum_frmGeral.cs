@@ -26,4 +26,18 @@ namespace SOLNOREN
         CA,
         MD
     }
+
+    /// <summary>What an order screen saves: an order (sale) or a proposal.</summary>
+    public enum enmTipoGravar
+    {
+        Venda, Pedido = Venda, ClassePedido = Venda,
+        Proposta, ClasseProposta = Proposta
+    }
+
+    /// <summary>Where an order came from; the name is the DESCRICAO of its PEDPROPORIGEM row.</summary>
+    public enum enmPedidoOrigem
+    {
+        DIRETO,
+        Web
+    }
 }
