@@ -1,12 +1,10 @@
 using System;
 using System.Windows.Forms;
 
-using Stimulsoft.Controls;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Components.Table;
 
 namespace Reports
 {
