@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Stimulsoft.Base;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Painters;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Components;
 

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using System.Data;
 using Stimulsoft.Report;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Base.Drawing;
 using Stimulsoft.Report.Components;

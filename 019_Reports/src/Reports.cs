@@ -1,15 +1,11 @@
 using System;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
-using Stimulsoft.Controls;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Engine;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Chart;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Dictionary;
-using Stimulsoft.Report.Export;
-using Stimulsoft.Report.Preview;
 using Stimulsoft.Report.Print;
 namespace Reports
 {

@@ -60,6 +60,19 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Comissao_analitica_por_pedido_sem_os_cancelados()
+        {
+            Pedidos();
+
+            string texto = Exibir("019_Reports.dll", f => { Junho(f); Ok(f); });
+
+            // Each item with its order; MARIA's commission counts the returned unit out (10 x (3 - 1) x 5%).
+            Assert.Matches(@"^7890000000022 +10 +FEIJAO", Linhas(texto, "FEIJAO").Single());
+            Assert.Matches(@"Total Vendedor\.\.: 30,00 +3,33 +% +1,00$", Linhas(texto, "Total Vendedor").Last());
+            Assert.Matches(@"Total Geral\.\.: 55,50 +4,59 +% +2,55$", Linhas(texto, "Total Geral").Single());
+        }
+
+        [Fact]
         public void Comissao_sintetica_do_vendedor_escolhido()
         {
             Pedidos();
