@@ -97,6 +97,12 @@ CREATE TABLE CDEMBALAGEM (
     QTDE numeric(15,3)
 );
 
+CREATE TABLE CDENTREGADORES (
+    IDENTREGADOR integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    OBS varchar(200)
+);
+
 CREATE TABLE CDESTOQUE (
     CODBARRA varchar(20),
     IDCDTIPOESTOQUE integer,
@@ -136,6 +142,11 @@ CREATE TABLE CDOBSERVACAOPROD (
     DESCRICAO varchar(60)
 );
 
+CREATE TABLE CDOPERADORES (
+    CODOPER integer PRIMARY KEY,
+    NOME varchar(60)
+);
+
 CREATE TABLE CDPRODUTOS (
     CODBARRA varchar(20) PRIMARY KEY,
     CODPROD integer,
@@ -161,6 +172,14 @@ CREATE TABLE CDPRODUTOS (
     GARANTIA_QTDE integer DEFAULT 0,
     GARANTIA_PERIODO varchar(10),
     INATIVO char(1) DEFAULT 'N'
+);
+
+-- Delivery manifests: the orders of PEDIDOS_ROMANEIO go out with the driver IDENTREGADOR.
+CREATE TABLE CDROMANEIO (
+    CODROMANEIO integer PRIMARY KEY,
+    DHEMISSAO timestamp,
+    IDENTREGADOR integer,
+    OBS varchar(200)
 );
 
 CREATE TABLE CDSUBGRUPOS (
@@ -341,6 +360,8 @@ CREATE TABLE PEDIDO (
     HREMISSAO time,
     CODFORMA integer,
     CODCOND integer,
+    VLRDESC numeric(15,2) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
     VLRTOTAL numeric(15,2) DEFAULT 0,
     OBS varchar(200)
 );
@@ -371,6 +392,11 @@ CREATE TABLE PEDIDOITEM (
     QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
+CREATE TABLE PEDIDOS_ROMANEIO (
+    CODROMANEIO integer,
+    CODPEDIDO integer
+);
+
 CREATE TABLE TIPOCLIENTE (
     TIPOCLI integer PRIMARY KEY,
     DESCRICAO varchar(60),
@@ -396,6 +422,26 @@ CREATE TABLE USR_USERS (
     IDCDCOLABORADORES integer,
     ADMINISTRADOR char(1) DEFAULT 'N',
     INATIVO char(1) DEFAULT 'N'
+);
+
+-- An order imported into a sale of the point of sale (VDAPDV).
+CREATE TABLE VDAIMPORTACAO (
+    IDREF integer,
+    IDVDAPDV integer
+);
+
+CREATE TABLE VDAPDV (
+    IDVDAPDV integer PRIMARY KEY,
+    CODPDV integer,
+    CODOPER integer,
+    COO integer,
+    DHEMISSAO timestamp,
+    CANCELADO char(1) DEFAULT 'N',
+    VLRDESC numeric(15,2) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
+    VLRCOMPRA numeric(15,2) DEFAULT 0,
+    VLRPAGO numeric(15,2) DEFAULT 0,
+    VLRTROCO numeric(15,2) DEFAULT 0
 );
 
 CREATE VIEW VW_FONESCLIENTES AS

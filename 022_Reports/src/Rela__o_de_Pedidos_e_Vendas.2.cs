@@ -6,12 +6,205 @@ using System.Windows.Forms;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Export;
 
 namespace Reports
 {
     public partial class Relação_de_Pedidos_e_Vendas : Stimulsoft.Report.StiReport
     {
+        /// <summary>
+        /// The day's totals of GroupFooter1 (reset and fed per day in GroupHeader1's handlers), each the twin of the
+        /// report total of FooterBand1 that sums the same expression.
+        /// </summary>
+        public void Text12__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "Nr. Pedidos em Aberto:\r\n";
+        }
+
+        public void Text7__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = Text7.TextFormat.Format(base.CheckExcelValue(sender, "Total..:"));
+        }
+
+        public void Text9__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS!=\"CA\",Vendas.VLRDESC,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text9_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text9.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text9_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text22__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS!=\"CA\",Vendas.VLRACRES,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text22_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text22.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text22_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text41__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS!=\"CA\",Vendas.VLRTOTAL,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text41_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text41.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text41_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text60__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%# {Sum(IIF(Vendas.STATUS==\"AB\",1,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text60_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text60.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text60_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text61__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%# {Sum(IIF(Vendas.STATUS==\"BT\",1,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text61_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return (string)Text61.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text61_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text62__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%# {Sum(IIF(Vendas.STATUS==\"CA\",1,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text62_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return (string)Text62.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text62_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text63__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "Nr. Pedidos Baixados:\r\n";
+        }
+
+        public void Text64__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "Nr. Pedidos Cancelados:\r\n";
+        }
+
+        public void Text65__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS==\"AB\",Vendas.VLRDESC,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text65_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text65.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text65_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text66__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS==\"AB\",Vendas.VLRACRES,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text66_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text66.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text66_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text67__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS==\"AB\",Vendas.VLRTOTAL,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text67_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text67.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text67_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text68__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS==\"BT\",Vendas.VLRDESC,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text68_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text68.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text68_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text69__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS==\"BT\",Vendas.VLRACRES,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text69_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text69.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text69_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text70__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS==\"BT\",Vendas.VLRTOTAL,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text70_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text70.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text70_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text71__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS==\"CA\",Vendas.VLRDESC,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text71_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text71.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text71_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text72__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS==\"CA\",Vendas.VLRACRES,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text72_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text72.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text72_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text73__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "#%#{Sum(IIF(Vendas.STATUS==\"CA\",Vendas.VLRTOTAL,0))}";
+            e.StoreToPrinted = true;
+        }
+
+        public string Text73_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
+        {
+            return Text73.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text73_Sum.GetValue(), typeof(decimal), true)));
+        }
+
+        public void Text74__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
+        {
+            e.Value = "Nr. Pedidos em Aberto \r\ne Baixado:\r\n";
+        }
+
         /// <summary>
         /// Each total is built by a pair of methods. The _GetValue handler stores a "#%#"
         /// expression with StoreToPrinted set, and the matching _GetValue_End method builds the

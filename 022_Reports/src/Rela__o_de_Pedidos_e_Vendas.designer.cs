@@ -3,13 +3,9 @@ namespace Reports
     using System;
     using System.Windows.Forms;
     using System.Drawing.Printing;
-    using Stimulsoft.Controls;
     using Stimulsoft.Base.Drawing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Blocks;
     using Stimulsoft.Report.Components;
-    using Stimulsoft.Report.Export;
-    using Stimulsoft.Report.Elements;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Engine;
     using Stimulsoft.Report.Components.TextFormats;

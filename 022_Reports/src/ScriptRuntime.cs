@@ -3,7 +3,6 @@ namespace Reports
     using System;
     using System.Drawing.Printing;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Chart;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
     using System.Windows.Forms;

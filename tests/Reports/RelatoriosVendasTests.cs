@@ -73,6 +73,22 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Pedidos_e_vendas_do_periodo_com_totais_por_status()
+        {
+            DatabaseConnection db = Pedidos();
+            db.Executar("INSERT INTO CDOPERADORES (CODOPER, NOME) VALUES (5, 'CAIXA')");
+            db.Executar("INSERT INTO VDAPDV (IDVDAPDV, CODPDV, CODOPER, COO, DHEMISSAO, CANCELADO, VLRCOMPRA, VLRPAGO) VALUES (1, 1, 5, 123, '2024-06-11 10:00', 'N', 30, 30)");
+            db.Executar("INSERT INTO VDAIMPORTACAO (IDREF, IDVDAPDV) VALUES (11, 1)");
+
+            string texto = Exibir("022_Reports.dll", f => { Junho(f); Ok(f); });
+
+            // A group per day; the report's total leaves the cancelled order out (55,50) and sums the order's PDV sale (30,00).
+            Assert.Equal(3, Linhas(texto, "Dt. Emissão..:").Length);
+            Assert.Contains("BETO", texto);
+            Assert.Matches(@"^Nr\. de Registros: 3 +Total\.\.: +0,00 +0,00 +55,50 +Total\.\.: +30,00 +30,00", Linhas(texto, "Nr. de Registros").Last());
+        }
+
+        [Fact]
         public void Comissao_sintetica_do_vendedor_escolhido()
         {
             Pedidos();
