@@ -1,7 +1,152 @@
 namespace Reports
 {
+	using Stimulsoft.Base.Drawing;
+	using Stimulsoft.Report;
+	using Stimulsoft.Report.Components;
+	using Stimulsoft.Report.Components.TextFormats;
+	using Stimulsoft.Report.Dictionary;
+	using Stimulsoft.Report.Events;
+	using System;
+
 	public partial class Romaneio_Itens_e_Pedidos_para_Entrega : Stimulsoft.Report.StiReport
 	{
+		/// <summary>
+		/// First half of the designer setup: the sources and their two relations, the pages (Page1 with one band per
+		/// manifest, whose sub-reports print the pages subRelatorioItens and subRelatorioPedidos) with their bands and
+		/// texts, and the texts' handlers; InitializeComponent2 goes on from there. Positions are plain ones: the
+		/// designer's own layout is not in the folder.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.Romaneio = new RomaneioDataSource();
+			this.Itens = new ItensDataSource();
+			this.Clientes = new ClientesDataSource();
+			this.Empresa = new EmpresaDataSource();
+			this.ParentRomaneio = new StiDataRelation("Relation", "Romaneio", "Romaneio", this.Romaneio, this.Itens, new string[] { "CODROMANEIO" }, new string[] { "CODROMANEIO" });
+			this.ParentClientesRomaneio = new StiDataRelation("ClientesRomaneio", "ClientesRomaneio", "ClientesRomaneio", this.Romaneio, this.Clientes, new string[] { "CODROMANEIO" }, new string[] { "CODROMANEIO" });
+			this.ReportAlias = "Romaneio Itens e Pedidos para Entrega de Carga";
+			this.ReportName = "Romaneio_Itens_e_Pedidos_para_Entrega";
+			this.ReportUnit = StiReportUnitType.Centimeters;
+			this.Text12_Count = new StiCountFunctionService();
+			this.Text22_Sum = new StiSumDecimalFunctionService();
+			this.Texto11_Sum = new StiSumDecimalFunctionService();
+			this.Page1 = new StiPage { Name = "Page1", Guid = "0a7e3c1e5d6b4f0c9f2a6b8d1e4c7a35" };
+			this.PageFooterBand1 = new StiPageFooterBand { Name = "PageFooterBand1", ClientRectangle = new RectangleD(0, 0, 19, 0.8) };
+			this.Text29 = new StiText { Name = "Text29", ClientRectangle = new RectangleD(14.6, 0, 4.4, 0.8) };
+			this.Text29.GetValue += new StiGetValueEventHandler(this.Text29__GetValue);
+			this.Text30 = new StiText { Name = "Text30", ClientRectangle = new RectangleD(0, 0, 3.6, 0.8) };
+			this.Text30.GetValue += new StiGetValueEventHandler(this.Text30__GetValue);
+			this.Text30.GetHyperlink += new StiValueEventHandler(this.Text30__GetHyperlink);
+			this.Text31 = new StiText { Name = "Text31", ClientRectangle = new RectangleD(6, 0, 8, 0.8) };
+			this.Text31.GetValue += new StiGetValueEventHandler(this.Text31__GetValue);
+			this.Text31.GetHyperlink += new StiValueEventHandler(this.Text31__GetHyperlink);
+			this.ReportTitleBand1 = new StiReportTitleBand { Name = "ReportTitleBand1", ClientRectangle = new RectangleD(0, 0, 19, 1.6) };
+			this.Text1 = new StiText { Name = "Text1", ClientRectangle = new RectangleD(15, 0, 4, 0.4) };
+			this.Text1.GetValue += new StiGetValueEventHandler(this.Text1__GetValue);
+			this.Text23 = new StiText { Name = "Text23", ClientRectangle = new RectangleD(0, 0, 14.4, 0.8) };
+			this.Text23.GetValue += new StiGetValueEventHandler(this.Text23__GetValue);
+			this.Text24 = new StiText { Name = "Text24", ClientRectangle = new RectangleD(0, 0.8, 10, 0.4) };
+			this.Text24.GetValue += new StiGetValueEventHandler(this.Text24__GetValue);
+			this.Text26 = new StiText { Name = "Text26", ClientRectangle = new RectangleD(0, 1.2, 10, 0.4) };
+			this.Text26.GetValue += new StiGetValueEventHandler(this.Text26__GetValue);
+			this.DataBand1 = new StiDataBand { Name = "DataBand1", ClientRectangle = new RectangleD(0, 0, 19, 3.2), DataSourceName = "Romaneio" };
+			this.Texto3 = new StiText { Name = "Texto3", ClientRectangle = new RectangleD(6.6, 0, 8, 0.4) };
+			this.Texto3.GetValue += new StiGetValueEventHandler(this.Texto3__GetValue);
+			this.Texto4 = new StiText { Name = "Texto4", ClientRectangle = new RectangleD(4.4, 0, 2.2, 0.4) };
+			this.Texto4.GetValue += new StiGetValueEventHandler(this.Texto4__GetValue);
+			this.Texto5 = new StiText { Name = "Texto5", ClientRectangle = new RectangleD(3.8, 1.4, 15.2, 0.8) };
+			this.Texto5.GetValue += new StiGetValueEventHandler(this.Texto5__GetValue);
+			this.Texto6 = new StiText { Name = "Texto6", ClientRectangle = new RectangleD(3.8, 0.6, 15.2, 0.8) };
+			this.Texto6.GetValue += new StiGetValueEventHandler(this.Texto6__GetValue);
+			this.Texto7 = new StiText { Name = "Texto7", ClientRectangle = new RectangleD(0, 0.6, 3.6, 0.8) };
+			this.Texto7.GetValue += new StiGetValueEventHandler(this.Texto7__GetValue);
+			this.Text2 = new StiText { Name = "Text2", ClientRectangle = new RectangleD(0, 0, 4, 0.4) };
+			this.Text2.GetValue += new StiGetValueEventHandler(this.Text2__GetValue);
+			this.Text3 = new StiText { Name = "Text3", ClientRectangle = new RectangleD(0, 1.4, 3.6, 0.8) };
+			this.Text3.GetValue += new StiGetValueEventHandler(this.Text3__GetValue);
+			this.Text5 = new StiText { Name = "Text5", ClientRectangle = new RectangleD(15, 0, 4, 0.4) };
+			this.Text18 = new StiText { Name = "Text18", ClientRectangle = new RectangleD(0, 2.2, 19, 0.2) };
+			this.Text20 = new StiText { Name = "Text20", ClientRectangle = new RectangleD(0, 2.2, 19, 0.2) };
+			this.SubReport2 = new StiSubReport { Name = "SubReport2", ClientRectangle = new RectangleD(0, 2.4, 19, 0.4) };
+			this.SubReport1 = new StiSubReport { Name = "SubReport1", ClientRectangle = new RectangleD(0, 2.8, 19, 0.4) };
+			this.subRelatorioItens = new StiPage { Name = "subRelatorioItens", Guid = "5c2f8e0b7a9d4e16b3c4d5e6f7a8b9c0" };
+			this.HeaderBand1 = new StiHeaderBand { Name = "HeaderBand1", ClientRectangle = new RectangleD(0, 0, 19, 0.5) };
+			this.Text6 = new StiText { Name = "Text6", ClientRectangle = new RectangleD(0, 0, 2.8, 0.4) };
+			this.Text6.GetValue += new StiGetValueEventHandler(this.Text6__GetValue);
+			this.Text7 = new StiText { Name = "Text7", ClientRectangle = new RectangleD(3, 0, 7, 0.4) };
+			this.Text7.GetValue += new StiGetValueEventHandler(this.Text7__GetValue);
+			this.Text8 = new StiText { Name = "Text8", ClientRectangle = new RectangleD(13, 0, 2.2, 0.4) };
+			this.Text8.GetValue += new StiGetValueEventHandler(this.Text8__GetValue);
+			this.Text9 = new StiText { Name = "Text9", ClientRectangle = new RectangleD(10.2, 0, 0.8, 0.4) };
+			this.Text9.GetValue += new StiGetValueEventHandler(this.Text9__GetValue);
+			this.Text33 = new StiText { Name = "Text33", ClientRectangle = new RectangleD(11.2, 0, 1.6, 0.4) };
+			this.Text33.GetValue += new StiGetValueEventHandler(this.Text33__GetValue);
+			this.Text37 = new StiText { Name = "Text37", ClientRectangle = new RectangleD(15.4, 0, 1.6, 0.4) };
+			this.Text37.GetValue += new StiGetValueEventHandler(this.Text37__GetValue);
+			this.Text38 = new StiText { Name = "Text38", ClientRectangle = new RectangleD(17.2, 0, 1.6, 0.4) };
+			this.Text38.GetValue += new StiGetValueEventHandler(this.Text38__GetValue);
+			this.DataBand2 = new StiDataBand { Name = "DataBand2", ClientRectangle = new RectangleD(0, 0, 19, 0.4), DataSourceName = "Itens", DataRelationName = "Relation" };
+			this.Text4 = new StiText { Name = "Text4", ClientRectangle = new RectangleD(3, 0, 7, 0.4) };
+			this.Text4.GetValue += new StiGetValueEventHandler(this.Text4__GetValue);
+			this.Text28 = new StiText { Name = "Text28", ClientRectangle = new RectangleD(10.2, 0, 0.8, 0.4), TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, "") };
+			this.Text28.GetValue += new StiGetValueEventHandler(this.Text28__GetValue);
+			this.Text10 = new StiText { Name = "Text10", ClientRectangle = new RectangleD(0, 0, 2.8, 0.4), TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, "") };
+			this.Text10.GetValue += new StiGetValueEventHandler(this.Text10__GetValue);
+			this.Text21 = new StiText { Name = "Text21", ClientRectangle = new RectangleD(13, 0, 2.2, 0.4), TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, "") };
+			this.Text21.GetValue += new StiGetValueEventHandler(this.Text21__GetValue);
+			this.Text17 = new StiText { Name = "Text17", ClientRectangle = new RectangleD(11.2, 0, 1.6, 0.4), TextFormat = new StiNumberFormatService(1, ",", 3, ".", 3, true, true, "") };
+			this.Text17.GetValue += new StiGetValueEventHandler(this.Text17__GetValue);
+			this.Text39 = new StiText { Name = "Text39", ClientRectangle = new RectangleD(15.4, 0, 1.6, 0.4), TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, "") };
+			this.Text39.GetValue += new StiGetValueEventHandler(this.Text39__GetValue);
+			this.FooterBand1 = new StiFooterBand { Name = "FooterBand1", ClientRectangle = new RectangleD(0, 0, 19, 0.5) };
+			this.Text12 = new StiText { Name = "Text12", ClientRectangle = new RectangleD(0, 0, 4, 0.4) };
+			this.Text12.GetValue += new StiGetValueEventHandler(this.Text12__GetValue);
+			this.Texto12 = new StiText { Name = "Texto12", ClientRectangle = new RectangleD(7, 0, 3, 0.4), TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, "") };
+			this.Texto12.GetValue += new StiGetValueEventHandler(this.Texto12__GetValue);
+			this.Text22 = new StiText { Name = "Text22", ClientRectangle = new RectangleD(13, 0, 2.2, 0.4), TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, "") };
+			this.Text22.GetValue += new StiGetValueEventHandler(this.Text22__GetValue);
+			this.Texto11 = new StiText { Name = "Texto11", ClientRectangle = new RectangleD(11.2, 0, 1.6, 0.4), TextFormat = new StiNumberFormatService(1, ",", 3, ".", 3, true, true, "") };
+			this.Texto11.GetValue += new StiGetValueEventHandler(this.Texto11__GetValue);
+			this.subRelatorioPedidos = new StiPage { Name = "subRelatorioPedidos", Guid = "9b1d3f5a7c9e4b2d8f0a1c3e5a7b9d1f" };
+			this.HeaderBand2 = new StiHeaderBand { Name = "HeaderBand2", ClientRectangle = new RectangleD(0, 0, 19, 0.5) };
+			this.Text11 = new StiText { Name = "Text11", ClientRectangle = new RectangleD(0, 0, 1.6, 0.4) };
+			this.Text11.GetValue += new StiGetValueEventHandler(this.Text11__GetValue);
+			this.Text13 = new StiText { Name = "Text13", ClientRectangle = new RectangleD(3.6, 0, 7.2, 0.4) };
+			this.Text13.GetValue += new StiGetValueEventHandler(this.Text13__GetValue);
+			this.Text15 = new StiText { Name = "Text15", ClientRectangle = new RectangleD(11, 0, 2.2, 0.4) };
+			this.Text15.GetValue += new StiGetValueEventHandler(this.Text15__GetValue);
+			this.Text16 = new StiText { Name = "Text16", ClientRectangle = new RectangleD(13.4, 0, 3, 0.4) };
+			this.Text16.GetValue += new StiGetValueEventHandler(this.Text16__GetValue);
+			this.Text32 = new StiText { Name = "Text32", ClientRectangle = new RectangleD(16.6, 0, 2.4, 0.4) };
+			this.Text32.GetValue += new StiGetValueEventHandler(this.Text32__GetValue);
+			this.Text35 = new StiText { Name = "Text35", ClientRectangle = new RectangleD(1.8, 0, 1.6, 0.4) };
+			this.Text35.GetValue += new StiGetValueEventHandler(this.Text35__GetValue);
+			this.DataBand3 = new StiDataBand { Name = "DataBand3", ClientRectangle = new RectangleD(0, 0, 19, 0.4), DataSourceName = "Clientes", DataRelationName = "ClientesRomaneio" };
+			this.DataBand3.BeforePrint += new EventHandler(this.DataBand3_Conditions);
+			this.Text14 = new StiText { Name = "Text14", ClientRectangle = new RectangleD(3.6, 0, 7.2, 0.4) };
+			this.Text14.GetValue += new StiGetValueEventHandler(this.Text14__GetValue);
+			this.Text19 = new StiText { Name = "Text19", ClientRectangle = new RectangleD(13.4, 0, 3, 0.4) };
+			this.Text19.GetValue += new StiGetValueEventHandler(this.Text19__GetValue);
+			this.Text25 = new StiText { Name = "Text25", ClientRectangle = new RectangleD(11, 0, 2.2, 0.4) };
+			this.Text25.GetValue += new StiGetValueEventHandler(this.Text25__GetValue);
+			this.Text27 = new StiText { Name = "Text27", ClientRectangle = new RectangleD(0, 0, 1.6, 0.4) };
+			this.Text27.GetValue += new StiGetValueEventHandler(this.Text27__GetValue);
+			this.Text34 = new StiText { Name = "Text34", ClientRectangle = new RectangleD(16.6, 0, 2.4, 0.4), TextFormat = new StiNumberFormatService(1, ",", 2, ".", 3, true, true, "") };
+			this.Text34.GetValue += new StiGetValueEventHandler(this.Text34__GetValue);
+			this.Text36 = new StiText { Name = "Text36", ClientRectangle = new RectangleD(1.8, 0, 1.6, 0.4) };
+			this.Text36.GetValue += new StiGetValueEventHandler(this.Text36__GetValue);
+			this.FooterBand2 = new StiFooterBand { Name = "FooterBand2", ClientRectangle = new RectangleD(0, 0, 19, 0.2) };
+
+			this.SubReport2.SubReportPageGuid = this.subRelatorioItens.Guid;
+			this.SubReport1.SubReportPageGuid = this.subRelatorioPedidos.Guid;
+			// The orders print only when the dialog's "Mostrar Pedidos" is checked (CheckBoxControl1_CheckedChanged).
+			this.SubReport1.Enabled = false;
+			this.HorizontalLinePrimitive1 = new StiHorizontalLinePrimitive { Name = "HorizontalLinePrimitive1" };
+			this.Page1_Watermark = new StiWatermark();
+			this.subRelatorioItens_Watermark = new StiWatermark();
+			this.InitializeComponent2();
+		}
+
 		/// <summary>
 		/// Second half of the designer setup: it builds the filter dialog and gives every band,
 		/// text and control its Page and Parent, then fills the component lists, pages, relations

@@ -8,7 +8,6 @@ using Stimulsoft.Report.Dictionary;
 using Stimulsoft.Report.Print;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
-using Stimulsoft.Report.Export;
 namespace Reports
 {
 	#region StiReport Designer generated code

@@ -86,7 +86,9 @@ namespace Stimulsoft.Report
             {
                 StiComponent b = bandas[i];
                 if (!b.Enabled || b is StiPageHeaderBand || b is StiPageFooterBand || Ligada(b)) continue;
-                if (b is StiDataBand d) { if (d.MasterComponent == null) Dados(d, bandas); }
+                // A detail band walks its rows from its master's loop; one on a sub-report's page, whose master stands
+                // on another page, walks them here, where the sub-report prints it.
+                if (b is StiDataBand d) { if (d.MasterComponent == null || !bandas.Contains(d.MasterComponent)) Dados(d, bandas); }
                 else Imprimir(b);
             }
         }

@@ -89,6 +89,25 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Romaneios_com_itens_somados_e_pedidos_de_cada_um()
+        {
+            DatabaseConnection db = Pedidos();
+            db.Executar("INSERT INTO CDENTREGADORES (IDENTREGADOR, DESCRICAO, OBS) VALUES (1, 'ZECA', 'MOTO')");
+            db.Executar("INSERT INTO CDROMANEIO (CODROMANEIO, DHEMISSAO, IDENTREGADOR, OBS) VALUES " +
+                        "(100, '2024-06-10 08:00', 1, 'ROTA NORTE'), (101, '2024-06-11 09:00', 1, 'ROTA SUL'), (102, '2024-07-01 09:00', 1, 'JULHO')");
+            db.Executar("INSERT INTO PEDIDOS_ROMANEIO (CODROMANEIO, CODPEDIDO) VALUES (100, 10), (100, 11), (101, 12), (102, 13)");
+
+            string texto = Exibir("023_Reports.dll", f => { Junho(f); Telas.Controle<CheckBox>(f, "CheckBoxControl1").Checked = true; Ok(f); });
+
+            // June's manifests, newest first, each with its items summed (sub-report through the relation) and its orders.
+            Assert.Equal(new[] { "Romeneio: 101", "Romeneio: 100" }, Linhas(texto, "Romeneio:").Select(l => l.Substring(0, 13)));
+            string[] totais = Linhas(texto, "Totalizadores");
+            Assert.Matches(@"9,000 +99,00$", totais[0]);
+            Assert.Matches(@"6,000 +55,50$", totais[1]);
+            Assert.Matches(@"^11 +2 +BETO / BETO ME", Linhas(texto, "BETO ME").Single());
+        }
+
+        [Fact]
         public void Comissao_sintetica_do_vendedor_escolhido()
         {
             Pedidos();
