@@ -22,7 +22,6 @@ namespace SOLNOREN.Tests
             StiPreviewForm janela = Application.OpenForms.OfType<StiPreviewForm>().Single();
             string texto = Telas.Controle<TextBox>(janela, "txtPaginas").Text;
             janela.Close();
-            File.WriteAllText("/tmp/rep11c/" + dll + ".txt", texto);
             return texto;
         }
 
