@@ -44,6 +44,7 @@ CREATE TABLE CDCLIENTES (
     CONTATO varchar(60),
     ENDENTRG varchar(60),
     NRCASAENTR varchar(10),
+    COMPLENTRG varchar(60),
     BAIRROENTRG varchar(40),
     CIDADEENTRG varchar(40),
     ESTADOENTRG char(2),
@@ -97,6 +98,12 @@ CREATE TABLE CDEMBALAGEM (
     QTDE numeric(15,3)
 );
 
+CREATE TABLE CDENTREGADORES (
+    IDENTREGADOR integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    OBS varchar(200)
+);
+
 CREATE TABLE CDESTOQUE (
     CODBARRA varchar(20),
     IDCDTIPOESTOQUE integer,
@@ -134,6 +141,11 @@ CREATE TABLE CDGRUPOS (
 CREATE TABLE CDOBSERVACAOPROD (
     CODOBSPROD integer PRIMARY KEY,
     DESCRICAO varchar(60)
+);
+
+CREATE TABLE CDOPERADORES (
+    CODOPER integer PRIMARY KEY,
+    NOME varchar(60)
 );
 
 CREATE TABLE CDPACOTESVENDAS (
@@ -180,6 +192,14 @@ CREATE TABLE CDPRODUTOS (
     PERMITEVENDER char(1) DEFAULT 'S',
     COMBUSTIVEL char(1) DEFAULT 'N',
     INATIVO char(1) DEFAULT 'N'
+);
+
+-- Delivery manifests: the orders of PEDIDOS_ROMANEIO go out with the driver IDENTREGADOR.
+CREATE TABLE CDROMANEIO (
+    CODROMANEIO integer PRIMARY KEY,
+    DHEMISSAO timestamp,
+    IDENTREGADOR integer,
+    OBS varchar(200)
 );
 
 CREATE TABLE CDSUBGRUPOS (
@@ -278,7 +298,7 @@ CREATE TABLE LANC_FIN (
     IDLANCFIN integer PRIMARY KEY,
     IDREF integer,
     IDREF_FORMA integer,
-    IDLANCTELAS varchar(2),
+    IDLANCTELAS char(1),
     CODLOJA integer,
     CODFORN integer,
     CODVENDEDOR integer,
@@ -295,6 +315,7 @@ CREATE TABLE LANC_FIN (
     DTVENC_INICIAL date,
     DTVENC date,
     VLRTITULO numeric(15,2) DEFAULT 0,
+    VLR_SEMTXADM numeric(15,2),
     VLRPAGO numeric(15,2) DEFAULT 0,
     VLRINICIAL numeric(15,2) DEFAULT 0,
     PERJUROS numeric(15,4) DEFAULT 0,
@@ -423,14 +444,17 @@ CREATE TABLE PEDIDO (
     STATUS char(2) DEFAULT 'AB',
     DTEMISSAO date,
     HREMISSAO time,
+    DTENTREGA timestamp,
+    HRENTREGA timestamp,
     CODFORMA integer,
     CODCOND integer,
+    VLRDESC numeric(15,2) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
+    VLRPGTOTXENTREGA numeric(15,2) DEFAULT 0,
     VLRTOTAL numeric(15,2) DEFAULT 0,
     OBS varchar(200),
     PERDESC numeric(15,4) DEFAULT 0,
     PERACRES numeric(15,4) DEFAULT 0,
-    VLRDESC numeric(15,2) DEFAULT 0,
-    VLRACRES numeric(15,2) DEFAULT 0,
     CODUSUARIO integer,
     NOMECOMPT varchar(60),
     IDPEDPROPORIGEM integer,
@@ -440,8 +464,6 @@ CREATE TABLE PEDIDO (
     IDENTREGADOR integer,
     CODZONA integer,
     CODPEDIDOWEB integer,
-    DTENTREGA timestamp,
-    VLRPGTOTXENTREGA numeric(15,2) DEFAULT 0,
     DTMOVTO date,
     CODTABPRECO integer
 );
@@ -468,15 +490,22 @@ CREATE TABLE PEDIDOITEM (
     PRECOCUST numeric(15,4) DEFAULT 0,
     PRECOVEND numeric(15,4) DEFAULT 0,
     PRECOVENDBRUTO numeric(15,4) DEFAULT 0,
-    TOTALITEM numeric(15,2) DEFAULT 0,
     PERDESC numeric(15,4) DEFAULT 0,
     VLRDESC numeric(15,4) DEFAULT 0,
     PERACRES numeric(15,4) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
-    OBS varchar(200),
+    TOTALITEMBRUTO numeric(15,2) DEFAULT 0,
+    TOTALITEM numeric(15,2) DEFAULT 0,
     CODVENDEDOR integer,
+    OBS varchar(200),
     COMISSAO numeric(15,4) DEFAULT 0,
+    QTD_DEVOLVIDA numeric(15,3) DEFAULT 0,
     MONTAGEM char(1) DEFAULT 'N'
+);
+
+CREATE TABLE PEDIDOS_ROMANEIO (
+    CODROMANEIO integer,
+    CODPEDIDO integer
 );
 
 CREATE TABLE TIPOCLIENTE (
@@ -504,6 +533,26 @@ CREATE TABLE USR_USERS (
     IDCDCOLABORADORES integer,
     ADMINISTRADOR char(1) DEFAULT 'N',
     INATIVO char(1) DEFAULT 'N'
+);
+
+-- An order imported into a sale of the point of sale (VDAPDV).
+CREATE TABLE VDAIMPORTACAO (
+    IDREF integer,
+    IDVDAPDV integer
+);
+
+CREATE TABLE VDAPDV (
+    IDVDAPDV integer PRIMARY KEY,
+    CODPDV integer,
+    CODOPER integer,
+    COO integer,
+    DHEMISSAO timestamp,
+    CANCELADO char(1) DEFAULT 'N',
+    VLRDESC numeric(15,2) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
+    VLRCOMPRA numeric(15,2) DEFAULT 0,
+    VLRPAGO numeric(15,2) DEFAULT 0,
+    VLRTROCO numeric(15,2) DEFAULT 0
 );
 
 CREATE VIEW VW_FONESCLIENTES AS

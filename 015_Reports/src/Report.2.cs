@@ -4,10 +4,7 @@ namespace Reports
     using System.Collections.Generic;
     using System.Drawing.Drawing2D;
     using System.Xml.Serialization;
-    using Stimulsoft.Base.Localization;
     using Stimulsoft.Base.Drawing;
-    using Stimulsoft.Base.Json;
-    using Stimulsoft.Base.Json.Linq;
     using Stimulsoft.Report;
     using Stimulsoft.Report.Dialogs;
     using Stimulsoft.Report.Components;
@@ -18,6 +15,44 @@ namespace Reports
     /// </summary>
     public partial class Report : Stimulsoft.Report.StiReport
     {
+        /// <summary>
+        /// Gets default value of data source "PedidoDataSource" of MS Sql Connection.
+        /// </summary>
+        public void GetPedido_SqlCommand(object sender, System.EventArgs e)
+        {
+            this.Pedido.SqlCommand = @"select
+      codpedido, dtemissao, hremissao,
+	  codcli, codforma, codcond, vlrtotal, obs,
+	  vlracres, vlrdesc, vlrpgtotxentrega
+  from 
+      pedido
+		   
+where
+   codpedido = " + this.ToString(CODIGO);
+        }
+        
+        /// <summary>
+        /// Gets default value of data source "PedidoItemDataSource" of MS Sql Connection.
+        /// </summary>
+        public void GetPedidoItem_SqlCommand(object sender, System.EventArgs e)
+        {
+            this.PedidoItem.SqlCommand = @"SELECT ITEM.CODPEDIDOITEM, ITEM.CODPEDIDO, ITEM.CODBARRA, ITEM.CODPROD, ITEM.DESCRICAO, ITEM.QTDE, 
+	   ITEM.UNIDADE, ITEM.PRECOVENDBRUTO, ITEM.TOTALITEM, ITEM.VLRDESC,
+	   ITEM.VLRACRES, COL.NOME
+   FROM PEDIDOITEM ITEM
+		   
+INNER JOIN CDVENDEDORES VEND ON
+           ITEM.CODVENDEDOR = VEND.CODVENDEDOR
+   
+INNER JOIN CDCOLABORADORES COL ON
+           VEND.IDCDCOLABORADORES = COL.IDCDCOLABORADORES
+
+where
+   codpedido = " + this.ToString(CODIGO) + @"
+
+order by item.codpedidoitem";
+        }
+        
         /// <summary>
         /// Gets default value of data source "ClientesDataSource" of MS Sql Connection.
         /// </summary>
