@@ -40,7 +40,10 @@ namespace SOLNOREN.Tests
             using (var c = new NpgsqlConnection(servidor + "postgres"))
             {
                 c.Open();
-                new NpgsqlCommand("DROP DATABASE IF EXISTS " + Nome + " WITH (FORCE)", c).ExecuteNonQuery();
+                // An autovacuum worker on the old database can refuse the drop for a moment: try again.
+                for (int tentativa = 1; ; tentativa++)
+                    try { new NpgsqlCommand("DROP DATABASE IF EXISTS " + Nome + " WITH (FORCE)", c).ExecuteNonQuery(); break; }
+                    catch (PostgresException) when (tentativa < 10) { Thread.Sleep(300); }
                 new NpgsqlCommand("CREATE DATABASE " + Nome, c).ExecuteNonQuery();
             }
             using (var c = new NpgsqlConnection(servidor + Nome))
