@@ -1,7 +1,3 @@
-using System.Reflection;
-
-[assembly: AssemblyVersion("1.0.0.0")]
-
 namespace SOLNOREN
 {
     /// <summary>The program's version, kept in the log and in the orders it saves.</summary>

@@ -40,6 +40,7 @@ namespace SOLNOREN
         private decimal _QTD_DEVOLVIDA = 0;
         private string _RECEITA = "";
         private string _NRSERIE = "";
+        private int _IDMONTAGEM = 0;
         #endregion
 
         #region "Propriedades"
@@ -69,6 +70,7 @@ namespace SOLNOREN
         public decimal QTD_DEVOLVIDA { get { return _QTD_DEVOLVIDA; } set { _QTD_DEVOLVIDA = value; } }
         public string RECEITA { get { return _RECEITA; } set { _RECEITA = value; } }
         public string NRSERIE { get { return _NRSERIE; } set { _NRSERIE = value; } }
+        public int IDMONTAGEM { get { return _IDMONTAGEM; } set { _IDMONTAGEM = value; } }
         #endregion
 
         #region "Métodos"

@@ -6,7 +6,7 @@ using Draberix.Class;
 using Draberix.Database;
 using Draberix.Solus;
 using Draberix.Solus.Financeiro;
-using Draberix.Solus.Financeiro.FinanceiroBL;
+using MovEstoque = Draberix.Solus.MovEstoque;
 using Draberix.Solus.Financeiro.ML;
 using Draberix.Solus.Param;
 using Draberix.Solus.Structs;
@@ -14,7 +14,6 @@ using Draberix.Sql_Assistant;
 using Draberix.Forms;
 using Draberix.Controls;
 using Draberix.Params;
-using Draberix.Solus.Data;
 
 
 namespace SOLNOREN

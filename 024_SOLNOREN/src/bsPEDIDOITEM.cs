@@ -1,7 +1,6 @@
 using System;
 using Draberix.Class;
 using Draberix.Database;
-using Draberix.Solus.Data;
 using Draberix.Sql_Assistant;
 using Draberix.Solus;
 using System.IO;

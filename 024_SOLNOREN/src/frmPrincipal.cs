@@ -16,6 +16,7 @@ namespace SOLNOREN
         public frmPrincipal()
         {
             Text = "SOLNOREN";
+            Size = new System.Drawing.Size(1024, 720);
             WindowState = FormWindowState.Maximized;
             MainMenuStrip = menu;
             Controls.Add(menu);

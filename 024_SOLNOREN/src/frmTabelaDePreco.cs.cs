@@ -9,11 +9,9 @@ using Draberix.Forms;
 using Draberix.Models;
 using Draberix.Dialog;
 using Draberix.Class;
-using Draberix.Functions;
 using Draberix.Solus;
 using Draberix.Solus.Structs;
 using Draberix.Controls;
-using Draberix.Solus.Data;
 
 
 namespace SOLNOREN

@@ -4,12 +4,11 @@ using System.Collections.Generic;
 using Draberix.Database;
 using Draberix.Log_Events;
 using Draberix.Sql_Assistant;
-using Draberix.Solus.Data;
 using Draberix.Solus;
 using System.Data;
 using Draberix.Class;
 
-namespace SOLNOREN
+namespace SOLNOREN.bsPedidoComanda
 {
     /// <summary>
     /// Transfers a sales order into a customer tab. One instance keeps state between calls: the

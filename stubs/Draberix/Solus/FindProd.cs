@@ -21,6 +21,8 @@ namespace Draberix.Solus
         /// printing, which this build does not have; the product is found the same way.</summary>
         public FindProd(DatabaseConnection db, dbUtils dbu, int idOrigem, enmTipoImpRemota tipoImpRemota) : this(db, dbu) { }
 
+        public FindProd(DatabaseConnection db, dbUtils dbu, bool opcao) : this(db, dbu) { }
+
         public FindProd(DatabaseConnection db, dbUtils dbu, bool opcao, int idOrigem, enmTipoImpRemota tipoImpRemota) : this(db, dbu) { }
 
         public bool BuscaProduto(ref Prod prod, string codigo) { return BuscaProduto(ref prod, codigo, 0); }

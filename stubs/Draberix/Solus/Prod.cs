@@ -79,6 +79,9 @@ namespace Draberix.Solus
         public string NrSerie { get; set; } = "";
         public string Receita { get; set; } = "";
         public int IdMontagem { get; set; }
+        /// <summary>The package (CDEMBALAGEM) that the item was sold in, and its bar code.</summary>
+        public int IdEmbalagem { get; set; }
+        public string CodBarraEmbalagem { get; set; }
         public DateTime DtHrAtual { get; set; }
 
         /// <summary>Copies another product into this one (its flags and values as new objects).</summary>
