@@ -136,6 +136,12 @@ CREATE TABLE CDOBSERVACAOPROD (
     DESCRICAO varchar(60)
 );
 
+-- Delivery types of an order.
+CREATE TABLE CDPEDIDOTPENTR (
+    CODTPENTR integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);
+
 CREATE TABLE CDPRODUTOS (
     CODBARRA varchar(20) PRIMARY KEY,
     CODPROD integer,
@@ -153,6 +159,7 @@ CREATE TABLE CDPRODUTOS (
     ESTOATU numeric(15,3) DEFAULT 0,
     COMISSAO numeric(15,4) DEFAULT 0,
     PONTOS integer DEFAULT 0,
+    CORREDOR varchar(20),
     ISS char(1) DEFAULT 'N',
     COMPOSICAO char(1) DEFAULT 'N',
     EMBALAGEM char(1) DEFAULT 'N',
@@ -212,6 +219,7 @@ CREATE TABLE EMPRESA (
     FONE varchar(20),
     NRCASA varchar(10),
     EMAIL varchar(60),
+    FAX varchar(20),
     IM varchar(20)
 );
 
@@ -224,9 +232,15 @@ CREATE TABLE IDCONTROL (
 -- Financial entries; the payment of an order points at its PEDIDOFORMAPGTO row (IDREF_FORMA).
 CREATE TABLE LANC_FIN (
     IDLANCFIN integer PRIMARY KEY,
+    IDLANCTELAS char(1),
+    IDREF integer,
     IDREF_FORMA integer,
     TIPOTRANS char(1),
-    NRTITULO varchar(20)
+    CODFORMA integer,
+    NRTITULO varchar(20),
+    DTVENC date,
+    VLRTITULO numeric(15,2) DEFAULT 0,
+    VLR_SEMTXADM numeric(15,2)
 );
 
 -- Stock movements written by the framework's AlterarEstoque.
@@ -341,6 +355,9 @@ CREATE TABLE PEDIDO (
     HREMISSAO time,
     CODFORMA integer,
     CODCOND integer,
+    CODTPENTR integer,
+    VLRDESC numeric(15,2) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
     VLRTOTAL numeric(15,2) DEFAULT 0,
     OBS varchar(200)
 );
@@ -354,6 +371,7 @@ CREATE TABLE PEDIDOFORMAPGTO (
 );
 
 CREATE TABLE PEDIDOITEM (
+    CODPEDIDOITEM integer,
     CODPEDIDO integer,
     CODBARRA varchar(20),
     CODPROD integer,
@@ -366,7 +384,8 @@ CREATE TABLE PEDIDOITEM (
     VLRDESC numeric(15,2) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
     TOTALITEM numeric(15,2) DEFAULT 0,
-    CODVENDEDOR integer
+    CODVENDEDOR integer,
+    OBS varchar(200)
 );
 
 CREATE TABLE TIPOCLIENTE (

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Stimulsoft.Controls;
 using Stimulsoft.Base;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dialogs;

@@ -4,7 +4,6 @@ namespace Reports
 	using System.Drawing;
 	using System.Drawing.Printing;
 	using System.Windows.Forms;
-	using Stimulsoft.Controls;
 	using Stimulsoft.Base.Drawing;
 	using Stimulsoft.Report;
 	using Stimulsoft.Report.Dialogs;

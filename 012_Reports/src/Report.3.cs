@@ -1,18 +1,11 @@
 using System;
 using System.Windows.Forms;
 using Stimulsoft.Base;
-using Stimulsoft.Controls;
-using Stimulsoft.Controls.Win;
-using Stimulsoft.Controls.Win.DotNetBar;
 using Stimulsoft.Base.Drawing;
-using Stimulsoft.Base.Localization;
 using Stimulsoft.Report;
-using Stimulsoft.Report.Printing;
-using Stimulsoft.Report.Import;
 using Stimulsoft.Report.Dialogs;
 using Stimulsoft.Report.Components;
 using System.Data.SqlClient;
-using Stimulsoft.Base.Serializing;
 using Stimulsoft.Report.Dictionary;
 
 namespace Reports

@@ -792,6 +792,8 @@ namespace Reports {
         /// </summary>
         public void ButtonControl1_Click(object sender, System.EventArgs e)
         {
+            // The order code typed in the dialog is the CODIGO that the queries read.
+            this.CODIGO = int.Parse(this.CodPedido.Text);
             // Without this connect, the bands would have no rows to read.
             this.Dictionary.Connect();
         }
@@ -808,6 +810,482 @@ namespace Reports {
             Text50.SetText(new Stimulsoft.Report.Components.StiGetValue(Text50_GetValue_End));
         }
         #endregion StiReport Designer generated event
+
+        #region StiReport Designer generated code - do not modify
+        /// <summary>
+        /// First half of the designer setup: creates the data sources, relations and the CODIGO variable, the page
+        /// and the bands and texts up to DataBand2, names them and hangs each text's event on its handler, then calls
+        /// InitializeComponent2, which creates the rest and puts every component on its page and band.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            #region Load DataSources
+            this.PedidoFormaPgto = new Report.PedidoFormaPgtoDataSource();
+            this.Pedido = new Report.PedidoDataSource();
+            this.PedidoItem = new Report.PedidoItemDataSource();
+            this.Clientes = new Report.ClientesDataSource();
+            this.Financeiro = new Report.FinanceiroDataSource();
+            this.FormaPagto = new Report.FormaPagtoDataSource();
+            this.CondPagto = new Report.CondPagtoDataSource();
+            this.Empresa = new Report.EmpresaDataSource();
+            #endregion Load DataSources
+            #region Relations
+            this.ParentRelationClientes = new Stimulsoft.Report.Dictionary.StiDataRelation("RelationClientes", "RelationClientes", "RelationClientes", this.Clientes, this.Pedido, new string[] {"CODCLI"}, new string[] {"CODCLI"});
+            this.ParentRelationPedFin = new Stimulsoft.Report.Dictionary.StiDataRelation("RelationPedFin", "RelationPedFin", "RelationPedFin", this.Pedido, this.Financeiro, new string[] {"CODPEDIDO"}, new string[] {"IDREF"});
+            this.ParentRelationPedItem = new Stimulsoft.Report.Dictionary.StiDataRelation("RelationPedItem", "RelationPedItem", "RelationPedItem", this.Pedido, this.PedidoItem, new string[] {"CODPEDIDO"}, new string[] {"CODPEDIDO"});
+            #endregion Relations
+            #region Variables
+            this.Dictionary.Variables.Add(new Stimulsoft.Report.Dictionary.StiVariable("", "CODIGO", "CODIGO", typeof(int), "0", false, false));
+            #endregion Variables
+            this.NeedsCompiling = false;
+            this.CODIGO = 0;
+            this.EngineVersion = Stimulsoft.Report.Engine.StiEngineVersion.EngineV2;
+            this.ReportName = "Report";
+            this.ReportUnit = Stimulsoft.Report.StiReportUnitType.Centimeters;
+            this.ScriptLanguage = Stimulsoft.Report.StiReportLanguageType.CSharp;
+            #region Create objects
+            this.Page1 = new Stimulsoft.Report.Components.StiPage();
+            this.PageFooterBand1 = new Stimulsoft.Report.Components.StiPageFooterBand();
+            this.Text6 = new Stimulsoft.Report.Components.StiText();
+            this.Text50 = new Stimulsoft.Report.Components.StiText();
+            this.GroupHeaderBand1 = new Stimulsoft.Report.Components.StiGroupHeaderBand();
+            this.Text51 = new Stimulsoft.Report.Components.StiText();
+            this.Text46 = new Stimulsoft.Report.Components.StiText();
+            this.Text48 = new Stimulsoft.Report.Components.StiText();
+            this.Text49 = new Stimulsoft.Report.Components.StiText();
+            this.Text8 = new Stimulsoft.Report.Components.StiText();
+            this.Text9 = new Stimulsoft.Report.Components.StiText();
+            this.Text23 = new Stimulsoft.Report.Components.StiText();
+            this.Text24 = new Stimulsoft.Report.Components.StiText();
+            this.Text2 = new Stimulsoft.Report.Components.StiText();
+            this.Text35 = new Stimulsoft.Report.Components.StiText();
+            this.Text33 = new Stimulsoft.Report.Components.StiText();
+            this.Text28 = new Stimulsoft.Report.Components.StiText();
+            this.Text12 = new Stimulsoft.Report.Components.StiText();
+            this.Text25 = new Stimulsoft.Report.Components.StiText();
+            this.Text53 = new Stimulsoft.Report.Components.StiText();
+            this.Text54 = new Stimulsoft.Report.Components.StiText();
+            this.Text55 = new Stimulsoft.Report.Components.StiText();
+            this.Text56 = new Stimulsoft.Report.Components.StiText();
+            this.Text1 = new Stimulsoft.Report.Components.StiText();
+            this.Text21 = new Stimulsoft.Report.Components.StiText();
+            this.Text29 = new Stimulsoft.Report.Components.StiText();
+            this.Text30 = new Stimulsoft.Report.Components.StiText();
+            this.Text14 = new Stimulsoft.Report.Components.StiText();
+            this.Text13 = new Stimulsoft.Report.Components.StiText();
+            this.Text5 = new Stimulsoft.Report.Components.StiText();
+            this.Text27 = new Stimulsoft.Report.Components.StiText();
+            this.Text32 = new Stimulsoft.Report.Components.StiText();
+            this.Image1 = new Stimulsoft.Report.Components.StiImage();
+            this.Text52 = new Stimulsoft.Report.Components.StiText();
+            this.Text57 = new Stimulsoft.Report.Components.StiText();
+            this.Text26 = new Stimulsoft.Report.Components.StiText();
+            this.Text31 = new Stimulsoft.Report.Components.StiText();
+            this.Text58 = new Stimulsoft.Report.Components.StiText();
+            this.Text60 = new Stimulsoft.Report.Components.StiText();
+            this.Text61 = new Stimulsoft.Report.Components.StiText();
+            this.DataBand1 = new Stimulsoft.Report.Components.StiDataBand();
+            this.Text11 = new Stimulsoft.Report.Components.StiText();
+            this.Text16 = new Stimulsoft.Report.Components.StiText();
+            this.Text17 = new Stimulsoft.Report.Components.StiText();
+            this.Text19 = new Stimulsoft.Report.Components.StiText();
+            this.Text10 = new Stimulsoft.Report.Components.StiText();
+            this.Text7 = new Stimulsoft.Report.Components.StiText();
+            this.Text15 = new Stimulsoft.Report.Components.StiText();
+            this.Text18 = new Stimulsoft.Report.Components.StiText();
+            this.Text47 = new Stimulsoft.Report.Components.StiText();
+            this.ColumnFooterBand1 = new Stimulsoft.Report.Components.StiColumnFooterBand();
+            this.Text4 = new Stimulsoft.Report.Components.StiText();
+            this.Text3 = new Stimulsoft.Report.Components.StiText();
+            this.Text22 = new Stimulsoft.Report.Components.StiText();
+            this.Text20 = new Stimulsoft.Report.Components.StiText();
+            this.Text39 = new Stimulsoft.Report.Components.StiText();
+            this.Text40 = new Stimulsoft.Report.Components.StiText();
+            this.Text59 = new Stimulsoft.Report.Components.StiText();
+            this.DataBand2 = new Stimulsoft.Report.Components.StiDataBand();
+            this.Text34 = new Stimulsoft.Report.Components.StiText();
+            this.Text36 = new Stimulsoft.Report.Components.StiText();
+            this.Text37 = new Stimulsoft.Report.Components.StiText();
+            #endregion Create objects
+            //
+            // Page1
+            //
+            this.Page1.Name = "Page1";
+            //
+            // PageFooterBand1
+            //
+            this.PageFooterBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 19, 0.8);
+            this.PageFooterBand1.Name = "PageFooterBand1";
+            //
+            // Text6
+            //
+            this.Text6.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 6, 0.8);
+            this.Text6.Name = "Text6";
+            this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text6__GetValue);
+            this.Text6.GetHyperlink += new Stimulsoft.Report.Events.StiValueEventHandler(this.Text6__GetHyperlink);
+            //
+            // Text50
+            //
+            this.Text50.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15, 0, 4, 0.8);
+            this.Text50.Name = "Text50";
+            this.Text50.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text50__GetValue);
+            //
+            // GroupHeaderBand1
+            //
+            this.GroupHeaderBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 19, 5);
+            this.GroupHeaderBand1.Name = "GroupHeaderBand1";
+            this.GroupHeaderBand1.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand1__GetValue);
+            //
+            // Text51
+            //
+            this.Text51.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 4.5, 1.5, 0.4);
+            this.Text51.Name = "Text51";
+            this.Text51.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text51__GetValue);
+            //
+            // Text46
+            //
+            this.Text46.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 4.5, 3, 0.4);
+            this.Text46.Name = "Text46";
+            this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
+            //
+            // Text48
+            //
+            this.Text48.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(3, 4.5, 6, 0.4);
+            this.Text48.Name = "Text48";
+            this.Text48.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text48__GetValue);
+            //
+            // Text49
+            //
+            this.Text49.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(9, 4.5, 1, 0.4);
+            this.Text49.Name = "Text49";
+            this.Text49.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text49__GetValue);
+            //
+            // Text8
+            //
+            this.Text8.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(11.5, 4.5, 1.5, 0.4);
+            this.Text8.Name = "Text8";
+            this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
+            //
+            // Text9
+            //
+            this.Text9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 4.5, 1.5, 0.4);
+            this.Text9.Name = "Text9";
+            this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
+            //
+            // Text23
+            //
+            this.Text23.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13, 4.5, 1.5, 0.4);
+            this.Text23.Name = "Text23";
+            this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
+            //
+            // Text24
+            //
+            this.Text24.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.5, 4.5, 1.5, 0.4);
+            this.Text24.Name = "Text24";
+            this.Text24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text24__GetValue);
+            //
+            // Text2
+            //
+            this.Text2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3, 19, 0.5);
+            this.Text2.Name = "Text2";
+            this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text2__GetValue);
+            //
+            // Text35
+            //
+            this.Text35.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.5, 8, 0.4);
+            this.Text35.Name = "Text35";
+            this.Text35.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text35__GetValue);
+            //
+            // Text33
+            //
+            this.Text33.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 2.5, 3, 0.4);
+            this.Text33.Name = "Text33";
+            this.Text33.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text33__GetValue);
+            //
+            // Text28
+            //
+            this.Text28.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 2.5, 2, 0.4);
+            this.Text28.Name = "Text28";
+            this.Text28.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text28__GetValue);
+            //
+            // Text12
+            //
+            this.Text12.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13, 3.5, 3, 0.4);
+            this.Text12.Name = "Text12";
+            this.Text12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text12__GetValue);
+            //
+            // Text25
+            //
+            this.Text25.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 2.5, 6, 0.4);
+            this.Text25.Name = "Text25";
+            this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
+            //
+            // Text53
+            //
+            this.Text53.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 4, 6, 0.4);
+            this.Text53.Name = "Text53";
+            this.Text53.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text53__GetValue);
+            //
+            // Text54
+            //
+            this.Text54.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 4, 2, 0.4);
+            this.Text54.Name = "Text54";
+            this.Text54.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text54__GetValue);
+            //
+            // Text55
+            //
+            this.Text55.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 3.5, 3, 0.4);
+            this.Text55.Name = "Text55";
+            this.Text55.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text55__GetValue);
+            //
+            // Text56
+            //
+            this.Text56.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 3.5, 2, 0.4);
+            this.Text56.Name = "Text56";
+            this.Text56.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text56__GetValue);
+            //
+            // Text1
+            //
+            this.Text1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2.5, 2, 0.4);
+            this.Text1.Name = "Text1";
+            this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
+            //
+            // Text21
+            //
+            this.Text21.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2, 2, 2, 0.4);
+            this.Text21.Name = "Text21";
+            this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
+            //
+            // Text29
+            //
+            this.Text29.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 2, 2, 0.4);
+            this.Text29.Name = "Text29";
+            this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
+            //
+            // Text30
+            //
+            this.Text30.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 2, 15, 0.4);
+            this.Text30.Name = "Text30";
+            this.Text30.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text30__GetValue);
+            //
+            // Text14
+            //
+            this.Text14.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 0.5, 9, 1.2);
+            this.Text14.Name = "Text14";
+            this.Text14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text14__GetValue);
+            //
+            // Text13
+            //
+            this.Text13.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15.5, 1, 3.5, 0.4);
+            this.Text13.Name = "Text13";
+            this.Text13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text13__GetValue);
+            //
+            // Text5
+            //
+            this.Text5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13, 0, 2.5, 0.4);
+            this.Text5.Name = "Text5";
+            this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text5__GetValue);
+            //
+            // Text27
+            //
+            this.Text27.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15.5, 0, 3.5, 0.4);
+            this.Text27.Name = "Text27";
+            this.Text27.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text27__GetValue);
+            //
+            // Text32
+            //
+            this.Text32.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 0, 9, 0.4);
+            this.Text32.Name = "Text32";
+            this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
+            //
+            // Image1
+            //
+            this.Image1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 3.6, 1.8);
+            this.Image1.Name = "Image1";
+            //
+            // Text52
+            //
+            this.Text52.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13, 0.5, 2.5, 0.4);
+            this.Text52.Name = "Text52";
+            this.Text52.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text52__GetValue);
+            //
+            // Text57
+            //
+            this.Text57.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15.5, 0.5, 2, 0.4);
+            this.Text57.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiDateFormatService("d", " ");
+            this.Text57.Name = "Text57";
+            this.Text57.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text57__GetValue);
+            //
+            // Text26
+            //
+            this.Text26.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.5, 0.5, 1.5, 0.4);
+            this.Text26.Name = "Text26";
+            this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
+            //
+            // Text31
+            //
+            this.Text31.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.5, 4.5, 1.5, 0.4);
+            this.Text31.Name = "Text31";
+            this.Text31.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
+            //
+            // Text58
+            //
+            this.Text58.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(8, 4, 3, 0.4);
+            this.Text58.Name = "Text58";
+            this.Text58.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text58__GetValue);
+            //
+            // Text60
+            //
+            this.Text60.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(11, 4, 8, 0.4);
+            this.Text60.Name = "Text60";
+            this.Text60.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text60__GetValue);
+            //
+            // Text61
+            //
+            this.Text61.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13, 1, 2.5, 0.4);
+            this.Text61.Name = "Text61";
+            this.Text61.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text61__GetValue);
+            //
+            // DataBand1
+            //
+            this.DataBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 19, 0.4);
+            this.DataBand1.DataSourceName = "PedidoItem";
+            this.DataBand1.Name = "DataBand1";
+            //
+            // Text11
+            //
+            this.Text11.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 3, 0.4);
+            this.Text11.Name = "Text11";
+            this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
+            //
+            // Text16
+            //
+            this.Text16.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(3, 0, 6, 0.4);
+            this.Text16.Name = "Text16";
+            this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
+            //
+            // Text17
+            //
+            this.Text17.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(9, 0, 1, 0.4);
+            this.Text17.Name = "Text17";
+            this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
+            //
+            // Text19
+            //
+            this.Text19.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 0, 1.5, 0.4);
+            this.Text19.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, true, " ");
+            this.Text19.Name = "Text19";
+            this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
+            //
+            // Text10
+            //
+            this.Text10.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(10, 0, 1.5, 0.4);
+            this.Text10.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 3, ".", 3, true, true, " ");
+            this.Text10.Name = "Text10";
+            this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
+            //
+            // Text7
+            //
+            this.Text7.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(11.5, 0, 1.5, 0.4);
+            this.Text7.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, true, " ");
+            this.Text7.Name = "Text7";
+            this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text7__GetValue);
+            //
+            // Text15
+            //
+            this.Text15.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13, 0, 1.5, 0.4);
+            this.Text15.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, true, " ");
+            this.Text15.Name = "Text15";
+            this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
+            //
+            // Text18
+            //
+            this.Text18.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(14.5, 0, 1.5, 0.4);
+            this.Text18.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, true, " ");
+            this.Text18.Name = "Text18";
+            this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
+            //
+            // Text47
+            //
+            this.Text47.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(17.5, 0, 1.5, 0.4);
+            this.Text47.Name = "Text47";
+            this.Text47.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text47__GetValue);
+            //
+            // ColumnFooterBand1
+            //
+            this.ColumnFooterBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 19, 1);
+            this.ColumnFooterBand1.Name = "ColumnFooterBand1";
+            //
+            // Text4
+            //
+            this.Text4.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(13, 0, 3, 0.4);
+            this.Text4.Name = "Text4";
+            this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text4__GetValue);
+            //
+            // Text3
+            //
+            this.Text3.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16, 0, 1.5, 0.4);
+            this.Text3.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ",", 2, ".", 3, true, true, " ");
+            this.Text3.Name = "Text3";
+            this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text3__GetValue);
+            //
+            // Text22
+            //
+            this.Text22.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.5, 4, 0.4);
+            this.Text22.Name = "Text22";
+            this.Text22.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text22__GetValue);
+            //
+            // Text20
+            //
+            this.Text20.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(11.2, 0.5, 1.6, 0.4);
+            this.Text20.Name = "Text20";
+            this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
+            //
+            // Text39
+            //
+            this.Text39.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(7.6, 0.5, 1.8, 0.4);
+            this.Text39.Name = "Text39";
+            this.Text39.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text39__GetValue);
+            //
+            // Text40
+            //
+            this.Text40.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(9.4, 0.5, 1.6, 0.4);
+            this.Text40.Name = "Text40";
+            this.Text40.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text40__GetValue);
+            //
+            // Text59
+            //
+            this.Text59.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 0.5, 3.6, 0.4);
+            this.Text59.Name = "Text59";
+            this.Text59.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text59__GetValue);
+            //
+            // DataBand2
+            //
+            this.DataBand2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 19, 0.4);
+            this.DataBand2.DataSourceName = "PedidoFormaPgto";
+            this.DataBand2.Name = "DataBand2";
+            //
+            // Text34
+            //
+            this.Text34.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 4, 0.4);
+            this.Text34.Name = "Text34";
+            this.Text34.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text34__GetValue);
+            //
+            // Text36
+            //
+            this.Text36.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(4, 0, 3.6, 0.4);
+            this.Text36.Name = "Text36";
+            this.Text36.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text36__GetValue);
+            //
+            // Text37
+            //
+            this.Text37.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(7.6, 0, 1.8, 0.4);
+            this.Text37.Name = "Text37";
+            this.Text37.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text37__GetValue);
+            this.InitializeComponent2();
+        }
+        #endregion StiReport Designer generated code - do not modify
+
     }
 }
 #pragma warning restore 1591

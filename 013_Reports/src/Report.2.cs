@@ -5,9 +5,7 @@ namespace Reports
     using System;
     using System.Drawing;
     using System.Drawing.Printing;
-    using Stimulsoft.Controls;
     using Stimulsoft.Report;
-    using Stimulsoft.Report.Design;
     using Stimulsoft.Report.Components;
     using Stimulsoft.Report.Dictionary;
     using Stimulsoft.Report.Print;
