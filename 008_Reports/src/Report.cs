@@ -1860,6 +1860,5 @@ namespace Reports
             this.EndRender += new System.EventHandler(this.ReportWordsToEnd__EndRender);
         }
         #endregion StiReport Designer generated code - do not modify
-
     }
 }

@@ -1285,7 +1285,6 @@ namespace Reports {
             this.InitializeComponent2();
         }
         #endregion StiReport Designer generated code - do not modify
-
     }
 }
 #pragma warning restore 1591

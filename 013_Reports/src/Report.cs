@@ -532,7 +532,8 @@ Report Version 1.1";
 		public void ButtonControl1_Click(object sender, System.EventArgs e)
 		{
 			// Opens the dictionary's data connections when the dialog button is pressed, before
-			// the data sources are read. The order code typed in the dialog is the CODIGO that they read.
+			// the data sources are read.
+			// The order code typed in the dialog is the CODIGO that their queries read.
 			CODIGO = int.Parse(CodPedido.Text);
 			Dictionary.Connect();
 		}
@@ -1031,7 +1032,6 @@ Report Version 1.1";
 			this.InitializeComponent2();
 		}
 		#endregion StiReport Designer generated code - do not modify
-
 	}
 
 
