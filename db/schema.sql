@@ -154,6 +154,12 @@ CREATE TABLE CDPACOTESVENDAS (
     INATIVO char(1) DEFAULT 'N'
 );
 
+-- Delivery types of an order.
+CREATE TABLE CDPEDIDOTPENTR (
+    CODTPENTR integer PRIMARY KEY,
+    DESCRICAO varchar(60)
+);
+
 CREATE TABLE CDPRODUTOS (
     CODBARRA varchar(20) PRIMARY KEY,
     CODPROD integer,
@@ -173,6 +179,7 @@ CREATE TABLE CDPRODUTOS (
     ESTOATU numeric(15,3) DEFAULT 0,
     COMISSAO numeric(15,4) DEFAULT 0,
     PONTOS integer DEFAULT 0,
+    CORREDOR varchar(20),
     ISS char(1) DEFAULT 'N',
     COMPOSICAO char(1) DEFAULT 'N',
     EMBALAGEM char(1) DEFAULT 'N',
@@ -272,6 +279,7 @@ CREATE TABLE EMPRESA (
     FONE varchar(20),
     NRCASA varchar(10),
     EMAIL varchar(60),
+    FAX varchar(20),
     IM varchar(20)
 );
 
@@ -296,9 +304,9 @@ CREATE TABLE LANC_CHEQUES (
 -- of an order points at its PEDIDOFORMAPGTO row (IDREF_FORMA).
 CREATE TABLE LANC_FIN (
     IDLANCFIN integer PRIMARY KEY,
+    IDLANCTELAS char(1),
     IDREF integer,
     IDREF_FORMA integer,
-    IDLANCTELAS char(1),
     CODLOJA integer,
     CODFORN integer,
     CODVENDEDOR integer,
@@ -451,6 +459,7 @@ CREATE TABLE PEDIDO (
     VLRDESC numeric(15,2) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
     VLRPGTOTXENTREGA numeric(15,2) DEFAULT 0,
+    CODTPENTR integer,
     VLRTOTAL numeric(15,2) DEFAULT 0,
     OBS varchar(200),
     PERDESC numeric(15,4) DEFAULT 0,
@@ -460,7 +469,6 @@ CREATE TABLE PEDIDO (
     IDPEDPROPORIGEM integer,
     VLRPAGO numeric(15,2) DEFAULT 0,
     TROCO numeric(15,2) DEFAULT 0,
-    CODTPENTR integer,
     IDENTREGADOR integer,
     CODZONA integer,
     CODPEDIDOWEB integer,
