@@ -126,7 +126,7 @@ namespace Draberix.Solus.Financeiro.DAL
 
         private stcCondicao PesqCondicao(int codCond)
         {
-            var c = new stcCondicao { QtdParc = 1 };
+            var c = new stcCondicao { QtdParc = 1, Descricao = "À vista" };
             DataSet ds = Consulta("SELECT * FROM CDCONDPGTO WHERE CODCOND = @a", codCond);
             if (ds.Tables[0].Rows.Count == 0) return c;
             c.CodCond = codCond;
