@@ -40,4 +40,11 @@ namespace SOLNOREN
         DIRETO,
         Web
     }
+
+    /// <summary>Which of the two an order screen zeroes on its items: the discount or the surcharge.</summary>
+    public enum enmAcresOuDesc
+    {
+        Desconto,
+        Acrescimo
+    }
 }

@@ -44,6 +44,15 @@ namespace SOLNOREN
         private DateTime _HRENTREGA = new DateTime();
         private int _IDENTREGADOR;
         private int _CODZONA;
+        private int _CODTEMPLATE = -1;
+        private Draberix.Solus.Data.enmTipoDesconto _TIPODESCONTO;
+        private bool _CLIENTEPRODRURAL;
+        private bool _CONJUNTODIFEREICMS;
+        private int _BAIXAR_ESTOQUE_BAIXA_PEDIDO;
+        private string _VERSAO_MODULO = "";
+        private decimal _VLRPGTOTXENTREGA;
+        private DateTime _DTBAIXA;
+        private DateTime _DTMOVTO;
         #endregion
 
         #region "Propriedades"
@@ -77,6 +86,17 @@ namespace SOLNOREN
         public int IDENTREGADOR { get { return _IDENTREGADOR; } set { _IDENTREGADOR = value; } }
         public int CODZONA { get { return _CODZONA; } set { _CODZONA = value; } }
         public String DESCRICAO_MODELO { get { return _DESCRICAO_MODELO; } set { _DESCRICAO_MODELO = value; } }
+        /// <summary>The order type (CDTEMPLATEPEDIDO) chosen on the screen; -1 when none.</summary>
+        public int CODTEMPLATE { get { return _CODTEMPLATE; } set { _CODTEMPLATE = value; } }
+        public Draberix.Solus.Data.enmTipoDesconto TIPODESCONTO { get { return _TIPODESCONTO; } set { _TIPODESCONTO = value; } }
+        public bool CLIENTEPRODRURAL { get { return _CLIENTEPRODRURAL; } set { _CLIENTEPRODRURAL = value; } }
+        public bool CONJUNTODIFEREICMS { get { return _CONJUNTODIFEREICMS; } set { _CONJUNTODIFEREICMS = value; } }
+        /// <summary>1 when a batch settlement of the order moves its stock.</summary>
+        public int BAIXAR_ESTOQUE_BAIXA_PEDIDO { get { return _BAIXAR_ESTOQUE_BAIXA_PEDIDO; } set { _BAIXAR_ESTOQUE_BAIXA_PEDIDO = value; } }
+        public string VERSAO_MODULO { get { return _VERSAO_MODULO; } set { _VERSAO_MODULO = value; } }
+        public decimal VLRPGTOTXENTREGA { get { return _VLRPGTOTXENTREGA; } set { _VLRPGTOTXENTREGA = value; } }
+        public DateTime DTBAIXA { get { return _DTBAIXA; } set { _DTBAIXA = value; } }
+        public DateTime DTMOVTO { get { return _DTMOVTO; } set { _DTMOVTO = value; } }
         #endregion
 
         #region "Métodos"
@@ -122,6 +142,15 @@ namespace SOLNOREN
             // This writes the backing field directly. It has the same effect as the property,
             // because the setter does nothing beyond the assignment.
             this._DESCRICAO_MODELO = tb.DESCRICAO_MODELO;
+            this.CODTEMPLATE = tb.CODTEMPLATE;
+            this.TIPODESCONTO = tb.TIPODESCONTO;
+            this.CLIENTEPRODRURAL = tb.CLIENTEPRODRURAL;
+            this.CONJUNTODIFEREICMS = tb.CONJUNTODIFEREICMS;
+            this.BAIXAR_ESTOQUE_BAIXA_PEDIDO = tb.BAIXAR_ESTOQUE_BAIXA_PEDIDO;
+            this.VERSAO_MODULO = tb.VERSAO_MODULO;
+            this.VLRPGTOTXENTREGA = tb.VLRPGTOTXENTREGA;
+            this.DTBAIXA = tb.DTBAIXA;
+            this.DTMOVTO = tb.DTMOVTO;
         }
         #endregion
     }

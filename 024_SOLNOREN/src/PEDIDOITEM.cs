@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using Draberix.Solus.Data;
 
 namespace SOLNOREN
 {
@@ -41,6 +44,13 @@ namespace SOLNOREN
         private string _RECEITA = "";
         private string _NRSERIE = "";
         private int _IDMONTAGEM = 0;
+        private int _CODTABPRECO = 0;
+        private decimal _DESCONTOLIBERADO = 0;
+        private bool _DIFEREICMS = false;
+        private string _NOMEVENDEDOR = "";
+        private int _PONTOS = 0;
+        private bool _PRECOVENDMODIFICADO = false;
+        private List<bsPEDIDOITEMCOMPLEMENTO> _PEDIDOITEMCOMPLEMENTOS = new List<bsPEDIDOITEMCOMPLEMENTO>();
         #endregion
 
         #region "Propriedades"
@@ -71,6 +81,20 @@ namespace SOLNOREN
         public string RECEITA { get { return _RECEITA; } set { _RECEITA = value; } }
         public string NRSERIE { get { return _NRSERIE; } set { _NRSERIE = value; } }
         public int IDMONTAGEM { get { return _IDMONTAGEM; } set { _IDMONTAGEM = value; } }
+        public int CODTABPRECO { get { return _CODTABPRECO; } set { _CODTABPRECO = value; } }
+        /// <summary>The discount percentage that was authorized for the item.</summary>
+        public decimal DESCONTOLIBERADO { get { return _DESCONTOLIBERADO; } set { _DESCONTOLIBERADO = value; } }
+        public bool DIFEREICMS { get { return _DIFEREICMS; } set { _DIFEREICMS = value; } }
+        /// <summary>The salesperson's name, shown in the lists (not a column).</summary>
+        public string NOMEVENDEDOR { get { return _NOMEVENDEDOR; } set { _NOMEVENDEDOR = value; } }
+        public int PONTOS { get { return _PONTOS; } set { _PONTOS = value; } }
+        /// <summary>The price was changed by hand from the product's price.</summary>
+        public bool PRECOVENDMODIFICADO { get { return _PRECOVENDMODIFICADO; } set { _PRECOVENDMODIFICADO = value; } }
+        /// <summary>The add-ons of the item (PEDIDOITEMCOMPLEMENTO).</summary>
+        public List<bsPEDIDOITEMCOMPLEMENTO> PEDIDOITEMCOMPLEMENTOS { get { return _PEDIDOITEMCOMPLEMENTOS; } set { _PEDIDOITEMCOMPLEMENTOS = value; } }
+        /// <summary>The price comes from the add-ons, so it is not a price changed by hand.</summary>
+        public bool PRECOCOMCOMPLEMENTO { get { return _PEDIDOITEMCOMPLEMENTOS != null && _PEDIDOITEMCOMPLEMENTOS.Count > 0; } }
+        public decimal TOTALCOMPLEMENTOS { get { return _PEDIDOITEMCOMPLEMENTOS == null ? 0 : _PEDIDOITEMCOMPLEMENTOS.Sum(c => c.Tab.PRECOTOTAL); } }
         #endregion
 
         #region "Métodos"
@@ -109,6 +133,13 @@ namespace SOLNOREN
             this.MONTAGEM = tb.MONTAGEM;
             this.RECEITA = tb.RECEITA;
             this.NRSERIE = tb.NRSERIE;
+            this.IDMONTAGEM = tb.IDMONTAGEM;
+            this.CODTABPRECO = tb.CODTABPRECO;
+            this.DESCONTOLIBERADO = tb.DESCONTOLIBERADO;
+            this.DIFEREICMS = tb.DIFEREICMS;
+            this.NOMEVENDEDOR = tb.NOMEVENDEDOR;
+            this.PONTOS = tb.PONTOS;
+            this.PRECOVENDMODIFICADO = tb.PRECOVENDMODIFICADO;
         }
         #endregion
     }

@@ -41,6 +41,11 @@ namespace SOLNOREN
         public bool isModelo { get; set; }
         public bool isWeb { get; set; }
         public bool gravaDataEntrega { get; set; }
+        /// <summary>HRENTREGA is written (alone, when gravaDataEntrega is off); Open sets it when the order has one.</summary>
+        public bool gravaHoraEntrega { get; set; }
+        /// <summary>The order type's (CDTEMPLATEPEDIDO) choice: false keeps the order's items out of stock.</summary>
+        public bool TemplateBaixaEstoque { get; set; } = true;
+        public Draberix.Solus.Data.enmTipoDesconto tipoDesconto { get { return _Tab.TIPODESCONTO; } set { _Tab.TIPODESCONTO = value; } }
         public int idPedPropOrigem { get; set; }
         public enmPedidoOrigem OrigemPedido { get; set; }
         
@@ -141,6 +146,17 @@ namespace SOLNOREN
                 _Tab.IDENTREGADOR = ConvertValue.ToInt("IDENTREGADOR", ds);
                 _Tab.CODZONA = ConvertValue.ToInt("CODZONA", ds);
                 _Tab.DESCRICAO_MODELO = ConvertValue.ToString("DESCRICAO_MODELO", ds);
+                _Tab.CODTEMPLATE = ds.Tables[0].Rows[0]["CODTEMPLATE"] is DBNull ? -1 : ConvertValue.ToInt("CODTEMPLATE", ds);
+                _Tab.TIPODESCONTO = (Draberix.Solus.Data.enmTipoDesconto)ConvertValue.ToInt("TIPODESCONTO", ds);
+                _Tab.CLIENTEPRODRURAL = ConvertValue.ToBool("CLIENTEPRODRURAL", ds);
+                _Tab.CONJUNTODIFEREICMS = ConvertValue.ToBool("CONJUNTODIFEREICMS", ds);
+                _Tab.BAIXAR_ESTOQUE_BAIXA_PEDIDO = ConvertValue.ToInt("BAIXAR_ESTOQUE_BAIXA_PEDIDO", ds);
+                _Tab.VERSAO_MODULO = ConvertValue.ToString("VERSAO_MODULO", ds);
+                _Tab.VLRPGTOTXENTREGA = ConvertValue.ToDecimal("VLRPGTOTXENTREGA", ds);
+                _Tab.DTBAIXA = ConvertValue.ToDateTime("DTBAIXA", ds);
+                _Tab.DTMOVTO = ConvertValue.ToDateTime("DTMOVTO", ds);
+                gravaDataEntrega = !(ds.Tables[0].Rows[0]["DTENTREGA"] is DBNull);
+                gravaHoraEntrega = !(ds.Tables[0].Rows[0]["HRENTREGA"] is DBNull);
                 DataSet dsItens = Global.db.AsDataset("SELECT * FROM PEDIDOITEM WHERE CODPEDIDO = " + ID.ToString());
                 if (dsItens.Tables.Count > 0 && dsItens.Tables[0].Rows.Count > 0)
                 {
@@ -209,9 +225,23 @@ namespace SOLNOREN
                    base.sa.AddField("DTENTREGA", enmTypeDateField.DateFieldGeneric, _Tab.DTENTREGA);
                    base.sa.AddField("HRENTREGA", enmTypeDateField.TimeField, _Tab.HRENTREGA);
                }
+               else if (gravaHoraEntrega)
+               {
+                   base.sa.AddField("HRENTREGA", enmTypeDateField.TimeField, _Tab.HRENTREGA);
+               }
                base.sa.AddField("IDENTREGADOR", _Tab.IDENTREGADOR);
                base.sa.AddField("CODZONA", _Tab.CODZONA);
                base.sa.AddField("DESCRICAO_MODELO", _Tab.DESCRICAO_MODELO);
+               base.sa.AddField("CODTPENTR", _Tab.CODTPENTR);
+               base.sa.AddField("CODTEMPLATE", _Tab.CODTEMPLATE);
+               base.sa.AddField("TIPODESCONTO", (int)_Tab.TIPODESCONTO);
+               base.sa.AddField("CLIENTEPRODRURAL", _Tab.CLIENTEPRODRURAL);
+               base.sa.AddField("CONJUNTODIFEREICMS", _Tab.CONJUNTODIFEREICMS);
+               base.sa.AddField("BAIXAR_ESTOQUE_BAIXA_PEDIDO", _Tab.BAIXAR_ESTOQUE_BAIXA_PEDIDO);
+               base.sa.AddField("VERSAO_MODULO", _Tab.VERSAO_MODULO);
+               base.sa.AddField("VLRPGTOTXENTREGA", _Tab.VLRPGTOTXENTREGA);
+               if (_Tab.DTBAIXA != DateTime.MinValue) base.sa.AddField("DTBAIXA", enmTypeDateField.DateTime, _Tab.DTBAIXA);
+               if (_Tab.DTMOVTO != DateTime.MinValue) base.sa.AddField("DTMOVTO", enmTypeDateField.Date, _Tab.DTMOVTO);
                if (tp == enmCrud.Create)
                {
                    int gerador = 0;
@@ -699,6 +729,28 @@ namespace SOLNOREN
             }
         }
 
+        /// <summary>The smallest payment condition (CODCOND) among the order's saved payment forms, which the
+        /// posting offers first; 0 when the order has none yet.</summary>
+        public int encontraMenorIndiceCondicao()
+        {
+            return Global.db.SQL("SELECT MIN(CODCOND) FROM PEDIDOFORMAPGTO WHERE CODPEDIDO = " + _Tab.CODPEDIDO).ToInt();
+        }
+
+        /// <summary>
+        /// As calcularDescontoAcrescimoPedido; with truncar (Truncar_Vlr_Prod) the order's discount and surcharge
+        /// values are cut to their digits instead of rounded.
+        /// </summary>
+        public void calcularDescontoAcrescimoPedido(bool truncar)
+        {
+            calcularDescontoAcrescimoPedido();
+            if (truncar && TotalBrutoItem > 0)
+            {
+                ValorDescontoPedido = ConvertValue.Trunc(TotalBrutoItem * PercDescontoPedido / 100, Global.par.Geral.DigitsValor);
+                ValorAcrescimoPedido = ConvertValue.Trunc(TotalBrutoItem * PercAcrescimoPedido / 100, Global.par.Geral.DigitsValor);
+                TotalPedido = TotalBrutoItem - ValorDescontoPedido + ValorAcrescimoPedido;
+            }
+        }
+
         public int defineOrigem()
         {
             return Global.db.SQL(" SELECT IDPEDPROPORIGEM FROM PEDPROPORIGEM WHERE DESCRICAO = " + Global.dbu.QuotedStr(OrigemPedido.ToString())).ToInt();
@@ -712,7 +764,7 @@ namespace SOLNOREN
         {
             try
             {
-              if (!Global.par.Vendas.PedidoAlteraEstoque)
+              if (!Global.par.Vendas.PedidoAlteraEstoque || !TemplateBaixaEstoque)
               {
                 return;
               }

@@ -13,7 +13,7 @@ namespace SOLNOREN
     /// </summary>
     public class bsPEDIDOITEM:bsPEDIDO
     {
-        private Prod objProd;
+        private Prod _objProd;
         int idOrigem;
         private PEDIDOITEM _Tab = new PEDIDOITEM();
 
@@ -43,6 +43,23 @@ namespace SOLNOREN
         public decimal QuantidadeAnterior { get; set; }
         public int IdxItem { get; set; }
         public string NomeDoVendedor { get; set; }
+        /// <summary>The product's own price, before the price table and any change typed on the item.</summary>
+        public decimal VlrOriginalProduto { get; set; }
+
+        /// <summary>The item's product; read from CDPRODUTOS by the item's bar code when it was not given.</summary>
+        public Prod objProd
+        {
+            get
+            {
+                if (_objProd == null && !string.IsNullOrEmpty(_Tab.CODBARRA))
+                {
+                    _objProd = new Prod();
+                    new FindProd(Global.db, Global.dbu, idOrigem, Global.par.Geral.TipoImpRemota).BuscaProduto(ref _objProd, _Tab.CODBARRA, Global.par.Vendas.IdCdTipoEstoque);
+                }
+                return _objProd;
+            }
+            set { _objProd = value; }
+        }
 
         public PEDIDOITEM Tab
         {
@@ -88,10 +105,24 @@ namespace SOLNOREN
                     _Tab.RECEITA = Draberix.Class.ConvertValue.ToString("RECEITA", ds);
                     _Tab.NRSERIE = Draberix.Class.ConvertValue.ToString("NRSERIE", ds);
 
-                    objProd = new Prod();
+                    _Tab.IDMONTAGEM = ConvertValue.ToInt("IDMONTAGEM", ds);
+                    _Tab.CODTABPRECO = ConvertValue.ToInt("CODTABPRECO", ds);
+                    _Tab.DESCONTOLIBERADO = ConvertValue.ToDecimal("DESCONTOLIBERADO", ds);
+                    _Tab.DIFEREICMS = ConvertValue.ToBool("DIFEREICMS", ds);
+                    _Tab.PONTOS = ConvertValue.ToInt("PONTOS", ds);
+                    _Tab.PRECOVENDMODIFICADO = ConvertValue.ToBool("PRECOVENDMODIFICADO", ds);
+                    _Tab.NOMEVENDEDOR = Global.db.SQL("SELECT C.NOME FROM CDCOLABORADORES C INNER JOIN CDVENDEDORES V ON C.IDCDCOLABORADORES = V.IDCDCOLABORADORES WHERE V.CODVENDEDOR = " + _Tab.CODVENDEDOR).ToString();
+                    _Tab.PEDIDOITEMCOMPLEMENTOS = new System.Collections.Generic.List<Draberix.Solus.Data.bsPEDIDOITEMCOMPLEMENTO>();
+                    var dsComp = base.db.AsDataset("SELECT CODPEDIDOITEMCOMPLEMENTO FROM PEDIDOITEMCOMPLEMENTO WHERE CODPEDIDOITEM = " + _Tab.CODPEDIDOITEM);
+                    for (int i = 0; i < dsComp.Tables[0].Rows.Count; i++)
+                    {
+                        var comp = new Draberix.Solus.Data.bsPEDIDOITEMCOMPLEMENTO(base.db, base.sa);
+                        comp.Open(ConvertValue.ToInt("CODPEDIDOITEMCOMPLEMENTO", i, dsComp));
+                        _Tab.PEDIDOITEMCOMPLEMENTOS.Add(comp);
+                    }
 
-                    FindProd findProd = new FindProd(Global.db, Global.dbu, idOrigem, Global.par.Geral.TipoImpRemota);
-                    findProd.BuscaProduto(ref objProd, _Tab.CODBARRA, Global.par.Vendas.IdCdTipoEstoque);
+                    _objProd = null;
+                    Prod objProd = this.objProd;
                     Descricao       = objProd.Descricao;
                     Estoque         = objProd.Estoque;
                     CodFabric       = objProd.CodFabric;
@@ -146,10 +177,32 @@ namespace SOLNOREN
                 {
                     sa.AddField("NRSERIE", _Tab.NRSERIE);
                 }
+                sa.AddField("IDMONTAGEM", _Tab.IDMONTAGEM);
+                sa.AddField("CODTABPRECO", _Tab.CODTABPRECO);
+                sa.AddField("DESCONTOLIBERADO", _Tab.DESCONTOLIBERADO);
+                sa.AddField("DIFEREICMS", _Tab.DIFEREICMS);
+                sa.AddField("PONTOS", _Tab.PONTOS);
+                sa.AddField("PRECOVENDMODIFICADO", _Tab.PRECOVENDMODIFICADO);
+                bool gravou;
                 if (tp == enmCrud.Insert)
-                    return sa.Insert("CODPEDIDOITEM");
+                {
+                    gravou = sa.Insert(out int codItem, "CODPEDIDOITEM");
+                    _Tab.CODPEDIDOITEM = codItem;
+                }
+                else
+                    gravou = sa.Update(" where CODPEDIDOITEM = " + _Tab.CODPEDIDOITEM);
 
-                return sa.Update(" where CODPEDIDOITEM = " + _Tab.CODPEDIDOITEM);
+                // The add-ons are written again with the item.
+                if (gravou && _Tab.PEDIDOITEMCOMPLEMENTOS != null)
+                {
+                    db.ToModify("DELETE FROM PEDIDOITEMCOMPLEMENTO WHERE CODPEDIDOITEM = " + _Tab.CODPEDIDOITEM);
+                    foreach (var comp in _Tab.PEDIDOITEMCOMPLEMENTOS)
+                    {
+                        comp.Tab.CODPEDIDOITEM = _Tab.CODPEDIDOITEM;
+                        gravou &= comp.Save(enmCrud.Insert);
+                    }
+                }
+                return gravou;
             }
             catch (Exception ex)
             {
@@ -232,6 +285,21 @@ namespace SOLNOREN
             catch (Exception ex)
             {
                 Global.le.Save("Falha ao calcular o item na classe de negócios!", ex);
+            }
+        }
+
+        /// <summary>
+        /// As calcularDescAcresItem; with truncar (Truncar_Vlr_Prod) the discount and surcharge values taken
+        /// from their percentages are cut to their digits instead of rounded.
+        /// </summary>
+        public void calcularDescAcresItem(bool truncar)
+        {
+            calcularDescAcresItem();
+            if (truncar && !SubTotalItem.Equals(0))
+            {
+                if (!PercDesconto.Equals(0)) VlrDesconto = ConvertValue.Trunc(SubTotalItem * PercDesconto / 100, Global.par.Geral.DigitsValor);
+                if (!PercAcres.Equals(0)) VlrAcres = ConvertValue.Trunc(SubTotalItem * PercAcres / 100, Global.par.Geral.DigitsValor);
+                TotalItem = (VlrDesconto > 0 ? SubTotalItem - VlrDesconto + VlrAcres : SubTotalItem + VlrAcres);
             }
         }
 

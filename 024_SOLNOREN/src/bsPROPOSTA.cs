@@ -337,7 +337,7 @@ namespace SOLNOREN
                 if (indexJaConfirmados < 0)
                 {
                     string msg = null;
-                    Draberix.Solus.FindProd findProduto = new Draberix.Solus.FindProd(this.Global.db, this.Global.dbu);
+                    Draberix.Solus.FindProd findProduto = new Draberix.Solus.FindProd(Global.db, Global.dbu);
                     Draberix.Solus.Prod objProduto = new Draberix.Solus.Prod();
 
                     // With consolidated-only checking on, the product is not looked up, so
@@ -433,10 +433,10 @@ namespace SOLNOREN
     }
 
     /// <summary>
-    /// Data for one quote item to be brought into the sale: product, seller, quantity, prices and
-    /// percentages.
+    /// Data for one item to be brought into a sale (from the product typed, a template order, a quote, a past
+    /// order): product, seller, quantity, prices and percentages.
     /// </summary>
-    public class DadosItensImportacao
+    public class DadosItens
     {
         public int CodVendedor { get; set; }
 
@@ -452,33 +452,45 @@ namespace SOLNOREN
 
         public decimal PrecoVenda { get; set; }
 
-        public int CodProposta { get; set; }
-
         public decimal PercentualDesconto { get; set; }
 
         public decimal PercentualAcrescimo { get; set; }
 
         public Draberix.Solus.Structs.stcTabPreco TabPreco { get; set; }
 
-        public int CodPropostaItem { get; set; }
-
         public string Observacao { get; set; }
 
-        public DadosItensImportacao(int oCodVendedor, Draberix.Solus.Prod oObjProd, string oCodBarra, decimal aQuantidade, decimal oPrecoVenda, decimal PercDesconto, decimal PercAcrescimo, int oCodPropostaItem)
-		{
+        public DadosItens(int oCodVendedor, Draberix.Solus.Prod oObjProd, string oCodBarra, decimal aQuantidade, decimal oPrecoVenda, decimal PercDesconto, decimal PercAcrescimo)
+        {
             CodVendedor = oCodVendedor;
-			this._objProd = oObjProd;
-			CodBarra = oCodBarra;
+            this._objProd = oObjProd;
+            CodBarra = oCodBarra;
             Quantidade = aQuantidade;
+            PrecoVenda = oPrecoVenda;
+            PercentualDesconto = PercDesconto;
+            PercentualAcrescimo = PercAcrescimo;
+        }
+    }
+
+    /// <summary>
+    /// Data for one quote item to be brought into the sale: product, seller, quantity, prices and
+    /// percentages.
+    /// </summary>
+    public class DadosItensImportacao : DadosItens
+    {
+        public int CodProposta { get; set; }
+
+        public int CodPropostaItem { get; set; }
+
+        public DadosItensImportacao(int oCodVendedor, Draberix.Solus.Prod oObjProd, string oCodBarra, decimal aQuantidade, decimal oPrecoVenda, decimal PercDesconto, decimal PercAcrescimo, int oCodPropostaItem)
+            : base(oCodVendedor, oObjProd, oCodBarra, aQuantidade, oPrecoVenda, PercDesconto, PercAcrescimo)
+		{
             // A zero quantity falls back to the product's own quantity; this cast fails unless the
             // product object is a ProdSerialized.
             if (aQuantidade == 0)
             {
                 Quantidade = ((Draberix.Solus.ProdSerialized)oObjProd).Qtde;
             }
-            PrecoVenda = oPrecoVenda;
-            PercentualDesconto = PercDesconto;
-            PercentualAcrescimo = PercAcrescimo;
             CodPropostaItem = oCodPropostaItem;
             
         }

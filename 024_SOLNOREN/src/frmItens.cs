@@ -23,7 +23,7 @@ namespace SOLNOREN
 
 		//Armazena informações de desconto e acrescimo do pedido
 
-		private Solus.Data.bsPEDIDOITEM _bsItem = new Solus.Data.bsPEDIDOITEM(Global.db, Global.sqlAst);
+		private bsPEDIDOITEM _bsItem = new bsPEDIDOITEM(Global.db, Global.sqlAst);
 		private bool exigeReceita = false, exigeNrSerie = false, isModelo = false;
 		private string _codBarra;
 		private Solus.Prod _objProd;
@@ -81,7 +81,7 @@ namespace SOLNOREN
 			set { this._codBarra = value; }
 		}
 
-		public Solus.Data.bsPEDIDOITEM Item
+		public bsPEDIDOITEM Item
 		{
 			get { return this._bsItem; }
 			set { this._bsItem = value; }
@@ -297,7 +297,7 @@ namespace SOLNOREN
 		{
 			Color cor = Color.Black;
 
-			oControle.Text = FNC.contaCaracteres(oMaxLenght, totalDigitado, out cor);
+			oControle.Text = FNC.contaCaracteres(oMaxLenght, totalDigitado, ref cor);
 			oControle.ForeColor = cor;
 		}
 
@@ -1388,7 +1388,7 @@ namespace SOLNOREN
 					Solus.Prod oProd = new Solus.Prod();
 
 					Solus.FindProd f = new Solus.FindProd(Global.db, Global.dbu, idOrigem, Global.par.Geral.TipoImpRemota);
-					f.BuscaProduto(out oProd, (_objProd as Solus.ProdSerialized).CodBarra);
+					f.BuscaProduto(ref oProd, (_objProd as Solus.ProdSerialized).CodBarra);
 
 					_objProd.VlrVenda = FNC.reajustePreco((oProd as Solus.ProdSerialized).VlrVenda);
 

@@ -65,6 +65,7 @@ namespace Draberix.Solus
                 Estoque = ConvertValue.ToDecimal("ESTOQUE", ds),
                 Qtde = QtdeBusca,
                 VlrTotal = QtdeBusca * ConvertValue.ToDecimal("PRECOVEND", ds),
+                Pontos = ConvertValue.ToInt("PONTOS", ds),
                 GarantiaQtde = ConvertValue.ToInt("GARANTIA_QTDE", ds),
                 GarantiaPeriodo = ConvertValue.ToString("GARANTIA_PERIODO", ds),
                 PesoBruto = ConvertValue.ToDecimal("PESOBRUTO", ds),
@@ -83,6 +84,7 @@ namespace Draberix.Solus
             r.Flags.DifereICMS = ConvertValue.ToBool("DIFEREICMS", ds);
             r.Flags.PermiteVender = ConvertValue.ToBool("PERMITEVENDER", ds);
             r.Flags.Combustivel = ConvertValue.ToBool("COMBUSTIVEL", ds);
+            r.Flags.EmPromocao = ConvertValue.ToBool("EMPROMOCAO", ds);
             r.Comissao.Percent = ConvertValue.ToDecimal("COMISSAO", ds);
             prod = r;
             return true;

@@ -35,6 +35,8 @@ namespace Draberix.Solus
             public bool DifereICMS { get; set; }
             public bool PermiteVender { get; set; }
             public bool Combustivel { get; set; }
+            /// <summary>On promotion (EMPROMOCAO): a discount on it needs the administrator's password.</summary>
+            public bool EmPromocao { get; set; }
             /// <summary>An item assembled from parts in the order screen, and how many parts.</summary>
             public bool Montado { get; set; }
             public int QtdItensMontagem { get; set; }
@@ -58,8 +60,12 @@ namespace Draberix.Solus
         public decimal Custo { get; set; }
         public decimal VlrVenda { get; set; }
         public decimal Estoque { get; set; }
+        /// <summary>The gross margin of the sale price over the cost, in percent of the price.</summary>
+        public decimal MargemBruta { get { return VlrVenda == 0 ? 0 : (VlrVenda - Custo) * 100 / VlrVenda; } }
         public decimal Qtde { get; set; }
         public decimal VlrTotal { get; set; }
+        /// <summary>The loyalty card points of one unit (PONTOS).</summary>
+        public int Pontos { get; set; }
         public int GarantiaQtde { get; set; }
         public string GarantiaPeriodo { get; set; } = "";
         public decimal PesoBruto { get; set; }

@@ -50,10 +50,11 @@ namespace Draberix.Sql_Assistant
             campos.Add(new KeyValuePair<string, object>(campo, Texto(valor)));
         }
 
-        /// <summary>A date, kept whole or cut to the date or the time that the field type names.</summary>
+        /// <summary>A date, kept whole or cut to the date or the time that the field type names (a time on the
+        /// base date 1900-01-01, which both a time and a timestamp column read).</summary>
         public void AddField(string campo, enmTypeDateField tipo, DateTime valor)
         {
-            if (tipo >= enmTypeDateField.TimeOnly) AddField(campo, (object)valor.ToString("HH:mm:ss", CultureInfo.InvariantCulture));
+            if (tipo >= enmTypeDateField.TimeOnly) AddField(campo, (object)valor.ToString("1900-01-01 HH:mm:ss", CultureInfo.InvariantCulture));
             else if (tipo >= enmTypeDateField.DateTime) AddField(campo, (object)valor);
             else AddField(campo, (object)valor.Date);
         }
@@ -100,16 +101,16 @@ namespace Draberix.Sql_Assistant
             return db.Executar("INSERT INTO " + Table + " (" + string.Join(", ", nomes) + ") VALUES (" + string.Join(", ", valores) + ")", Parametros()) > 0;
         }
 
-        /// <summary>Inserts with a new key in the given field, unless a value for it was added.</summary>
+        /// <summary>Inserts with a new key in the given field, unless a value other than 0 was added for it.</summary>
         public bool Insert(string campoChave)
         {
             return Insert(out int _, campoChave);
         }
 
-        /// <summary>Inserts with a new key in the given field and returns that key.</summary>
+        /// <summary>Inserts with a new key in the given field (also when the key added is 0) and returns that key.</summary>
         public bool Insert(out int id, string campoChave)
         {
-            if (!Contem(campoChave))
+            if (!Contem(campoChave) || campos.Find(c => string.Equals(Coluna(c.Key), campoChave, StringComparison.OrdinalIgnoreCase)).Value as string == "0")
                 AddField(campoChave, new dbUtils(db).GeneratorID(Table.Split(' ')[0], campoChave));
             id = campos.Find(c => string.Equals(Coluna(c.Key), campoChave, StringComparison.OrdinalIgnoreCase)).Value.ToString().ToInt();
             return Insert();
