@@ -101,7 +101,9 @@ CREATE TABLE CDEMBALAGEM (
 CREATE TABLE CDENTREGADORES (
     IDENTREGADOR integer PRIMARY KEY,
     DESCRICAO varchar(60),
-    OBS varchar(200)
+    OBS varchar(200),
+    INATIVO char(1) DEFAULT 'N',
+    PASS varchar(30)
 );
 
 CREATE TABLE CDESTOQUE (
@@ -230,6 +232,15 @@ CREATE TABLE CDTELAS (
     NOME_TABELA varchar(40)
 );
 
+-- Order templates: whether an order of the template moves stock and posts to the finance.
+CREATE TABLE CDTEMPLATEPEDIDO (
+    CODTEMPLATE integer PRIMARY KEY,
+    NOMETEMPLATE varchar(30),
+    BAIXAESTOQUE char(1) DEFAULT 'N',
+    LANCAFINANCEIRO char(1) DEFAULT 'N',
+    INATIVO char(1) DEFAULT 'N'
+);
+
 CREATE TABLE CDUNIDADES (
     UNIDADE varchar(6) PRIMARY KEY,
     PERMFRACIONAR char(1) DEFAULT 'N'
@@ -241,6 +252,14 @@ CREATE TABLE CDVENDEDORES (
     COMISSAO numeric(15,4) DEFAULT 0,
     DIA_PGTO integer,
     SENHA varchar(64),
+    INATIVO char(1) DEFAULT 'N'
+);
+
+-- Delivery zones and their delivery fee.
+CREATE TABLE CDZONAS (
+    CODZONA integer PRIMARY KEY,
+    DESCRICAO varchar(40),
+    VLR_TXENTREGA numeric(15,2) DEFAULT 0,
     INATIVO char(1) DEFAULT 'N'
 );
 

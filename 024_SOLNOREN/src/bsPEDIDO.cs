@@ -740,6 +740,16 @@ namespace SOLNOREN
         }
 
         /// <summary>
+        /// Takes one item of an order out of stock when the order is settled (frmBaixaLotePedidoCorporativo).
+        /// </summary>
+        public void alterarEstoque(string codBarra, decimal qtde, int codPedido, string codCli)
+        {
+            if (!SOLNOREN.FNC.verificaSeLancaServico(codBarra)) return;
+            string obs = "Baixa Pedido: " + codPedido.ToString() + " - Cliente: " + codCli + " - Data: " + Global.db.DateTimeServer().ToShortDateString();
+            Global.Alterar_Estoque(codBarra, qtde, MovEstoque.TipoMovimentacao.Saida, obs);
+        }
+
+        /// <summary>
         /// Loaded items whose IdxItem is no longer found in PedidoItens are treated as removed.
         /// Their quantity is set to 0, so the update path returns their whole previous quantity to
         /// stock.

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using Draberix.Class;
-using Draberix.Sql_Excecoes;
 using System.Windows.Forms;
 using Draberix.Database;
 using Draberix.Dialog;

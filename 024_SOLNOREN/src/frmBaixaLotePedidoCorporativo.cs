@@ -3,7 +3,6 @@ using Draberix.Controls;
 using Draberix.Database;
 using Draberix.Dialog;
 using Draberix.Forms;
-using Draberix.Help;
 using Draberix.Params;
 using Draberix.Solus;
 using Draberix.Solus.Data;

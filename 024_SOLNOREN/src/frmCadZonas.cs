@@ -10,7 +10,6 @@ using Draberix.Models;
 
 using Draberix.Database;
 using Draberix.Controls;
-using Draberix.Serialization;
 using Draberix.Sql_Assistant;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using Draberix.Sql_Excecoes;
 using System.Windows;
 using System.Windows.Forms;
 using Draberix.Database;

@@ -5,7 +5,6 @@ using Draberix.Class;
 using Draberix.Dialog;
 using Draberix.Controls;
 using Draberix.Models;
-using Draberix.Help;
 
 namespace SOLNOREN
 {

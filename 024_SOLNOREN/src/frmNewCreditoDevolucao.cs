@@ -12,7 +12,6 @@ using Draberix.Controls;
 using Draberix.Dialog;
 using Draberix.Report;
 using Draberix.Database;
-using Draberix.Functions.XML;
 using Draberix.Functions.Utils;
 using Draberix.Forms;
 

@@ -24,6 +24,31 @@ namespace SOLNOREN
             ToolStripMenuItem arquivo = Grupo("&Arquivo");
             Item(arquivo, "&Sair", Close);
 
+            ToolStripMenuItem cadastros = Grupo("&Cadastros");
+            Item(cadastros, "&Zonas", CadZonas.Cadastrar);
+            Item(cadastros, "&Entregadores", CadEntregadores.Cadastrar);
+            Item(cadastros, "&Pacotes de venda", CadPacotesVendas.Cadastrar);
+            Item(cadastros, "&Templates de pedido", Formularios.OUTROS.CadTemplatePedido.Cadastrar);
+
+            ToolStripMenuItem credito = Grupo("C&rédito");
+            Item(credito, "&Manutenção de crédito", () => Abrir(new frmManutencaoCredito()));
+//TMP            Item(credito, "Crédito por &devolução", () => Abrir(new frmNewCreditoDevolucao(Global.par.Identificacao.idOrigem)));
+
+            ToolStripMenuItem baixas = Grupo("&Baixas");
+            Item(baixas, "Baixa de pedidos em &lote", () => Abrir(new frmBaixaLotePedidoCorporativo()));
+            Item(baixas, "Baixa de &proposta", () => Abrir(new Proposta.frmBaixaProposta()));
+            Item(baixas, "&Cancelamento de proposta", () => Abrir(new Proposta.frmCancelamentoProposta()));
+
+            ToolStripMenuItem entregas = Grupo("&Entregas");
+//TMP            Item(entregas, "&Reimpressão de pedido", () => Abrir(new frmImpressao(0, Draberix.Solus.Data.enmTipoDoPedido.Delivery, Global.par.Identificacao.idOrigem, "")));
+//TMP            Item(entregas, "Impressão por data de &entrega", () => Abrir(new frmImpressaoDtEntrega(Global.par.Identificacao.idOrigem)));
+            Item(entregas, "&Pedidos do entregador", PedidosEntregador);
+            Item(entregas, "Pedido do r&omaneio", PedidoRomaneio);
+
+            ToolStripMenuItem configuracoes = Grupo("C&onfigurações");
+            Item(configuracoes, "&Impressão", () => Abrir(new frmConfigImpressao()));
+            Item(configuracoes, "Identificação de &chamada", () => Abrir(new frmConfigIdentificacaoChamada()));
+
             ToolStripMenuItem relatorios = Grupo("&Relatórios");
             string pasta = Path.Combine(Application.StartupPath, "Reports");
             string[] dlls = Directory.Exists(pasta) ? Directory.GetFiles(pasta, "*.dll") : new string[0];
@@ -33,6 +58,35 @@ namespace SOLNOREN
                 string nome = Path.GetFileName(dll);
                 Item(relatorios, Path.GetFileNameWithoutExtension(dll), () => { Reports.Conectar(Global.db); Reports.Exibir(nome); });
             }
+        }
+
+        /// <summary>Opens an edit form as a new record, as the register list opens its forms.</summary>
+        private static void Abrir(Draberix.Models.mdlBaseEdit form)
+        {
+            using (form)
+            {
+                form.StatusForm = Draberix.Models.enmStatusForm.Insert;
+                form.Confirmed();
+            }
+        }
+
+        /// <summary>
+        /// The open orders that a manifest takes (the manifest screen is not in the tree): the codes ticked go back
+        /// in IdReference.
+        /// </summary>
+        private static void PedidosEntregador()
+        {
+            using (var f = new frmPedidosEntregador(false, 0))
+                if (f.Confirmed())
+                    Draberix.Dialog.Msg.Information("Pedidos escolhidos: " + string.Join(", ", f.IdReference));
+        }
+
+        /// <summary>One order for a manifest: its code goes back in Item.Tab.CODPEDIDO.</summary>
+        private static void PedidoRomaneio()
+        {
+            using (var f = new frmPedRomaneio { StatusForm = Draberix.Models.enmStatusForm.Insert })
+                if (f.Confirmed())
+                    Draberix.Dialog.Msg.Information("Pedido escolhido: " + f.Item.Tab.CODPEDIDO + " - " + f.RazaoSocial);
         }
 
         private ToolStripMenuItem Grupo(string texto)

@@ -9,7 +9,7 @@ namespace SOLNOREN.CRUD
     /// <summary>
     /// Data and persistence pair for the HISTORICO table of user activity records.
     /// </summary>
-    class CDHISTORICO
+    namespace CDHISTORICO
     {
         #region Classe para armazenar a tabela
         public class HISTORICO

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Draberix.Class;
 using Draberix.Dialog;
 using Draberix.Forms;
-using Draberix.LogEvents;
 
 namespace SOLNOREN.Proposta
 {

@@ -11,7 +11,6 @@ using Draberix.Notify;
 using Draberix.Params;
 using Draberix.Report;
 using Draberix.Security;
-using Draberix.Serialization;
 using Draberix.Solus;
 using Draberix.Solus.Param;
 using Draberix.Sql_Assistant;
