@@ -140,6 +140,13 @@ CREATE TABLE CDGRUPOS (
     GRUPO varchar(60)
 );
 
+-- The remote printers (kitchen, bar...) that production tickets go to.
+CREATE TABLE CDIMP_REMOTA (
+    CODIMP_REMOTA integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    INATIVO char(1) DEFAULT 'N'
+);
+
 CREATE TABLE CDOBSERVACAOPROD (
     CODOBSPROD integer PRIMARY KEY,
     DESCRICAO varchar(60)
@@ -160,6 +167,12 @@ CREATE TABLE CDPACOTESVENDAS (
 CREATE TABLE CDPEDIDOTPENTR (
     CODTPENTR integer PRIMARY KEY,
     DESCRICAO varchar(60)
+);
+
+-- The remote printer of a product by its origin.
+CREATE TABLE CDPRODUTOORIGEM (
+    CODPROD integer,
+    CODIMP_REMOTA integer
 );
 
 CREATE TABLE CDPRODUTOS (
@@ -200,6 +213,7 @@ CREATE TABLE CDPRODUTOS (
     DIFEREICMS char(1) DEFAULT 'N',
     PERMITEVENDER char(1) DEFAULT 'S',
     COMBUSTIVEL char(1) DEFAULT 'N',
+    CODIMP_REMOTA integer,
     INATIVO char(1) DEFAULT 'N'
 );
 
@@ -269,7 +283,18 @@ CREATE TABLE CREDITO_CLI (
     BARRACREDITO varchar(30),
     VLRCREDITO numeric(15,2) DEFAULT 0,
     DTVALIDADE date,
-    STATUS char(2) DEFAULT 'AB'
+    STATUS char(2) DEFAULT 'AB',
+    CODUSUARIO integer,
+    DTEMISSAO date
+);
+
+-- The returned items behind a customer's credit.
+CREATE TABLE CREDITO_CLI_ITEM (
+    IDCREDITOCLI_ITEM integer PRIMARY KEY,
+    IDCREDITOCLI integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    VALOR numeric(15,2) DEFAULT 0
 );
 
 -- The line data of a mobile phone sold in an order item.
@@ -372,6 +397,28 @@ CREATE TABLE MOVESTOQUE (
     IDREF integer,
     CODUSUARIO integer,
     DTMOVIMENTO timestamp
+);
+
+-- Invoices and their items (a return credit can come from one).
+CREATE TABLE NFFAT (
+    IDNFFAT integer PRIMARY KEY,
+    CODNOTA integer,
+    CODFORM integer,
+    MODELOFORM varchar(10),
+    CODCLI integer,
+    OBSNOTA varchar(200),
+    TOTVLRDESC numeric(15,2) DEFAULT 0,
+    TOTVLRACRES numeric(15,2) DEFAULT 0
+);
+
+CREATE TABLE NFFATITEM (
+    IDNFFATITEM integer PRIMARY KEY,
+    IDNFFAT integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOVEND numeric(15,4) DEFAULT 0,
+    VLRTOTAL numeric(15,2) DEFAULT 0,
+    QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
 CREATE TABLE PARAM_COMPRAS (
@@ -492,7 +539,9 @@ CREATE TABLE PEDIDO (
     CODZONA integer,
     CODPEDIDOWEB integer,
     DTMOVTO date,
-    CODTABPRECO integer
+    CODTABPRECO integer,
+    STATUSMOVIMENTACAO integer,
+    BAIXAR_ESTOQUE_BAIXA_PEDIDO char(1) DEFAULT 'N'
 );
 
 CREATE TABLE PEDIDOFORMAPGTO (
@@ -527,12 +576,31 @@ CREATE TABLE PEDIDOITEM (
     OBS varchar(200),
     COMISSAO numeric(15,4) DEFAULT 0,
     QTD_DEVOLVIDA numeric(15,3) DEFAULT 0,
-    MONTAGEM char(1) DEFAULT 'N'
+    MONTAGEM char(1) DEFAULT 'N',
+    STATUS char(2) DEFAULT 'AB'
+);
+
+-- Where an order stands on its way to the customer (in production, out for delivery...).
+CREATE TABLE PEDIDOSTATUS (
+    IDSTATUSPEDIDO integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    INATIVO char(1) DEFAULT 'N'
 );
 
 CREATE TABLE PEDIDOS_ROMANEIO (
     CODROMANEIO integer,
     CODPEDIDO integer
+);
+
+CREATE TABLE PROPOSTA (
+    CODPROPOSTA integer PRIMARY KEY,
+    CODCLI integer,
+    STATUS char(2) DEFAULT 'AB',
+    DTEMISSAO date,
+    DTVALIDADE date,
+    VLRTOTAL numeric(15,2) DEFAULT 0,
+    OBS varchar(200),
+    CODUSUARIO integer
 );
 
 CREATE TABLE TIPOCLIENTE (
@@ -579,7 +647,19 @@ CREATE TABLE VDAPDV (
     VLRACRES numeric(15,2) DEFAULT 0,
     VLRCOMPRA numeric(15,2) DEFAULT 0,
     VLRPAGO numeric(15,2) DEFAULT 0,
-    VLRTROCO numeric(15,2) DEFAULT 0
+    VLRTROCO numeric(15,2) DEFAULT 0,
+    DTEMISSAO date,
+    CLI_NOME varchar(60)
+);
+
+CREATE TABLE VDAPDVITEM (
+    IDVDAPDVITEM integer PRIMARY KEY,
+    IDVDAPDV integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOVENDA numeric(15,4) DEFAULT 0,
+    TOTALITEM numeric(15,2) DEFAULT 0,
+    QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
 CREATE VIEW VW_FONESCLIENTES AS

@@ -115,13 +115,12 @@ namespace SOLNOREN
                 Tab.IDCREDITOCLI = n;
                 if (resp)
                 {
-                    // The assistant is cleared once before the loop, not inside it. Fields added
-                    // for one item are still present when the next item's fields are added.
-                    base.sa.Clear();
-                    base.sa.Table = "CREDITO_CLI_ITEM";
                     bool result = true;
                     for (int i = 0; i < _Itens.Count; i++)
                     {
+                        // Cleared for each item, so that each one takes a key of its own.
+                        base.sa.Clear();
+                        base.sa.Table = "CREDITO_CLI_ITEM";
                         base.sa.AddField("CODBARRA", _Itens[i].Tab.CODBARRA);
                         base.sa.AddField("IDCREDITOCLI", Tab.IDCREDITOCLI);
                         base.sa.AddField("QTDE", _Itens[i].Tab.QTDE);

@@ -89,7 +89,7 @@ namespace SOLNOREN
             if (chkUsaImpLocal.Checked)
             {
                 txtPorta.Text = Global.Config.Key("PortaImpressao").ToString();
-                cmbInterpretadores.SelectedItem = Global.Config.Key("ItImpressao").ToString();
+                cmbInterpretadores.SelectedItem = obj.getNomeImpressora(Global.Config.Key("ItImpressao").ToString());
                 txtQtdeLInhas.AsInt = Global.Config.Key("QtdeLinhasImp").ToInt();
                 chkGuilhotinaInstalada.Checked = Global.Config.Key("GuilhotinaInstalada").ToBool();
 

@@ -71,12 +71,15 @@ namespace SOLNOREN
         }
 
         /// <summary>
-        /// The open orders that a manifest takes (the manifest screen is not in the tree): the codes ticked go back
-        /// in IdReference.
+        /// The open orders that a manifest takes (the manifest screen is not in the tree): those of the deliverer
+        /// given (with his password) and on no manifest yet, or all open orders when none is given. The codes
+        /// ticked go back in IdReference.
         /// </summary>
         private static void PedidosEntregador()
         {
-            using (var f = new frmPedidosEntregador(false, 0))
+            int entregador = 0;
+            bool filtra = FNC.retornaEntregador(ref entregador);
+            using (var f = new frmPedidosEntregador(filtra, entregador))
                 if (f.Confirmed())
                     Draberix.Dialog.Msg.Information("Pedidos escolhidos: " + string.Join(", ", f.IdReference));
         }
