@@ -140,6 +140,13 @@ CREATE TABLE CDGRUPOS (
     GRUPO varchar(60)
 );
 
+-- The remote printers (kitchen, bar...) that production tickets go to.
+CREATE TABLE CDIMP_REMOTA (
+    CODIMP_REMOTA integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    INATIVO char(1) DEFAULT 'N'
+);
+
 CREATE TABLE CDOBSERVACAOPROD (
     CODOBSPROD integer PRIMARY KEY,
     DESCRICAO varchar(60)
@@ -160,6 +167,12 @@ CREATE TABLE CDPACOTESVENDAS (
 CREATE TABLE CDPEDIDOTPENTR (
     CODTPENTR integer PRIMARY KEY,
     DESCRICAO varchar(60)
+);
+
+-- The remote printer of a product by its origin.
+CREATE TABLE CDPRODUTOORIGEM (
+    CODPROD integer,
+    CODIMP_REMOTA integer
 );
 
 CREATE TABLE CDPRODUTOS (
@@ -201,6 +214,7 @@ CREATE TABLE CDPRODUTOS (
     PERMITEVENDER char(1) DEFAULT 'S',
     COMBUSTIVEL char(1) DEFAULT 'N',
     EMPROMOCAO char(1) DEFAULT 'N',
+    CODIMP_REMOTA integer,
     INATIVO char(1) DEFAULT 'N'
 );
 
@@ -256,13 +270,32 @@ CREATE TABLE CDVENDEDORES (
     INATIVO char(1) DEFAULT 'N'
 );
 
+-- Delivery zones and their delivery fee.
+CREATE TABLE CDZONAS (
+    CODZONA integer PRIMARY KEY,
+    DESCRICAO varchar(40),
+    VLR_TXENTREGA numeric(15,2) DEFAULT 0,
+    INATIVO char(1) DEFAULT 'N'
+);
+
 CREATE TABLE CREDITO_CLI (
     IDCREDITOCLI integer PRIMARY KEY,
     CODCLI integer,
     BARRACREDITO varchar(30),
     VLRCREDITO numeric(15,2) DEFAULT 0,
     DTVALIDADE date,
-    STATUS char(2) DEFAULT 'AB'
+    STATUS char(2) DEFAULT 'AB',
+    CODUSUARIO integer,
+    DTEMISSAO date
+);
+
+-- The returned items behind a customer's credit.
+CREATE TABLE CREDITO_CLI_ITEM (
+    IDCREDITOCLI_ITEM integer PRIMARY KEY,
+    IDCREDITOCLI integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    VALOR numeric(15,2) DEFAULT 0
 );
 
 -- The line data of a mobile phone sold in an order item.
@@ -374,6 +407,28 @@ CREATE TABLE MOVESTOQUE (
     IDREF integer,
     CODUSUARIO integer,
     DTMOVIMENTO timestamp
+);
+
+-- Invoices and their items (a return credit can come from one).
+CREATE TABLE NFFAT (
+    IDNFFAT integer PRIMARY KEY,
+    CODNOTA integer,
+    CODFORM integer,
+    MODELOFORM varchar(10),
+    CODCLI integer,
+    OBSNOTA varchar(200),
+    TOTVLRDESC numeric(15,2) DEFAULT 0,
+    TOTVLRACRES numeric(15,2) DEFAULT 0
+);
+
+CREATE TABLE NFFATITEM (
+    IDNFFATITEM integer PRIMARY KEY,
+    IDNFFAT integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOVEND numeric(15,4) DEFAULT 0,
+    VLRTOTAL numeric(15,2) DEFAULT 0,
+    QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
 CREATE TABLE PARAM_COMPRAS (
@@ -505,7 +560,8 @@ CREATE TABLE PEDIDO (
     CONJUNTODIFEREICMS char(1) DEFAULT 'N',
     BAIXAR_ESTOQUE_BAIXA_PEDIDO integer DEFAULT 0,
     VERSAO_MODULO varchar(20),
-    DTBAIXA timestamp
+    DTBAIXA timestamp,
+    STATUSMOVIMENTACAO integer
 );
 
 CREATE TABLE PEDIDOFORMAPGTO (
@@ -563,6 +619,13 @@ CREATE TABLE PEDIDOITEMCOMPLEMENTO (
     QUANTIDADE numeric(15,3) DEFAULT 0,
     PRECO numeric(15,4) DEFAULT 0,
     PRECOTOTAL numeric(15,2) DEFAULT 0
+);
+
+-- Where an order stands on its way to the customer (in production, out for delivery...).
+CREATE TABLE PEDIDOSTATUS (
+    IDSTATUSPEDIDO integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    INATIVO char(1) DEFAULT 'N'
 );
 
 CREATE TABLE PEDIDOS_ROMANEIO (
@@ -666,7 +729,19 @@ CREATE TABLE VDAPDV (
     VLRACRES numeric(15,2) DEFAULT 0,
     VLRCOMPRA numeric(15,2) DEFAULT 0,
     VLRPAGO numeric(15,2) DEFAULT 0,
-    VLRTROCO numeric(15,2) DEFAULT 0
+    VLRTROCO numeric(15,2) DEFAULT 0,
+    DTEMISSAO date,
+    CLI_NOME varchar(60)
+);
+
+CREATE TABLE VDAPDVITEM (
+    IDVDAPDVITEM integer PRIMARY KEY,
+    IDVDAPDV integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOVENDA numeric(15,4) DEFAULT 0,
+    TOTALITEM numeric(15,2) DEFAULT 0,
+    QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
 CREATE VIEW VW_FONESCLIENTES AS
