@@ -50,6 +50,12 @@ namespace SOLNOREN
             get { return _CODADMINISTRADORA; }
             set { _CODADMINISTRADORA = value; }
         }
+        /// <summary>What the customer handed over with this payment (the part above the order's total is change); the
+        /// posting reads it as VLRUSUARIO.</summary>
+        public decimal VLRFORMAPGTO_USER { get; set; }
+
+        public decimal VLRUSUARIO { get { return VLRFORMAPGTO_USER; } }
+
         /// <summary>
         /// Copies all six fields from tb; tb must not be null.
         /// </summary>

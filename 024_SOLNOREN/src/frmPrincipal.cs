@@ -24,6 +24,9 @@ namespace SOLNOREN
             ToolStripMenuItem arquivo = Grupo("&Arquivo");
             Item(arquivo, "&Sair", Close);
 
+            ToolStripMenuItem pedidos = Grupo("&Pedidos");
+            Item(pedidos, "Pedido &Delivery", PedidoDelivery);
+
             ToolStripMenuItem cadastros = Grupo("&Cadastros");
             Item(cadastros, "&Zonas", CadZonas.Cadastrar);
             Item(cadastros, "&Entregadores", CadEntregadores.Cadastrar);
@@ -57,6 +60,28 @@ namespace SOLNOREN
             {
                 string nome = Path.GetFileName(dll);
                 Item(relatorios, Path.GetFileNameWithoutExtension(dll), () => { Reports.Conectar(Global.db); Reports.Exibir(nome); });
+            }
+        }
+
+        private bool perguntarNovoDelivery = true, novoDelivery;
+
+        /// <summary>
+        /// The delivery order screen, offered by formConfirmacaoNovoDelivery until the user asks not to be asked again
+        /// (in this session). Only the new screen is in the tree: the traditional choice opens nothing.
+        /// </summary>
+        private void PedidoDelivery()
+        {
+            if (perguntarNovoDelivery)
+                using (var c = new formConfirmacaoNovoDelivery())
+                {
+                    novoDelivery = c.Confirmed();
+                    perguntarNovoDelivery = c.PerguntarNovamente;
+                }
+            if (!novoDelivery) return;
+            using (var f = new PedidoDelivery.frmPedidoDelivery(Global.par.Identificacao.idOrigem))
+            {
+                f.ServerControl = new Draberix.Controls.AccessControl.kcmAccess_Server(Global.db);
+                f.ShowDialog();
             }
         }
 

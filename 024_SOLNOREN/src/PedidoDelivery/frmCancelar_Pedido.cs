@@ -7,7 +7,6 @@ namespace SOLNOREN.PedidoDelivery
     using Draberix.Models;
     using Draberix.Solus.Financeiro.BLL;
     using Draberix.Solus.MovEstoque;
-    using Draberix.Srv.Imp;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -279,10 +278,9 @@ namespace SOLNOREN.PedidoDelivery
                             {
                                 string codcli = ConvertValue.ToString("CODCLI", i, ds);
                                 string extraInfo = "Cancelamento Pedido: " + CodPedido.ToString() + " - Cliente: " + codcli + " - Data: " + hoje;
-                                // The same movement type as a direct sale is posted with the
-                                // positive quantity. The note text is the only thing that marks it
-                                // as a cancellation.
-                                Global.Alterar_Estoque(cod, qtde, TipoMovimentacao.VENDADIRETA, extraInfo);
+                                // The quantity comes back into stock as an entry; the note text
+                                // marks it as a cancellation.
+                                Global.Alterar_Estoque(cod, qtde, TipoMovimentacao.Entrada, extraInfo);
                             }
                         }
                     }
@@ -316,7 +314,7 @@ namespace SOLNOREN.PedidoDelivery
                             {
                                 string codcli = ConvertValue.ToString("CODCLI", i, dsAdic);
                                 string extraInfo = "Cancelamento Pedido: " + CodPedido.ToString() + " - Cliente: " + codcli + " - Data: " + hojeAdic;
-                                Global.Alterar_Estoque(codBarraAdic, qtdeAdic, TipoMovimentacao.VENDADIRETA, extraInfo);
+                                Global.Alterar_Estoque(codBarraAdic, qtdeAdic, TipoMovimentacao.Entrada, extraInfo);
                             }
                         }
                     }

@@ -4,30 +4,19 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SOLNOREN.Balancas;
-using SOLNOREN.Caixa.FormaPgto;
-using SOLNOREN.Configuracoes.Aparencia;
-using SOLNOREN.PedidoComanda;
 using SOLNOREN.PedidoDelivery;
-using SOLNOREN.Produto;
 using SOLNOREN.Printer;
 using Draberix.Class;
 using Draberix.Controls;
 using Draberix.Dialog;
 using Draberix.Functions;
-using Draberix.Help;
 using Draberix.Models;
 using Draberix.Params;
 using Draberix.Serialization;
 using Draberix.Solus;
 using Draberix.Solus.Data;
 using Draberix.Sql_Assistant;
-using Draberix.Srv.Imp;
-using Draberix.Srv.Imp.Impressoes;
-using Draberix.SrvNFCe.Models.XmlGerados.Stru;
-using LayoutImpressao.Pedido.Delivery;
 using SOLNOREN.Desconto;
-using SOLNOREN.Cliente;
 
 namespace SOLNOREN.PedidoDelivery
 { 

@@ -12,7 +12,6 @@ using Draberix.Controls.AccessControl;
 using Draberix.Forms;
 using Draberix.Functions;
 using SOLNOREN.Venda.Pedido._PedDelivery;
-using SOLNOREN.Impressao.PedidoPrinter;
 using SOLNOREN.Impressao;
 using SOLNOREN.PedidoDelivery;
 

@@ -15,20 +15,12 @@ using Draberix.Class;
 using SOLNOREN.Impressao;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
-using SOLNOREN.Lig;
 using SOLNOREN.Desconto;
-using SOLNOREN.Class;
-using SOLNOREN.Venda.Pedido.DescontoItem;
 using Balancas;
-using SOLNOREN.PAF_ECF.Forms.emitirLeitX;
-using SOLNOREN.PAF_ECF.Class;
 using IT_OBJNF;
-using IT_OBJNF.Class;
 using Draberix.Solus.MovEstoque;
-using Draberix.Solus.Class;
 using Draberix.Notify;
 using SOLNOREN.EnmUtils;
-using Draberix.Solus.FindProd;
 
 namespace SOLNOREN.PedidoDelivery
 {

@@ -6,11 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Draberix.Class;
 using Draberix.Controls;
-using Draberix.Data;
 using Draberix.Database;
 using Draberix.Dialog;
 using Draberix.Forms;
-using Draberix.LogEvents;
 using Draberix.Models;
 using Draberix.Notify;
 using Draberix.Report;
@@ -18,19 +16,11 @@ using Draberix.Security;
 using Draberix.Serialization;
 using Draberix.Solus;
 using Draberix.Solus.Data;
-using Draberix.Solus.FindProd;
 using Draberix.Solus.MovEstoque;
-using Draberix.Solus.NfeNfce.Serializable;
 using Draberix.Solus.Param;
-using Draberix.Solus.PDV;
 
-using SOLNOREN.Balancas;
-using SOLNOREN.BOLETO;
 using SOLNOREN.Impressao;
-using SOLNOREN.LayoutImpressao;
-using SOLNOREN.PedidoComanda;
 using SOLNOREN.VDA;
-using Draberix.Solus.Data.DAL;
 using Draberix.Solus.Financeiro.DAL;
 using Converter = Draberix.Class.ConvertValue;
 
@@ -419,7 +409,7 @@ namespace SOLNOREN.PedidoDelivery
             string delivery = Convert.ToString(Draberix.Solus.Data.enmTipoDoPedido.Delivery);
             try
             {
-                if (delivery == "DELIVERY")
+                if (delivery == "Delivery")
                 {
                     estadoForm = "Cancel";
                     frmCancelar_PedidoDelivery frmCancelPedido = new frmCancelar_PedidoDelivery(codUltimoPedido,

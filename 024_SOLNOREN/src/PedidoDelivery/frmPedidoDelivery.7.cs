@@ -13,33 +13,14 @@ using Draberix.Models;
 using Draberix.Solus;
 using Draberix.Solus.Data;
 using Draberix.Functions;
-using Draberix.Solus.System;
-using Draberix.Interfaces;
-using Draberix.ReportDesigner;
 using Draberix.Report;
-using Draberix.Srv.Imp;
-using Draberix.Solus.Exceptions;
-using Draberix.Solus.Suprimentos;
-using Draberix.Solus.Estoque;
 using Draberix.Solus.Financeiro;
-using Draberix.Solus.Options.Colunas;
-using Draberix.Controls.Requests;
-using Draberix.Solus.FindProd;
-using Draberix.Solus.Impressao;
-using Draberix.Enum;
-using Utils = Draberix.Solus.Impressao.Utils;
-using IT.ABSTRACTION;
-using IT.ABSTRACTION.Enuns;
-using IT.ABSTRACTION.Utils;
 using Draberix.Controls;
-using Draberix.Solus.Controls;
-using Draberix.Serialization.FileSerial;
 using SOLNOREN.Venda.Pedido._PedDelivery;
 using SOLNOREN.Desconto;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using SOLNOREN.Printer;
-using EnmUtils;
 
 namespace SOLNOREN.PedidoDelivery
 {

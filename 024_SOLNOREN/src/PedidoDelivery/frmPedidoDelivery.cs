@@ -20,13 +20,9 @@ using SOLNOREN.Venda.Pedido._PedDelivery;
 
 //nameSpaces
 using SOLNOREN.PedidoDelivery;
-using Draberix.Financeiro_v2.ML;
 using Draberix.Solus.Financeiro.DAL;
 using Draberix.Solus.Financeiro.DO;
-using ProporPedidoVenda.ML;
-using ProporPedidoVenda.DAL;
 using Draberix.Solus.Data;
-using Draberix.EnmUtils;
 
 
 
