@@ -63,6 +63,12 @@ CREATE TABLE CDCLIENTES (
     BLOQCARTAO char(1) DEFAULT 'N'
 );
 
+-- A dependent customer buys on the credit of the customer he depends on.
+CREATE TABLE CDCLIENTEDEPENDENTE (
+    CODCLI integer,
+    CODDEPENDENTES integer
+);
+
 CREATE TABLE CDCOLABORADORES (
     IDCDCOLABORADORES integer PRIMARY KEY,
     NOME varchar(60),
@@ -240,6 +246,13 @@ CREATE TABLE CDTEMPLATEPEDIDO (
     BAIXAESTOQUE char(1) DEFAULT 'N',
     LANCAFINANCEIRO char(1) DEFAULT 'N',
     INATIVO char(1) DEFAULT 'N'
+);
+
+-- The kinds of product; VENDE says whether the order screens may sell it.
+CREATE TABLE CDTIPOPRODUTO (
+    CODTIPOPRODUTO integer PRIMARY KEY,
+    DESCRICAO varchar(40),
+    VENDE char(1) DEFAULT 'S'
 );
 
 CREATE TABLE CDUNIDADES (
@@ -514,6 +527,7 @@ CREATE TABLE PEDIDOFORMAPGTO (
     CODFORMA integer,
     CODCOND integer,
     VLRFORMAPGTO numeric(15,2) DEFAULT 0,
+    VLRFORMAPGTO_USER numeric(15,2) DEFAULT 0,
     CODADMINISTRADORA integer
 );
 

@@ -41,6 +41,13 @@ namespace SOLNOREN
         Web
     }
 
+    /// <summary>A flag as the database keeps it: 'S' or 'N'.</summary>
+    public enum enmSN
+    {
+        S,
+        N
+    }
+
     /// <summary>Which of the two an order screen zeroes on its items: the discount or the surcharge.</summary>
     public enum enmAcresOuDesc
     {

@@ -5,8 +5,6 @@ using Draberix.Dialog;
 using Draberix.Models;
 using Draberix.Solus.Data;
 using Draberix.Solus;
-using Draberix.Functions;
-using Draberix.LogEvents;
 using Draberix.Controls;
 using Draberix.Solus.MovEstoque;
 using SOLNOREN.Desconto;

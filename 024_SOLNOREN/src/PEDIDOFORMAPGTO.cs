@@ -45,6 +45,9 @@ namespace SOLNOREN
             set { _VLRFORMAPGTO = value; }
         }
 
+        /// <summary>The amount that the user gave for the form (VLRFORMAPGTO is the amount posted).</summary>
+        public decimal VLRFORMAPGTO_USER { get; set; }
+
         public decimal CODADMINISTRADORA
         {
             get { return _CODADMINISTRADORA; }
@@ -60,6 +63,7 @@ namespace SOLNOREN
 		this.CODCOND = tb.CODCOND;
 		this.VLRFORMAPGTO = tb.VLRFORMAPGTO;
 		this.CODADMINISTRADORA = tb.CODADMINISTRADORA;
+		this.VLRFORMAPGTO_USER = tb.VLRFORMAPGTO_USER;
         }
     }
 }

@@ -44,6 +44,7 @@ namespace SOLNOREN
                     _Tab.CODCOND = ConvertValue.ToInt("CODCOND", ds);
                     _Tab.VLRFORMAPGTO = ConvertValue.ToDecimal("VLRFORMAPGTO", ds);
                     _Tab.CODADMINISTRADORA = ConvertValue.ToInt("CODADMINISTRADORA", ds);
+                    _Tab.VLRFORMAPGTO_USER = ConvertValue.ToDecimal("VLRFORMAPGTO_USER", ds);
                 }
             }
         }
@@ -68,6 +69,7 @@ namespace SOLNOREN
             sa.AddField("CODCOND", _Tab.CODCOND);
             sa.AddField("VLRFORMAPGTO", _Tab.VLRFORMAPGTO);
             sa.AddField("CODADMINISTRADORA", _Tab.CODADMINISTRADORA);
+            sa.AddField("VLRFORMAPGTO_USER", _Tab.VLRFORMAPGTO_USER);
 
             bool desfecho = false;
             if (tp == enmCrud.Insert)

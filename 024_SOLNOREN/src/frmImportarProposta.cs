@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 
-using Draberix.Param;
 using Draberix.Controls;
 using Draberix.Solus.Param;
 
@@ -13,9 +12,7 @@ using Draberix.Class;
 
 using Draberix.Models;
 
-using Draberix.LogEvents;
 
-using Draberix.Impressao;
 
 namespace SOLNOREN
 {

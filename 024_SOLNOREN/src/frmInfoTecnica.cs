@@ -5,26 +5,18 @@ using System.Drawing.Printing;
 
 using Draberix.Class;
 using Draberix.Models;
-using Draberix.Data.Draberix_Sql;
 using Draberix.Controls;
 using Draberix.Notify;
 using Draberix.Params;
-using Draberix.FuncoesInternas;
-using Draberix.LogEvents;
-using Draberix.Help;
 using Draberix.Security;
 using Draberix.Bina;
 using Draberix.Dialog;
 using Draberix.Solus;
-using Draberix.Solus.NFe;
-using Draberix.Solus.New.Balancas;
 
 // Usings da SOLNOREN
 using SOLNOREN.Desconto;
-using SOLNOREN.EnmUtils;
 
 // Usings da IT
-using IT.ABS;
 
 namespace SOLNOREN
 {

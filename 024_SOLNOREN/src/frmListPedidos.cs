@@ -6,17 +6,12 @@ using Draberix.Models;
 using Draberix.Controls;
 using Draberix.Notify;
 using Draberix.Params;
-using Draberix.FuncoesInternas;
-using Draberix.LogEvents;
-using Draberix.Help;
 using Draberix.Security;
 using Draberix.Bina;
 using Draberix.Dialog;
 using Draberix.Solus;
-using Draberix.Solus.New.Balancas;
 
 // Usings da IT
-using IT.ABS;
 
 namespace SOLNOREN
 {

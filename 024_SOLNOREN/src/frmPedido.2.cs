@@ -9,17 +9,10 @@ using Draberix.Database;
 using Draberix.Models;
 using Draberix.Report;
 using Draberix.Solus.Data;
-using Draberix.Serialization;
 using Draberix.Controls.AccessControl;
-using Draberix.Balancas;
-using Draberix.Balancas.Filizola;
 using Draberix.Security;
-using SOLNOREN.Desconto.Models;
 using SOLNOREN.Desconto;
 using Draberix.Dialog;
-using SOLNOREN.EnmUtils;
-using Draberix.LogEvents;
-using Draberix.Solus.Impressao;
 using Draberix.Solus.MovEstoque;
 
 namespace SOLNOREN

@@ -7,11 +7,8 @@ using System.Windows.Forms;
 using Draberix.Class;
 using Draberix.Dialog;
 using Draberix.Forms;
-using Draberix.Functions;
-using Draberix.Help;
 using Draberix.Params;
 using Draberix.Security;
-using Draberix.Serialization;
 using Draberix.Solus;
 using Draberix.Solus.Data;
 using Draberix.Solus.MovEstoque;
@@ -631,7 +628,7 @@ namespace SOLNOREN
             int PedidoItensIndex = _bsPedido.PedidoItens.Count - 1;
 
             // Same per-unit derivation as in AlterarItem; QTDE must not be zero.
-            decimal vlTotalReal = Draberix.Functions.FNC.tratarDigitos((_bsPedido.PedidoItens[PedidoItensIndex].Tab.TOTALITEM + _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRDESC - _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRACRES) / _bsPedido.PedidoItens[PedidoItensIndex].Tab.QTDE, Global.par.Geral.DigitsPrecoVenda);
+            decimal vlTotalReal = FNC.tratarDigitos((_bsPedido.PedidoItens[PedidoItensIndex].Tab.TOTALITEM + _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRDESC - _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRACRES) / _bsPedido.PedidoItens[PedidoItensIndex].Tab.QTDE, Global.par.Geral.DigitsPrecoVenda);
             
             decimal vlrrDesc = _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRDESC > 0 ? _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRDESC / _bsPedido.PedidoItens[PedidoItensIndex].Tab.QTDE : 0;
             decimal vlrAcres = _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRACRES > 0 ? _bsPedido.PedidoItens[PedidoItensIndex].Tab.VLRACRES / _bsPedido.PedidoItens[PedidoItensIndex].Tab.QTDE : 0;

@@ -5,20 +5,11 @@ using Draberix.Solus;
 using Draberix.Solus.Data;
 using Draberix.Models;
 using Draberix.Class;
-using FNC = Draberix.Functions;
-using Draberix.Help;
 using System.Data;
-using Draberix.Solus.ItensDatagridView;
 using System.Collections.Generic;
 using Draberix.Report;
-using Draberix.Solus.Pedido;
 using Draberix.Controls;
-using Draberix.Serialization;
 using Draberix.Params;
-using Draberix.LogEvents;
-using SOLNOREN.PedidoComanda.Controller;
-using SOLNOREN.Descontos.View;
-using SOLNOREN.Descontos.Regras;
 
 
 namespace SOLNOREN
@@ -411,7 +402,7 @@ namespace SOLNOREN
 		private decimal retornaPercComissaoItem(string codBarras)
 		{
 			decimal oComissao = 0.0m;
-			if (Global.par.Vendas.TipoComissao == Param.enmTipoComissao.Vendedor)
+			if (Global.par.Vendas.TipoComissao == Draberix.Solus.Param.enmTipoComissao.Vendedor)
 			{
 				// Commission comes from the seller's record or from the product's record,
 				// depending on the commission type setting.

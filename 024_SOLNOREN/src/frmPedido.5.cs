@@ -9,15 +9,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.Sql;
 using IT_ABS;
-using SOLNOREN.Bibl;
 using Draberix.Solus.Data;
-using Draberix.Solus.ML;
-using Draberix.Solus.Param.ML;
-using Draberix.Solus.Enumerads;
-using IT_OBJNF.ML;
 using IT_OBJNF;
-using Draberix.LogEvents;
-using SOLNOREN.EnmUtils;
 
 namespace SOLNOREN
 {
@@ -372,7 +365,7 @@ namespace SOLNOREN
                 }
                 // The chosen list is stored in Global.TabelaDePreco, which save later reads for
                 // CODTABPRECO.
-                SOLNOREN.Bibl.FNC.defineTabelaPreco(0);
+                SOLNOREN.FNC.defineTabelaPreco(0);
                 lnkTabelaPreco.Text = (Global.TabelaDePreco.descricao != null ? Global.TabelaDePreco.descricao : "");
                 txtCodBarra.Select();
             }

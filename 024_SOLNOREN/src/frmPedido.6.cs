@@ -6,22 +6,10 @@ using Draberix.Dialog;
 using Draberix.Models;
 using Draberix.Sql_Assistant;
 using Draberix.Solus;
-using Draberix.Solus.Calculos;
 using Draberix.Solus.Data;
-using Draberix.Solus.Diversos;
 using Draberix.Solus.Financeiro.DAL;
 using Draberix.Solus.Param;
-using Draberix.Solus.vda;
-using SOLNOREN.Class;
 using SOLNOREN.CRUD.CDHISTORICO;
-using SOLNOREN.CRUD.INICONTA;
-using SOLNOREN.EnmUtils;
-using SOLNOREN.Financeiro.Boleto;
-using SOLNOREN.Impressao;
-using SOLNOREN.Ordemcaixa;
-using SOLNOREN.Printer;
-using SOLNOREN.SolnorenVdaServices.VDA;
-using SOLNOREN.Util;
 using SOLNOREN.VDA;
 using System;
 using System.Collections.Generic;
@@ -99,6 +87,8 @@ namespace SOLNOREN
 
                     if (faltaPreencher())
                         return;
+
+                    if (_tipoGravar == enmTipoGravar.ClasseProposta) { if (gravarProposta()) base.ToConfirm(); return; }
 
                     // An order with a zero total produces no receivable, so the pre-checks on
                     // boletos and financial entries are skipped.
@@ -692,9 +682,9 @@ namespace SOLNOREN
 
                 prepararComponentes();
 
-                // The id is reserved from the generator now, so items and financial entries can
-                // reference it before the save.
-                _bsPedido.Tab.CODPEDIDO = Global.dbu.GeneratorID("PEDIDO", "CODPEDIDO");
+                // The id that prepararComponentes reserved from the generator (and shows) is the
+                // order's, so items and financial entries can reference it before the save.
+                _bsPedido.Tab.CODPEDIDO = cod;
 
                 ItensVenda = new List<Prod>();
 

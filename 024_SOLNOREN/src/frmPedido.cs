@@ -11,25 +11,15 @@ using Draberix.Solus;
 using Draberix.Controls.AccessControl;
 using Draberix.Solus.Financeiro.BLL;
 using Draberix.Sql_Assistant;
-using Draberix.Sql_Assistant.BLL;
-using Draberix.Solus.Nfe;
 using System.Linq;
 using Draberix.Bina;
 using Draberix.Dialog;
-using Draberix.Serialization;
 using Draberix.Solus.Financeiro.DAL;
-using Draberix.Solus.Utils;
-using Balancas.Cls;
 using Draberix.Class;
-using Draberix.Functions;
 using Draberix.Models;
-using Draberix.Solus.FindProd;
-using Draberix.Solus.FindProd.UI;
 using Draberix.Solus.MovEstoque;
 using SOLNOREN.Desconto;
-using SOLNOREN.Remessa;
 using SOLNOREN.VDA;
-using SOLNOREN.VDA.Pedido;
 
 namespace SOLNOREN
 {
@@ -69,7 +59,7 @@ namespace SOLNOREN
         List<stcLancItem> itensFinanceiro = new List<stcLancItem>();
         private Label label14;
         private GroupBox groupBox10;
-        private Draberix.Controls.kcmListview kcmListview4;
+        private Draberix.Controls.kcmListview talsatorListview4;
         private LinkLabel lblInfo1;
         private LinkLabel lblInfo2;
         private GroupBox groupBox2;
@@ -163,7 +153,6 @@ namespace SOLNOREN
         private Label label2;
         kcmTextBox txtDataEmissao;
         Label lblHoraEmissao;
-        TabControl tcEdit;
         Button btnInfoProduto;
         protected kcmTextBox txtNomeCliente;
         private Button btnInfoCliente;
@@ -295,7 +284,7 @@ namespace SOLNOREN
         {
             try
             {
-                this.definirCodigo();
+                if (_tipoGravar == enmTipoGravar.ClasseProposta) rotinasTipoProposta(); else rotinasTipoPedido();
                 _bsPedido.OrigemPedido = enmPedidoOrigem.DIRETO;
                 _bsPedido.isImportacao = false;
                 _bsPedido.isModelo = false;

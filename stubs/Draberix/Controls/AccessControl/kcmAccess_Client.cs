@@ -15,8 +15,9 @@ namespace Draberix.Controls.AccessControl
 
         public kcmAccess_Server AccessServer { get; set; }
         public string FormTitle { get; set; }
-        /// <summary>The controls (buttons) whose use is controlled.</summary>
-        public ArrayList ObjectList { get; set; } = new ArrayList();
+        /// <summary>The controls (buttons) whose use is controlled; a designer that hands null gets an empty list.</summary>
+        public ArrayList ObjectList { get { return objectList; } set { objectList = value ?? new ArrayList(); } }
+        private ArrayList objectList = new ArrayList();
 
         /// <summary>
         /// Each control of ObjectList is a function with the address "Sistema.Formulários.FormTitle.Text" in USR_ACCESS,

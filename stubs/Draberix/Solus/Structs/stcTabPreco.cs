@@ -1,14 +1,13 @@
-// Stand-in for the framework's price table record (Draberix.Solus.Structs): a row of CDTABPRECOS.
+// Stand-in for the framework's price table record (Draberix.Solus.Structs): a row of CDTABPRECOS, a struct (the
+// callers fill arrays of it field by field, and an unset one is an empty table).
 namespace Draberix.Solus.Structs
 {
-    public class stcTabPreco
+    public struct stcTabPreco
     {
         public int codigo { get; set; }
         public string descricao { get; set; }
         public decimal percDesc { get; set; }
         public decimal percAcres { get; set; }
-
-        public stcTabPreco() { }
 
         public stcTabPreco(int codigo, string descricao, decimal percDesc, decimal percAcres)
         {
