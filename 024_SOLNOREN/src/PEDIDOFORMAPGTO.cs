@@ -45,15 +45,15 @@ namespace SOLNOREN
             set { _VLRFORMAPGTO = value; }
         }
 
+        /// <summary>The amount that the user gave for the form (VLRFORMAPGTO is the amount posted).</summary>
+        public decimal VLRFORMAPGTO_USER { get; set; }
+
         public decimal CODADMINISTRADORA
         {
             get { return _CODADMINISTRADORA; }
             set { _CODADMINISTRADORA = value; }
         }
-        /// <summary>What the customer handed over with this payment (the part above the order's total is change); the
-        /// posting reads it as VLRUSUARIO.</summary>
-        public decimal VLRFORMAPGTO_USER { get; set; }
-
+        /// <summary>VLRFORMAPGTO_USER, as the delivery screen's posting reads it.</summary>
         public decimal VLRUSUARIO { get { return VLRFORMAPGTO_USER; } }
 
         /// <summary>
@@ -66,6 +66,7 @@ namespace SOLNOREN
 		this.CODCOND = tb.CODCOND;
 		this.VLRFORMAPGTO = tb.VLRFORMAPGTO;
 		this.CODADMINISTRADORA = tb.CODADMINISTRADORA;
+		this.VLRFORMAPGTO_USER = tb.VLRFORMAPGTO_USER;
         }
     }
 }
