@@ -6,6 +6,7 @@ namespace SOLNOREN.Impressao.ENUMERADOS
     public enum enmTipoRelatorio 
     { 
         IXVENEX, 
-        AWR 
+        AWR,
+        STILMUSOFT = IXVENEX
     };
 }
