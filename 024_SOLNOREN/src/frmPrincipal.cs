@@ -2,6 +2,9 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Draberix.Report;
+using Draberix.Solus;
+using SOLNOREN.Impressao;
+using SOLNOREN.Printer;
 
 namespace SOLNOREN
 {
@@ -22,6 +25,14 @@ namespace SOLNOREN
 
             ToolStripMenuItem arquivo = Grupo("&Arquivo");
             Item(arquivo, "&Sair", Close);
+
+            ToolStripMenuItem impressao = Grupo("&Impressão");
+            Item(impressao, "&Carnê", () => frmCarne.Run(Global.db, Global.par));
+            Item(impressao, "Carnê (&modelo do parâmetro)", () => new ImpressaoCarne(new stcDadosImpressaoCarne { codLoja = Usr.Loja.Codigo, param = Global.par, db = Global.db }).run());
+            Item(impressao, "Comprovante de c&rédito", () => frmImprimirCredito.Run(Global.db, Global.dbu, Global.par, ""));
+            Item(impressao, "&Garantia", () => { using (var f = new frmImprimeGarantia(Global.db, Global.dbu, Global.par)) f.Confirmed(); });
+            Item(impressao, "Romaneio de &entrega", () => new ImpressaoRomaneio(Global.db, 0, Global.par).run());
+            Item(impressao, "Configurar impressora &local", () => { if (new LoginAdm(Global.db, Global.dbu).Show()) new frmConfiguraImpLocal().Show(); });
 
             ToolStripMenuItem relatorios = Grupo("&Relatórios");
             string pasta = Path.Combine(Application.StartupPath, "Reports");
