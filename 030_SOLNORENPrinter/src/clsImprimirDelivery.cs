@@ -275,7 +275,7 @@ namespace SOLNOREN.Printer
                                                         + " PI.OBS, PI.PERACRES, PI.PERDESC, PI.PRECOVEND, PI.QTDE, "
                                                         + " PI.TOTALITEM, PI.UNIDADE, PI.VLRACRES, PI.VLRDESC, P.VLRPGTOTXENTREGA "
                                                         + " FROM PEDIDOITEM PI INNER JOIN PEDIDO P ON PI.CODPEDIDO = P.CODPEDIDO "
-                                                        + " WHERE CODPEDIDO = " + _Codigo.ToString(), "PEDIDOITEM");
+                                                        + " WHERE PI.CODPEDIDO = " + _Codigo.ToString(), "PEDIDOITEM");
 
                             // Builds one item object per row; phone flag and phone data cost two
                             // extra queries per item.
@@ -590,7 +590,7 @@ namespace SOLNOREN.Printer
         {
             try
             {
-                Draberix.Report.Reports.Exibir(aNameReport);
+                Draberix.Report.Reports.Exibir(aNameReport, "CODIGO", _Codigo);
             }
             catch {
                 le.Save("Não foi possivel encontrar o arquivo de relatório " + aNameReport);

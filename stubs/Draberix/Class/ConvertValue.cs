@@ -126,6 +126,9 @@ namespace Draberix.Class
             }
         }
 
+        public static string ToString(string valor, int tamanho, char preenchimento) { return ToString(valor, tamanho, preenchimento, HorizontalAlignment.Left); }
+        public static string ToString(string valor, int tamanho, HorizontalAlignment alinhamento) { return ToString(valor, tamanho, ' ', alinhamento); }
+
         // ---- a column of a DataSet: the first table, the first row unless a row is given ----
 
         private static object Campo(string coluna, int linha, DataSet ds)

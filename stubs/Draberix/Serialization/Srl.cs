@@ -1,7 +1,7 @@
 // Stand-in for the framework's serializer (Draberix.Serialization.Srl), written from its caller (030 clsImprimirDelivery):
 // an object saved as XML to a file, as the print packets of the remote printing are.
 using System.IO;
-using System.Xml.Serialization;
+using System.Runtime.Serialization;
 
 namespace Draberix.Serialization
 {
@@ -10,7 +10,7 @@ namespace Draberix.Serialization
         public static void Serialize(string arquivo, object objeto)
         {
             using (var saida = File.Create(arquivo.Replace('\\', Path.DirectorySeparatorChar)))
-                new XmlSerializer(objeto.GetType()).Serialize(saida, objeto);
+                new DataContractSerializer(objeto.GetType()).WriteObject(saida, objeto);
         }
     }
 }

@@ -5,6 +5,7 @@ using System;
 
 namespace Draberix.Solus
 {
+    [System.Runtime.Serialization.KnownType(typeof(ProdSerialized))]
     public class Prod
     {
         /// <summary>A value with its percentage (discount, surcharge, commission).</summary>
