@@ -55,8 +55,8 @@ namespace SOLNOREN.PedidoDelivery
                 cbEntregador.Items.Add(ent);
                 if (ent.Cod == atual) cbEntregador.SelectedItem = ent;
             }
-            if (pedido.Tables[0].Rows.Count > 0 && !(pedido.Tables[0].Rows[0]["HRENTREGA"] is DBNull))
-                txtSaida.Text = ConvertValue.ToDateTime("HRENTREGA", pedido).ToString("HH:mm");
+            DateTime saida = ConvertValue.ToDateTime("HRENTREGA", pedido);
+            if (saida.TimeOfDay != TimeSpan.Zero) txtSaida.Text = saida.ToString("HH:mm");
             cbEntregador.Select();
         }
 
@@ -69,7 +69,7 @@ namespace SOLNOREN.PedidoDelivery
                 cbEntregador.Select();
                 return;
             }
-            DateTime saida;
+            DateTime saida = DateTime.MinValue;
             bool temSaida = txtSaida.OriginalText != "";
             if (temSaida && !DateTime.TryParseExact(txtSaida.Text, "HH:mm", null, System.Globalization.DateTimeStyles.None, out saida))
             {
@@ -79,7 +79,7 @@ namespace SOLNOREN.PedidoDelivery
             }
             var sa = new SqlAssistant(Global.db, "PEDIDO");
             sa.AddField("IDENTREGADOR", ent.Cod);
-            if (temSaida) sa.AddField("HRENTREGA", enmTypeDateField.TimeField, DateTime.ParseExact(txtSaida.Text, "HH:mm", null));
+            if (temSaida) sa.AddField("HRENTREGA", enmTypeDateField.TimeField, saida);
             if (!sa.Update("WHERE CODPEDIDO = " + CodPedido))
             {
                 Msg.Error("Não foi possível gravar a entrega do pedido!");

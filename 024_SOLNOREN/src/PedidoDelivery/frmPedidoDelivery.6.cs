@@ -636,7 +636,7 @@ namespace SOLNOREN.PedidoDelivery
                         {
                             ocuparBina(true);
                             PesquisaCliente(billingId);
-                            exibeFormIdentificacao(this.txtTelefone.Text);
+                            exibeFormIdentificacao(e.formatedPhone);
                         }
                         else
                         {

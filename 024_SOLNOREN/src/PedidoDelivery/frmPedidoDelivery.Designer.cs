@@ -838,14 +838,14 @@ namespace SOLNOREN.PedidoDelivery
             this.txtDataDe.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.txtDataDe.Location = new System.Drawing.Point(72, 10);
             this.txtDataDe.Name = "txtDataDe";
-            this.txtDataDe.Size = new System.Drawing.Size(104, 20);
+            this.txtDataDe.Size = new System.Drawing.Size(135, 20);
             this.txtDataDe.TabIndex = 0;
             // 
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.rdEmissao);
             this.groupBox1.Controls.Add(this.rdEntrega);
-            this.groupBox1.Location = new System.Drawing.Point(180, 0);
+            this.groupBox1.Location = new System.Drawing.Point(215, 0);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(170, 38);
             this.groupBox1.TabIndex = 1;
@@ -854,9 +854,9 @@ namespace SOLNOREN.PedidoDelivery
             // 
             // rdEmissao
             // 
-            this.rdEmissao.AutoSize = true;
             this.rdEmissao.Checked = true;
             this.rdEmissao.Location = new System.Drawing.Point(8, 15);
+            this.rdEmissao.Size = new System.Drawing.Size(75, 18);
             this.rdEmissao.Name = "rdEmissao";
             this.rdEmissao.TabIndex = 0;
             this.rdEmissao.TabStop = true;
@@ -864,8 +864,8 @@ namespace SOLNOREN.PedidoDelivery
             // 
             // rdEntrega
             // 
-            this.rdEntrega.AutoSize = true;
             this.rdEntrega.Location = new System.Drawing.Point(88, 15);
+            this.rdEntrega.Size = new System.Drawing.Size(75, 18);
             this.rdEntrega.Name = "rdEntrega";
             this.rdEntrega.TabIndex = 1;
             this.rdEntrega.Text = "Entrega";
@@ -875,7 +875,7 @@ namespace SOLNOREN.PedidoDelivery
             this.chkExibirAberto.AutoSize = true;
             this.chkExibirAberto.Checked = true;
             this.chkExibirAberto.ForeColor = System.Drawing.Color.Blue;
-            this.chkExibirAberto.Location = new System.Drawing.Point(360, 12);
+            this.chkExibirAberto.Location = new System.Drawing.Point(395, 12);
             this.chkExibirAberto.Name = "chkExibirAberto";
             this.chkExibirAberto.TabIndex = 2;
             this.chkExibirAberto.Text = "Abertos";
@@ -886,7 +886,7 @@ namespace SOLNOREN.PedidoDelivery
             this.chkExibirBaixado.AutoSize = true;
             this.chkExibirBaixado.Checked = true;
             this.chkExibirBaixado.ForeColor = System.Drawing.Color.Red;
-            this.chkExibirBaixado.Location = new System.Drawing.Point(440, 12);
+            this.chkExibirBaixado.Location = new System.Drawing.Point(475, 12);
             this.chkExibirBaixado.Name = "chkExibirBaixado";
             this.chkExibirBaixado.TabIndex = 3;
             this.chkExibirBaixado.Text = "Baixados";
@@ -897,7 +897,7 @@ namespace SOLNOREN.PedidoDelivery
             this.chkExibirCancelado.AutoSize = true;
             this.chkExibirCancelado.Checked = true;
             this.chkExibirCancelado.ForeColor = System.Drawing.Color.Peru;
-            this.chkExibirCancelado.Location = new System.Drawing.Point(525, 12);
+            this.chkExibirCancelado.Location = new System.Drawing.Point(560, 12);
             this.chkExibirCancelado.Name = "chkExibirCancelado";
             this.chkExibirCancelado.TabIndex = 4;
             this.chkExibirCancelado.Text = "Cancelados";
@@ -907,7 +907,7 @@ namespace SOLNOREN.PedidoDelivery
             // 
             this.btnPesquisarPedidosHoje.Image = global::SOLNOREN.Properties.Resources.lupa;
             this.btnPesquisarPedidosHoje.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnPesquisarPedidosHoje.Location = new System.Drawing.Point(620, 8);
+            this.btnPesquisarPedidosHoje.Location = new System.Drawing.Point(650, 8);
             this.btnPesquisarPedidosHoje.Name = "btnPesquisarPedidosHoje";
             this.btnPesquisarPedidosHoje.Size = new System.Drawing.Size(110, 25);
             this.btnPesquisarPedidosHoje.TabIndex = 5;
@@ -918,14 +918,14 @@ namespace SOLNOREN.PedidoDelivery
             // label10
             // 
             this.label10.AutoSize = true;
-            this.label10.Location = new System.Drawing.Point(750, 14);
+            this.label10.Location = new System.Drawing.Point(770, 14);
             this.label10.Name = "label10";
             this.label10.Text = "Pedidos listados:";
             // 
             // lblTotalPedidos
             // 
             this.lblTotalPedidos.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold);
-            this.lblTotalPedidos.Location = new System.Drawing.Point(845, 14);
+            this.lblTotalPedidos.Location = new System.Drawing.Point(865, 14);
             this.lblTotalPedidos.Name = "lblTotalPedidos";
             this.lblTotalPedidos.Size = new System.Drawing.Size(60, 15);
             this.lblTotalPedidos.Text = "0";

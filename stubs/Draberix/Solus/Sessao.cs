@@ -107,7 +107,11 @@ namespace Draberix.Solus
     /// <summary>A user login: Usuario and Senha stay null unless a valid user was given.</summary>
     public class Login : CustomLogin
     {
-        public string Usuario { get; set; }
+        private static string usuario;
+
+        /// <summary>The user of the last login accepted, whichever Login asked it (the screens that check a
+        /// permission read it through a Login of their own); null once set so.</summary>
+        public string Usuario { get { return usuario; } set { usuario = value; } }
         public string Senha { get; private set; }
 
         public Login(DatabaseConnection db, dbUtils dbu) : base(db, dbu, "Login") { }
