@@ -75,6 +75,12 @@ CREATE TABLE CDCOLABORADORES (
     INATIVO char(1) DEFAULT 'N'
 );
 
+-- The add-ons (products) that the items of a product group may take.
+CREATE TABLE CDCOMPLEMENTOGRUPO (
+    IDGRUPO integer,
+    CODBARRA varchar(20)
+);
+
 CREATE TABLE CDCOMPOSICAO (
     CODBARRA_COMP varchar(20),
     CODBARRA_PROD varchar(20),

@@ -624,7 +624,7 @@ namespace SOLNOREN.PedidoDelivery
                 int codigo = listaUltimoPeds[idx].Codped;
                 frmImportarItensCliente f_ImpItem = new frmImportarItensCliente(0, codigo, idOrigem);
                 f_ImpItem.CodVendedor = txtCodVendedor.AsInt;
-                f_ImpItem.StatusForm = enmStatusForm.Edit;
+                f_ImpItem.StatusForm = enmStatusForm.consult;
                 if (f_ImpItem.Confirmed())
                 {
 
