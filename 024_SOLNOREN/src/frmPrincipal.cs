@@ -24,6 +24,10 @@ namespace SOLNOREN
             ToolStripMenuItem arquivo = Grupo("&Arquivo");
             Item(arquivo, "&Sair", Close);
 
+            ToolStripMenuItem pedidos = Grupo("&Pedidos");
+            Item(pedidos, "&Pedido", () => SOLNOREN.Pedido.PedidoCorporativo.Cadastrar(Global.par.Identificacao.idOrigem));
+            Item(pedidos, "P&roposta", () => SOLNOREN.Proposta.Proposta.Cadastrar(Global.par.Identificacao.idOrigem));
+
             ToolStripMenuItem relatorios = Grupo("&Relatórios");
             string pasta = Path.Combine(Application.StartupPath, "Reports");
             string[] dlls = Directory.Exists(pasta) ? Directory.GetFiles(pasta, "*.dll") : new string[0];

@@ -1553,7 +1553,7 @@ namespace SOLNOREN
                         {
                             if (blnCelular)
                             {
-                                if (!DadosCelular.Inserir(Global.db, Global.dbu, aProduto.CodBarra, aProduto.DescricaoPDV, ref objCelular))
+                                if (!DadosCelular.Inserir(Global.db, Global.dbu, aProduto.CodBarra, aProduto.DescricaoPDV, out objCelular))
                                 {
                                     return;
                                 }

@@ -8,7 +8,6 @@ using Draberix.Sql_Assistant;
 using SOLNOREN.Printer;
 using SOLNOREN.VDA;
 using SOLNOREN.Impressao;
-using Draberix.Bina.Controls;
 using System.Windows;
 using Draberix.Solus.Param;
 using SOLNOREN.Pedido;

@@ -11,7 +11,6 @@ namespace SOLNOREN.Pedido {
     using Draberix.Solus.Financeiro.DO;
     using Draberix.Solus.Financeiro.ML;
     using Draberix.Solus.Financeiro.UI;
-    using Draberix.Solus.FindProd;
     using Draberix.Solus.MovEstoque;
     using Draberix.Solus.Param;
     using Draberix.Solus.Structs;

@@ -526,6 +526,7 @@ namespace SOLNOREN.Pedido
             this.lstItensPropostas.TabIndex = 0;
             this.lstItensPropostas.UseCompatibleStateImageBehavior = false;
             this.lstItensPropostas.KeyDown += new KeyEventHandler(this.KeyDownList);
+            this.lstItensPropostas.OnBeforeAddItem += new AddItemEventHandler(this.lstItensPropostas_OnBeforeAddItem);
             // 
             // gbPropostas
             // 

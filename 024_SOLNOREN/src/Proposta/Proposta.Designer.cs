@@ -71,7 +71,7 @@ namespace SOLNOREN.Proposta
 		{
 			if (Code > 0) 
 			{
-                SOLNOREN.Venda.frmImpressao imp = new SOLNOREN.Venda.frmImpressao	(Code, Draberix.Solus.Data.enmTipoDoPedido.Proposta, 0, "");
+                SOLNOREN.frmImpressao imp = new SOLNOREN.frmImpressao	(Code, Draberix.Solus.Data.enmTipoDoPedido.Proposta, 0, "");
 				imp.Show ();
 			}
 			else 

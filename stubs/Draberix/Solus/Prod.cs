@@ -83,6 +83,8 @@ namespace Draberix.Solus
         public int IdEmbalagem { get; set; }
         public string CodBarraEmbalagem { get; set; }
         public DateTime DtHrAtual { get; set; }
+        /// <summary>The remote printers that print the item (bsImpRemota).</summary>
+        public System.Collections.Generic.List<mdImpRemota> ImpRemota { get; set; }
 
         /// <summary>Copies another product into this one (its flags and values as new objects).</summary>
         public void Assign(Prod origem)
