@@ -191,7 +191,7 @@ namespace SOLNOREN.Pedido
                             P.Unidade = ConvertValue.ToString("UNIDADE", L, dsItens);
                             P.TotalItem = ConvertValue.ToDecimal("TOTALITEM", L, dsItens);
                             P.VlrAcrescimo = ConvertValue.ToDecimal("VLRACRES", L, dsItens);
-                            P.Desconto.VlrDescUnitario = ConvertValue.ToDecimal("VLRDESC", L, dsItens);
+                            P.Desconto.PercDescUnitario = ConvertValue.ToDecimal("PERDESC", L, dsItens);
 
                             // Truncation is applied to the shown total only after all the stored
                             // fields have been read.
