@@ -1764,16 +1764,15 @@ protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
                                 string historico = "Pgto Comissão vend.: " + aVendedores[i].Nome;
                                 string TipoTrans = "D";
                                 string status = "AB";
-                                // Dates go into SQL as MM/dd/yyyy strings, unlike the dd/MM/yyyy
-                                // used for display.
-                                string dtEntrada = ConvertValue.ToDateTime(lblDtEmissao.Text.Trim()).ToString("MM/dd/yyyy");
-                                string dtVenc = ConvertValue.ToDateTime(MudaVenc_DiaFix(DiaPgto)).ToString("MM/dd/yyyy");
+                                // Dates go into SQL as dd/MM/yyyy strings, the order the database reads.
+                                string dtEntrada = ConvertValue.ToDateTime(lblDtEmissao.Text.Trim()).ToString("dd/MM/yyyy");
+                                string dtVenc = ConvertValue.ToDateTime(MudaVenc_DiaFix(DiaPgto)).ToString("dd/MM/yyyy");
                                 decimal vlrTitulo = Math.Round(aVendedores[i].ValorComissao, Global.par.Geral.DigitsPrecoVenda);
                                 decimal vlrPago = 0;
                                 decimal vlrInicial = 0;
                                 decimal perJuros = 0;
                                 decimal vlrJuros = 0;
-                                string dtAlteraMovtoFin = Global.db.DateTimeServer().ToString("MM/dd/yyyy");
+                                string dtAlteraMovtoFin = Global.db.DateTimeServer().ToString("dd/MM/yyyy");
                                 string HrAlteraMovtoFin = Global.db.DateTimeServer().ToString("HH:mm:ss");
                                 string IdLancTelas = "P";
 
@@ -1792,12 +1791,12 @@ protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
                                 sql.AddField("HISTORICO", historico);
                                 sql.AddField("TIPOTRANS", TipoTrans);
                                 sql.AddField("STATUS", status);
-                                sql.AddField("DTENTRADA", Global.db.DateTimeServer().ToString("MM/dd/yyyy"));
+                                sql.AddField("DTENTRADA", Global.db.DateTimeServer().ToString("dd/MM/yyyy"));
                                 sql.AddField("DTEMISSAO", dtEntrada);
                                 sql.AddField("DTVENC_INICIAL", dtVenc);
                                 sql.AddField("DTVENC", dtVenc);
                                 if (vlrPago != 0)
-                                    sql.AddField("DTPGTO", Global.db.DateTimeServer().ToString("MM/dd/yyyy"));
+                                    sql.AddField("DTPGTO", Global.db.DateTimeServer().ToString("dd/MM/yyyy"));
                                 sql.AddField("VLRTITULO", vlrTitulo);
                                 sql.AddField("VLRPAGO", vlrPago);
                                 sql.AddField("VLRINICIAL", vlrInicial);
@@ -1822,7 +1821,7 @@ protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
                                 int codCusto = Global.par.Financeiro.CodCentroCustoComissao;
                                 int codPlanoContas = Global.par.Financeiro.CodPlanoContasComissao;
                                 decimal vlrRateio = Math.Round(aVendedores[i].ValorComissao, Global.par.Geral.DigitsPrecoVenda);
-                                string dtAlteraMovtoFin = Global.db.DateTimeServer().ToString("MM/dd/yyyy");
+                                string dtAlteraMovtoFin = Global.db.DateTimeServer().ToString("dd/MM/yyyy");
                                 string HrAlteraMovtoFin = Global.db.DateTimeServer().ToString("HH:mm:ss");
 
                                 SqlAssistant sql = new SqlAssistant(Global.db, "LANC_FIN_RATEIOS");
