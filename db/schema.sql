@@ -121,6 +121,12 @@ CREATE TABLE CDFORMAPGTO (
     INATIVO char(1) DEFAULT 'N'
 );
 
+-- Invoice forms (the form code of NFFAT).
+CREATE TABLE CDFORMULARIOS (
+    CODFORM integer PRIMARY KEY,
+    MODELO varchar(20)
+);
+
 CREATE TABLE CDFORNECEDOR (
     CODFORN integer PRIMARY KEY,
     IDCDCOLABORADORES integer
@@ -247,6 +253,8 @@ CREATE TABLE CDVENDEDORES (
 CREATE TABLE CREDITO_CLI (
     IDCREDITOCLI integer PRIMARY KEY,
     CODCLI integer,
+    CODUSUARIO integer,
+    DTEMISSAO timestamp,
     BARRACREDITO varchar(30),
     VLRCREDITO numeric(15,2) DEFAULT 0,
     DTVALIDADE date,
@@ -353,6 +361,26 @@ CREATE TABLE MOVESTOQUE (
     IDREF integer,
     CODUSUARIO integer,
     DTMOVIMENTO timestamp
+);
+
+-- Invoices issued (NFFAT, by form and number) and their items; QTD_DEVOLVIDA is what the customer returned.
+CREATE TABLE NFFAT (
+    IDNFFAT integer PRIMARY KEY,
+    CODFORM integer,
+    MODELOFORM varchar(20),
+    CODNOTA integer,
+    CODCLI integer,
+    STATUS char(2) DEFAULT 'AB',
+    TOTVLRNOTA numeric(15,2) DEFAULT 0
+);
+
+CREATE TABLE NFFATITEM (
+    IDNFFATITEM integer PRIMARY KEY,
+    IDNFFAT integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOVEND numeric(15,4) DEFAULT 0,
+    QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
 CREATE TABLE PARAM_COMPRAS (
@@ -555,12 +583,24 @@ CREATE TABLE VDAPDV (
     CODOPER integer,
     COO integer,
     DHEMISSAO timestamp,
+    DTEMISSAO date,
     CANCELADO char(1) DEFAULT 'N',
     VLRDESC numeric(15,2) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
     VLRCOMPRA numeric(15,2) DEFAULT 0,
     VLRPAGO numeric(15,2) DEFAULT 0,
-    VLRTROCO numeric(15,2) DEFAULT 0
+    VLRTROCO numeric(15,2) DEFAULT 0,
+    VLRTOTAL numeric(15,2) DEFAULT 0
+);
+
+-- The items of a point-of-sale sale; QTD_DEVOLVIDA is what the customer returned.
+CREATE TABLE VDAPDVITEM (
+    IDVDAPDVITEM integer PRIMARY KEY,
+    IDVDAPDV integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOVENDA numeric(15,4) DEFAULT 0,
+    QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
 CREATE VIEW VW_FONESCLIENTES AS

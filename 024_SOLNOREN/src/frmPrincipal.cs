@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Draberix.Report;
+using SOLNOREN.Credito;
 
 namespace SOLNOREN
 {
@@ -23,6 +24,10 @@ namespace SOLNOREN
 
             ToolStripMenuItem arquivo = Grupo("&Arquivo");
             Item(arquivo, "&Sair", Close);
+
+            ToolStripMenuItem credito = Grupo("&Crédito");
+            Item(credito, "Crédito de &devolução", () => frmCreditoDevolucao.Run(Global.db, Global.dbu, Global.par));
+            Item(credito, "&Consultar crédito", () => frmConsultarCredito.Run(Global.db, Global.dbu, out _));
 
             ToolStripMenuItem relatorios = Grupo("&Relatórios");
             string pasta = Path.Combine(Application.StartupPath, "Reports");

@@ -10,7 +10,7 @@ namespace SOLNOREN.Research
     /// Holds the last customer loaded; each lookup replaces the shared fields, so one instance
     /// serves one lookup at a time.
     /// </summary>
-    public class clsPesquisaCliente
+    public class clsPesquisaCliente : System.ComponentModel.Component
     {
         DatabaseConnection db = null;
         dbUtils dbu = null;
