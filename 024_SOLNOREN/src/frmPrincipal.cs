@@ -3,6 +3,9 @@ using System.IO;
 using System.Windows.Forms;
 using Draberix.Report;
 using SOLNOREN.Credito;
+using Draberix.Solus;
+using SOLNOREN.Impressao;
+using SOLNOREN.Printer;
 
 namespace SOLNOREN
 {
@@ -28,6 +31,14 @@ namespace SOLNOREN
             ToolStripMenuItem credito = Grupo("&Crédito");
             Item(credito, "Crédito de &devolução", () => frmCreditoDevolucao.Run(Global.db, Global.dbu, Global.par));
             Item(credito, "&Consultar crédito", () => frmConsultarCredito.Run(Global.db, Global.dbu, out _));
+
+            ToolStripMenuItem impressao = Grupo("&Impressão");
+            Item(impressao, "&Carnê", () => frmCarne.Run(Global.db, Global.par));
+            Item(impressao, "Carnê (&modelo do parâmetro)", () => new ImpressaoCarne(new stcDadosImpressaoCarne { codLoja = Usr.Loja.Codigo, param = Global.par, db = Global.db }).run());
+            Item(impressao, "Comprovante de c&rédito", () => frmImprimirCredito.Run(Global.db, Global.dbu, Global.par, ""));
+            Item(impressao, "&Garantia", () => { using (var f = new frmImprimeGarantia(Global.db, Global.dbu, Global.par)) f.Confirmed(); });
+            Item(impressao, "Romaneio de &entrega", () => new ImpressaoRomaneio(Global.db, 0, Global.par).run());
+            Item(impressao, "Configurar impressora &local", () => { if (new LoginAdm(Global.db, Global.dbu).Show()) new frmConfiguraImpLocal().Show(); });
 
             ToolStripMenuItem relatorios = Grupo("&Relatórios");
             string pasta = Path.Combine(Application.StartupPath, "Reports");
