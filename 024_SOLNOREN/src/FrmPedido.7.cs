@@ -5,6 +5,7 @@ using Draberix.Dialog;
 using Draberix.Models;
 using Draberix.Solus.Data;
 using Draberix.Solus;
+using Draberix.Functions;
 using Draberix.Controls;
 using Draberix.Solus.MovEstoque;
 using SOLNOREN.Desconto;

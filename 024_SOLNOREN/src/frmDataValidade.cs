@@ -13,6 +13,7 @@ using Draberix.Solus;
 
 // Usings da SOLNOREN
 using SOLNOREN.Desconto;
+using SOLNOREN.EnmUtils;
 
 // Usings da IT
 

@@ -9,10 +9,12 @@ using Draberix.Database;
 using Draberix.Models;
 using Draberix.Report;
 using Draberix.Solus.Data;
+using Draberix.Serialization;
 using Draberix.Controls.AccessControl;
 using Draberix.Security;
 using SOLNOREN.Desconto;
 using Draberix.Dialog;
+using SOLNOREN.EnmUtils;
 using Draberix.Solus.MovEstoque;
 
 namespace SOLNOREN

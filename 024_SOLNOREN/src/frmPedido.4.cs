@@ -5,10 +5,12 @@ using Draberix.Solus;
 using Draberix.Solus.Data;
 using Draberix.Models;
 using Draberix.Class;
+using FNC = Draberix.Functions;
 using System.Data;
 using System.Collections.Generic;
 using Draberix.Report;
 using Draberix.Controls;
+using Draberix.Serialization;
 using Draberix.Params;
 
 

@@ -11,6 +11,7 @@ using System.Data.Sql;
 using IT_ABS;
 using Draberix.Solus.Data;
 using IT_OBJNF;
+using SOLNOREN.EnmUtils;
 
 namespace SOLNOREN
 {

@@ -7,6 +7,7 @@ using Draberix.Class;
 using Draberix.Controls;
 using Draberix.Dialog;
 using Draberix.Forms;
+using Draberix.Functions;
 using Draberix.Models;
 using Draberix.Solus;
 using Draberix.Solus.Data;
