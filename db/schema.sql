@@ -63,6 +63,12 @@ CREATE TABLE CDCLIENTES (
     BLOQCARTAO char(1) DEFAULT 'N'
 );
 
+-- A dependent customer buys on the credit of the customer he depends on.
+CREATE TABLE CDCLIENTEDEPENDENTE (
+    CODCLI integer,
+    CODDEPENDENTES integer
+);
+
 CREATE TABLE CDCOLABORADORES (
     IDCDCOLABORADORES integer PRIMARY KEY,
     NOME varchar(60),
@@ -101,7 +107,9 @@ CREATE TABLE CDEMBALAGEM (
 CREATE TABLE CDENTREGADORES (
     IDENTREGADOR integer PRIMARY KEY,
     DESCRICAO varchar(60),
-    OBS varchar(200)
+    OBS varchar(200),
+    INATIVO char(1) DEFAULT 'N',
+    PASS varchar(30)
 );
 
 CREATE TABLE CDESTOQUE (
@@ -121,6 +129,12 @@ CREATE TABLE CDFORMAPGTO (
     INATIVO char(1) DEFAULT 'N'
 );
 
+-- Invoice forms (the form code of NFFAT).
+CREATE TABLE CDFORMULARIOS (
+    CODFORM integer PRIMARY KEY,
+    MODELO varchar(20)
+);
+
 CREATE TABLE CDFORNECEDOR (
     CODFORN integer PRIMARY KEY,
     IDCDCOLABORADORES integer
@@ -138,7 +152,7 @@ CREATE TABLE CDGRUPOS (
     GRUPO varchar(60)
 );
 
--- Remote (kitchen) printers; a product's own (CDPRODUTOS.CODIMP_REMOTA) or its origin's (CDPRODUTOORIGEM).
+-- The remote printers (kitchen, bar...) that production tickets go to.
 CREATE TABLE CDIMP_REMOTA (
     CODIMP_REMOTA integer PRIMARY KEY,
     DESCRICAO varchar(60),
@@ -167,6 +181,12 @@ CREATE TABLE CDPEDIDOTPENTR (
     DESCRICAO varchar(60)
 );
 
+-- The remote printer of a product by its origin.
+CREATE TABLE CDPRODUTOORIGEM (
+    CODPROD integer,
+    CODIMP_REMOTA integer
+);
+
 CREATE TABLE CDPRODUTOS (
     CODBARRA varchar(20) PRIMARY KEY,
     CODPROD integer,
@@ -181,7 +201,6 @@ CREATE TABLE CDPRODUTOS (
     CODGRUPO integer,
     CODSUBGRUPO integer,
     CODTIPOPRODUTO integer,
-    CODIMP_REMOTA integer,
     PRECOCUST numeric(15,4) DEFAULT 0,
     PRECOVEND numeric(15,4) DEFAULT 0,
     ESTOATU numeric(15,3) DEFAULT 0,
@@ -206,13 +225,9 @@ CREATE TABLE CDPRODUTOS (
     DIFEREICMS char(1) DEFAULT 'N',
     PERMITEVENDER char(1) DEFAULT 'S',
     COMBUSTIVEL char(1) DEFAULT 'N',
+    CODIMP_REMOTA integer,
+    EMPROMOCAO char(1) DEFAULT 'N',
     INATIVO char(1) DEFAULT 'N'
-);
-
-CREATE TABLE CDPRODUTOORIGEM (
-    CODPROD integer,
-    IDORIGEM integer,
-    CODIMP_REMOTA integer
 );
 
 -- Delivery manifests: the orders of PEDIDOS_ROMANEIO go out with the driver IDENTREGADOR.
@@ -244,6 +259,22 @@ CREATE TABLE CDTELAS (
     NOME_TABELA varchar(40)
 );
 
+-- Order templates: whether an order of the template moves stock and posts to the finance.
+CREATE TABLE CDTEMPLATEPEDIDO (
+    CODTEMPLATE integer PRIMARY KEY,
+    NOMETEMPLATE varchar(30),
+    BAIXAESTOQUE char(1) DEFAULT 'N',
+    LANCAFINANCEIRO char(1) DEFAULT 'N',
+    INATIVO char(1) DEFAULT 'N'
+);
+
+-- The kinds of product; VENDE says whether the order screens may sell it.
+CREATE TABLE CDTIPOPRODUTO (
+    CODTIPOPRODUTO integer PRIMARY KEY,
+    DESCRICAO varchar(40),
+    VENDE char(1) DEFAULT 'S'
+);
+
 CREATE TABLE CDUNIDADES (
     UNIDADE varchar(6) PRIMARY KEY,
     PERMFRACIONAR char(1) DEFAULT 'N'
@@ -261,6 +292,8 @@ CREATE TABLE CDVENDEDORES (
 CREATE TABLE CREDITO_CLI (
     IDCREDITOCLI integer PRIMARY KEY,
     CODCLI integer,
+    CODUSUARIO integer,
+    DTEMISSAO timestamp,
     BARRACREDITO varchar(30),
     VLRCREDITO numeric(15,2) DEFAULT 0,
     DTVALIDADE date,
@@ -298,6 +331,15 @@ CREATE TABLE EMPRESA (
 );
 
 -- Key counters of the framework's GeneratorID.
+-- What the users did that must be kept (the receivables an order's change deleted...).
+CREATE TABLE HISTORICO (
+    IDHISTORICO integer PRIMARY KEY,
+    DHINCLUSAO timestamp,
+    CODUSUARIO integer,
+    MODULO varchar(20),
+    OBS varchar(300)
+);
+
 CREATE TABLE IDCONTROL (
     NOMETABELA varchar(40) PRIMARY KEY,
     VALORID integer NOT NULL
@@ -367,6 +409,26 @@ CREATE TABLE MOVESTOQUE (
     IDREF integer,
     CODUSUARIO integer,
     DTMOVIMENTO timestamp
+);
+
+-- Invoices issued (NFFAT, by form and number) and their items; QTD_DEVOLVIDA is what the customer returned.
+CREATE TABLE NFFAT (
+    IDNFFAT integer PRIMARY KEY,
+    CODFORM integer,
+    MODELOFORM varchar(20),
+    CODNOTA integer,
+    CODCLI integer,
+    STATUS char(2) DEFAULT 'AB',
+    TOTVLRNOTA numeric(15,2) DEFAULT 0
+);
+
+CREATE TABLE NFFATITEM (
+    IDNFFATITEM integer PRIMARY KEY,
+    IDNFFAT integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOVEND numeric(15,4) DEFAULT 0,
+    QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
 CREATE TABLE PARAM_COMPRAS (
@@ -488,9 +550,17 @@ CREATE TABLE PEDIDO (
     CODPEDIDOWEB integer,
     DTMOVTO date,
     CODTABPRECO integer,
+    IMPORTACAO char(1) DEFAULT 'N',
     DESC_COMISSAO numeric(15,4) DEFAULT 0,
-    IMPORTACAO varchar(200),
-    MODELO char(1) DEFAULT 'N'
+    MODELO char(1) DEFAULT 'N',
+    DESCRICAO_MODELO varchar(60),
+    CODTEMPLATE integer,
+    TIPODESCONTO integer DEFAULT 0,
+    CLIENTEPRODRURAL char(1) DEFAULT 'N',
+    CONJUNTODIFEREICMS char(1) DEFAULT 'N',
+    BAIXAR_ESTOQUE_BAIXA_PEDIDO integer DEFAULT 0,
+    VERSAO_MODULO varchar(20),
+    DTBAIXA timestamp
 );
 
 CREATE TABLE PEDIDOFORMAPGTO (
@@ -499,6 +569,7 @@ CREATE TABLE PEDIDOFORMAPGTO (
     CODFORMA integer,
     CODCOND integer,
     VLRFORMAPGTO numeric(15,2) DEFAULT 0,
+    VLRFORMAPGTO_USER numeric(15,2) DEFAULT 0,
     CODADMINISTRADORA integer
 );
 
@@ -516,6 +587,7 @@ CREATE TABLE PEDIDOITEM (
     PRECOCUST numeric(15,4) DEFAULT 0,
     PRECOVEND numeric(15,4) DEFAULT 0,
     PRECOVENDBRUTO numeric(15,4) DEFAULT 0,
+    PRECOVENDORIG numeric(15,4) DEFAULT 0,
     PERDESC numeric(15,4) DEFAULT 0,
     VLRDESC numeric(15,4) DEFAULT 0,
     PERACRES numeric(15,4) DEFAULT 0,
@@ -524,11 +596,29 @@ CREATE TABLE PEDIDOITEM (
     TOTALITEM numeric(15,2) DEFAULT 0,
     CODVENDEDOR integer,
     OBS varchar(200),
+    STATUS char(2) DEFAULT 'AB',
     COMISSAO numeric(15,4) DEFAULT 0,
     QTD_DEVOLVIDA numeric(15,3) DEFAULT 0,
     MONTAGEM char(1) DEFAULT 'N',
-    PRECOVENDORIG numeric(15,4) DEFAULT 0,
-    STATUS char(2)
+    RECEITA varchar(60),
+    NRSERIE varchar(60),
+    IDMONTAGEM integer DEFAULT 0,
+    CODTABPRECO integer,
+    DESCONTOLIBERADO numeric(15,4) DEFAULT 0,
+    DIFEREICMS char(1) DEFAULT 'N',
+    PONTOS integer DEFAULT 0,
+    PRECOVENDMODIFICADO char(1) DEFAULT 'N'
+);
+
+-- The add-ons (extra products) sold with an order item.
+CREATE TABLE PEDIDOITEMCOMPLEMENTO (
+    CODPEDIDOITEMCOMPLEMENTO integer PRIMARY KEY,
+    CODPEDIDOITEM integer,
+    CODBARRA varchar(20),
+    DESCRICAO varchar(60),
+    QUANTIDADE numeric(15,3) DEFAULT 0,
+    PRECO numeric(15,4) DEFAULT 0,
+    PRECOTOTAL numeric(15,2) DEFAULT 0
 );
 
 CREATE TABLE PEDIDOS_ROMANEIO (
@@ -543,34 +633,33 @@ CREATE TABLE PEDIDOSPROP (
     CODPROPOSTA integer
 );
 
--- Where an order or proposal came from.
+-- Where an order or proposal came from; DESCRICAO is the name of enmPedidoOrigem.
 CREATE TABLE PEDPROPORIGEM (
     IDPEDPROPORIGEM integer PRIMARY KEY,
-    DESCRICAO varchar(60)
+    DESCRICAO varchar(40)
 );
 
 CREATE TABLE PROPOSTA (
     CODPROPOSTA integer PRIMARY KEY,
-    CODCLI integer,
-    STATUS char(2) DEFAULT 'AB',
     DTEMISSAO date,
     DTVALIDADE date,
-    CODFORMA integer,
+    CODCLI integer,
     CODCOND integer,
+    CODFORMA integer,
     VLRTOTAL numeric(15,2) DEFAULT 0,
     PERDESC numeric(15,4) DEFAULT 0,
     VLRDESC numeric(15,2) DEFAULT 0,
     PERACRES numeric(15,4) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
     OBS varchar(200),
+    STATUS char(2) DEFAULT 'AB',
     CODUSUARIO integer,
     NOMECOMPT varchar(60),
     IDPEDPROPORIGEM integer,
-    IMPORTACAO varchar(200),
+    IMPORTACAO char(1) DEFAULT 'N',
     CODTABPRECO integer
 );
 
--- A line of a proposal; QTDERECEBIDA is what orders took of it, BAIXADO 'S' once all of it.
 CREATE TABLE PROPOSTAITEM (
     CODPROPOSTAITEM integer PRIMARY KEY,
     CODPROPOSTA integer,
@@ -588,7 +677,7 @@ CREATE TABLE PROPOSTAITEM (
     PRECOVENDORIG numeric(15,4) DEFAULT 0,
     TOTALITEM numeric(15,2) DEFAULT 0,
     OBS varchar(200),
-    STATUS char(2),
+    STATUS char(2) DEFAULT 'AB',
     BAIXADO char(1) DEFAULT 'N',
     PERDESC numeric(15,4) DEFAULT 0,
     VLRDESC numeric(15,4) DEFAULT 0,
@@ -636,12 +725,24 @@ CREATE TABLE VDAPDV (
     CODOPER integer,
     COO integer,
     DHEMISSAO timestamp,
+    DTEMISSAO date,
     CANCELADO char(1) DEFAULT 'N',
     VLRDESC numeric(15,2) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
     VLRCOMPRA numeric(15,2) DEFAULT 0,
     VLRPAGO numeric(15,2) DEFAULT 0,
-    VLRTROCO numeric(15,2) DEFAULT 0
+    VLRTROCO numeric(15,2) DEFAULT 0,
+    VLRTOTAL numeric(15,2) DEFAULT 0
+);
+
+-- The items of a point-of-sale sale; QTD_DEVOLVIDA is what the customer returned.
+CREATE TABLE VDAPDVITEM (
+    IDVDAPDVITEM integer PRIMARY KEY,
+    IDVDAPDV integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    PRECOVENDA numeric(15,4) DEFAULT 0,
+    QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
 CREATE VIEW VW_FONESCLIENTES AS
@@ -660,6 +761,6 @@ INSERT INTO PARAM_PDVGERAL (CABECALHONAOFISCAL, RODAPENAOFISCAL) VALUES ('', '')
 INSERT INTO PARAM_VENDAS (DATAMOVIMENTO, HORAMOVIMENTO) VALUES (CURRENT_DATE, '2000-01-01 23:59:00');
 INSERT INTO EMPRESA (CODLOJA, RAZAOSOCIAL, FANTASIA) VALUES (1, 'EMPRESA', 'EMPRESA');
 INSERT INTO CDTELAS (IDTELAS, NOME_TABELA) VALUES (11, 'PEDIDOITEM');
-INSERT INTO PEDPROPORIGEM (IDPEDPROPORIGEM, DESCRICAO) VALUES (1, 'DIRETO'), (2, 'WEB');
+INSERT INTO PEDPROPORIGEM (IDPEDPROPORIGEM, DESCRICAO) VALUES (1, 'DIRETO'), (2, 'Web');
 INSERT INTO USR_USERS (IDUSER, USER_NAME, PASSWORD, IDPROFILE, ADMINISTRADOR)
     VALUES (1, 'ADMIN', '8C6976E5B5410415BDE908BD4DEE15DFB167A9C873FC4BB8A81F6F2AB448A918', 1, 'S');

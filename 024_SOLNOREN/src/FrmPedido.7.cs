@@ -6,7 +6,6 @@ using Draberix.Models;
 using Draberix.Solus.Data;
 using Draberix.Solus;
 using Draberix.Functions;
-using Draberix.LogEvents;
 using Draberix.Controls;
 using Draberix.Solus.MovEstoque;
 using SOLNOREN.Desconto;
