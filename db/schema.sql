@@ -123,6 +123,12 @@ CREATE TABLE CDFORMAPGTO (
     INATIVO char(1) DEFAULT 'N'
 );
 
+-- Invoice forms (the form code of NFFAT).
+CREATE TABLE CDFORMULARIOS (
+    CODFORM integer PRIMARY KEY,
+    MODELO varchar(20)
+);
+
 CREATE TABLE CDFORNECEDOR (
     CODFORN integer PRIMARY KEY,
     IDCDCOLABORADORES integer
@@ -280,12 +286,12 @@ CREATE TABLE CDZONAS (
 CREATE TABLE CREDITO_CLI (
     IDCREDITOCLI integer PRIMARY KEY,
     CODCLI integer,
+    CODUSUARIO integer,
+    DTEMISSAO timestamp,
     BARRACREDITO varchar(30),
     VLRCREDITO numeric(15,2) DEFAULT 0,
     DTVALIDADE date,
-    STATUS char(2) DEFAULT 'AB',
-    CODUSUARIO integer,
-    DTEMISSAO date
+    STATUS char(2) DEFAULT 'AB'
 );
 
 -- The returned items behind a customer's credit.
@@ -399,13 +405,15 @@ CREATE TABLE MOVESTOQUE (
     DTMOVIMENTO timestamp
 );
 
--- Invoices and their items (a return credit can come from one).
+-- Invoices issued (NFFAT, by form and number) and their items; QTD_DEVOLVIDA is what the customer returned.
 CREATE TABLE NFFAT (
     IDNFFAT integer PRIMARY KEY,
-    CODNOTA integer,
     CODFORM integer,
-    MODELOFORM varchar(10),
+    MODELOFORM varchar(20),
+    CODNOTA integer,
     CODCLI integer,
+    STATUS char(2) DEFAULT 'AB',
+    TOTVLRNOTA numeric(15,2) DEFAULT 0,
     OBSNOTA varchar(200),
     TOTVLRDESC numeric(15,2) DEFAULT 0,
     TOTVLRACRES numeric(15,2) DEFAULT 0
@@ -549,7 +557,8 @@ CREATE TABLE PEDIDOFORMAPGTO (
     CODPEDIDO integer,
     CODFORMA integer,
     CODCOND integer,
-    VLRFORMAPGTO numeric(15,2) DEFAULT 0
+    VLRFORMAPGTO numeric(15,2) DEFAULT 0,
+    CODADMINISTRADORA integer
 );
 
 CREATE TABLE PEDIDOITEM (
@@ -566,6 +575,7 @@ CREATE TABLE PEDIDOITEM (
     PRECOCUST numeric(15,4) DEFAULT 0,
     PRECOVEND numeric(15,4) DEFAULT 0,
     PRECOVENDBRUTO numeric(15,4) DEFAULT 0,
+    PRECOVENDORIG numeric(15,4) DEFAULT 0,
     PERDESC numeric(15,4) DEFAULT 0,
     VLRDESC numeric(15,4) DEFAULT 0,
     PERACRES numeric(15,4) DEFAULT 0,
@@ -574,10 +584,10 @@ CREATE TABLE PEDIDOITEM (
     TOTALITEM numeric(15,2) DEFAULT 0,
     CODVENDEDOR integer,
     OBS varchar(200),
+    STATUS char(2) DEFAULT 'AB',
     COMISSAO numeric(15,4) DEFAULT 0,
     QTD_DEVOLVIDA numeric(15,3) DEFAULT 0,
-    MONTAGEM char(1) DEFAULT 'N',
-    STATUS char(2) DEFAULT 'AB'
+    MONTAGEM char(1) DEFAULT 'N'
 );
 
 -- Where an order stands on its way to the customer (in production, out for delivery...).
@@ -642,16 +652,18 @@ CREATE TABLE VDAPDV (
     CODOPER integer,
     COO integer,
     DHEMISSAO timestamp,
+    DTEMISSAO date,
     CANCELADO char(1) DEFAULT 'N',
     VLRDESC numeric(15,2) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
     VLRCOMPRA numeric(15,2) DEFAULT 0,
     VLRPAGO numeric(15,2) DEFAULT 0,
     VLRTROCO numeric(15,2) DEFAULT 0,
-    DTEMISSAO date,
+    VLRTOTAL numeric(15,2) DEFAULT 0,
     CLI_NOME varchar(60)
 );
 
+-- The items of a point-of-sale sale; QTD_DEVOLVIDA is what the customer returned.
 CREATE TABLE VDAPDVITEM (
     IDVDAPDVITEM integer PRIMARY KEY,
     IDVDAPDV integer,

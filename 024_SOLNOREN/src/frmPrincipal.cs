@@ -2,6 +2,10 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Draberix.Report;
+using SOLNOREN.Credito;
+using Draberix.Solus;
+using SOLNOREN.Impressao;
+using SOLNOREN.Printer;
 
 namespace SOLNOREN
 {
@@ -30,10 +34,6 @@ namespace SOLNOREN
             Item(cadastros, "&Pacotes de venda", CadPacotesVendas.Cadastrar);
             Item(cadastros, "&Templates de pedido", Formularios.OUTROS.CadTemplatePedido.Cadastrar);
 
-            ToolStripMenuItem credito = Grupo("C&rédito");
-            Item(credito, "&Manutenção de crédito", () => Abrir(new frmManutencaoCredito()));
-//TMP            Item(credito, "Crédito por &devolução", () => Abrir(new frmNewCreditoDevolucao(Global.par.Identificacao.idOrigem)));
-
             ToolStripMenuItem baixas = Grupo("&Baixas");
             Item(baixas, "Baixa de pedidos em &lote", () => Abrir(new frmBaixaLotePedidoCorporativo()));
             Item(baixas, "Baixa de &proposta", () => Abrir(new Proposta.frmBaixaProposta()));
@@ -48,6 +48,20 @@ namespace SOLNOREN
             ToolStripMenuItem configuracoes = Grupo("C&onfigurações");
             Item(configuracoes, "&Impressão", () => Abrir(new frmConfigImpressao()));
             Item(configuracoes, "Identificação de &chamada", () => Abrir(new frmConfigIdentificacaoChamada()));
+
+            ToolStripMenuItem credito = Grupo("&Crédito");
+            Item(credito, "Crédito de &devolução", () => frmCreditoDevolucao.Run(Global.db, Global.dbu, Global.par));
+            Item(credito, "&Consultar crédito", () => frmConsultarCredito.Run(Global.db, Global.dbu, out _));
+            Item(credito, "&Manutenção de crédito", () => Abrir(new frmManutencaoCredito()));
+//TMP            Item(credito, "Crédito por devolução de &venda", () => Abrir(new frmNewCreditoDevolucao(Global.par.Identificacao.idOrigem)));
+
+            ToolStripMenuItem impressao = Grupo("&Impressão");
+            Item(impressao, "&Carnê", () => frmCarne.Run(Global.db, Global.par));
+            Item(impressao, "Carnê (&modelo do parâmetro)", () => new ImpressaoCarne(new stcDadosImpressaoCarne { codLoja = Usr.Loja.Codigo, param = Global.par, db = Global.db }).run());
+            Item(impressao, "Comprovante de c&rédito", () => frmImprimirCredito.Run(Global.db, Global.dbu, Global.par, ""));
+            Item(impressao, "&Garantia", () => { using (var f = new frmImprimeGarantia(Global.db, Global.dbu, Global.par)) f.Confirmed(); });
+            Item(impressao, "Romaneio de &entrega", () => new ImpressaoRomaneio(Global.db, 0, Global.par).run());
+            Item(impressao, "Configurar impressora &local", () => { if (new LoginAdm(Global.db, Global.dbu).Show()) new frmConfiguraImpLocal().Show(); });
 
             ToolStripMenuItem relatorios = Grupo("&Relatórios");
             string pasta = Path.Combine(Application.StartupPath, "Reports");
