@@ -40,8 +40,8 @@ namespace SOLNOREN
             Item(baixas, "&Cancelamento de proposta", () => Abrir(new Proposta.frmCancelamentoProposta()));
 
             ToolStripMenuItem entregas = Grupo("&Entregas");
-//TMP            Item(entregas, "&Reimpressão de pedido", () => Abrir(new frmImpressao(0, Draberix.Solus.Data.enmTipoDoPedido.Delivery, Global.par.Identificacao.idOrigem, "")));
-//TMP            Item(entregas, "Impressão por data de &entrega", () => Abrir(new frmImpressaoDtEntrega(Global.par.Identificacao.idOrigem)));
+            Item(entregas, "&Reimpressão de pedido", () => Abrir(new frmImpressao(0, Draberix.Solus.Data.enmTipoDoPedido.Delivery, Global.par.Identificacao.idOrigem, "")));
+            Item(entregas, "Impressão por data de &entrega", () => Abrir(new frmImpressaoDtEntrega(Global.par.Identificacao.idOrigem)));
             Item(entregas, "&Pedidos do entregador", PedidosEntregador);
             Item(entregas, "Pedido do r&omaneio", PedidoRomaneio);
 
@@ -53,7 +53,7 @@ namespace SOLNOREN
             Item(credito, "Crédito de &devolução", () => frmCreditoDevolucao.Run(Global.db, Global.dbu, Global.par));
             Item(credito, "&Consultar crédito", () => frmConsultarCredito.Run(Global.db, Global.dbu, out _));
             Item(credito, "&Manutenção de crédito", () => Abrir(new frmManutencaoCredito()));
-//TMP            Item(credito, "Crédito por devolução de &venda", () => Abrir(new frmNewCreditoDevolucao(Global.par.Identificacao.idOrigem)));
+            Item(credito, "Crédito por devolução de &venda", () => Abrir(new frmNewCreditoDevolucao(Global.par.Identificacao.idOrigem)));
 
             ToolStripMenuItem impressao = Grupo("&Impressão");
             Item(impressao, "&Carnê", () => frmCarne.Run(Global.db, Global.par));
