@@ -64,7 +64,8 @@ namespace LayoutImpressao
                 IEnumerable<IGrouping<int, Prod>> blocos = layout.ImprimeIndividual
                     ? pct.Items.Select((p, i) => new { p, i }).GroupBy(x => x.i, x => x.p)
                     : pct.Items.GroupBy(p => layout.TipoSeparacaoProducao == enmTipoSeparacaoProducao.PorGenero ? p.CodGenero : 0);
-                string formato = "#,##0." + new string('0', Math.Max(layout.ParametrosGerais == null ? 0 : layout.ParametrosGerais.DigitsQtde, 0));
+                int casas = layout.ParametrosGerais == null ? 0 : layout.ParametrosGerais.DigitsQtde;
+                string formato = casas > 0 ? "#,##0." + new string('0', casas) : "#,##0";
                 foreach (var bloco in blocos)
                 {
                     if (layout.Cabecalho != null && layout.Cabecalho.Count > 0) impressora.Lista(layout.Cabecalho);

@@ -40,7 +40,7 @@ namespace SOLNOREN.Tests.Cadastros
                         "(10, 1, 'AB', '2026-12-10', 100, 'S'), (11, 1, 'CA', '2026-12-11', 70, 'S'), (12, 2, 'AB', '2026-12-12', 30, 'S')");
             db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, QTDE, STATUS) VALUES (1, 10, '789', 2, 'AB'), (2, 10, '790', 1, 'CA'), (3, 11, '789', 1, 'CA'), (4, 12, '789', 1, 'AB')");
 
-            using (var t = Login(new Telas(), true).Ao<frmBaixaLotePedidoCorporativo>(Depois.De<frmBaixaLotePedidoCorporativo>(f =>
+            using (var t = Login(new Telas(), true).Ao<frmBaixaLotePedidoCorporativo>(Resposta.Depois<frmBaixaLotePedidoCorporativo>(f =>
             {
                 var cliente = Telas.Controle<kcmTextBox>(f, "txtCodCli");
                 cliente.Select();
@@ -75,11 +75,11 @@ namespace SOLNOREN.Tests.Cadastros
             var db = Iniciar();
             db.Executar("INSERT INTO PROPOSTA (CODPROPOSTA, CODCLI, STATUS, DTEMISSAO, DTVALIDADE, VLRTOTAL) VALUES (1, 1, 'AB', '2026-12-01', '2026-12-31', 200)");
 
-            using (Login(new Telas(), false).Ao<frmCancelamentoProposta>(Depois.De<frmCancelamentoProposta>(f => { Proposta(f, 1); Telas.Controle<Button>(f, "btnCancelar").PerformClick(); })))
+            using (Login(new Telas(), false).Ao<frmCancelamentoProposta>(Resposta.Depois<frmCancelamentoProposta>(f => { Proposta(f, 1); Telas.Controle<Button>(f, "btnCancelar").PerformClick(); })))
                 Assert.False(new frmCancelamentoProposta().Confirmed());
             Assert.Equal("AB", db.SQL("SELECT STATUS FROM PROPOSTA WHERE CODPROPOSTA = 1").ToString());
 
-            using (Login(new Telas(), true).Ao<frmCancelamentoProposta>(Depois.De<frmCancelamentoProposta>(f => Proposta(f, 1))))
+            using (Login(new Telas(), true).Ao<frmCancelamentoProposta>(Resposta.Depois<frmCancelamentoProposta>(f => Proposta(f, 1))))
                 Assert.True(new frmCancelamentoProposta().Confirmed());
             Assert.Equal("CA 1", db.SQL("SELECT STATUS || ' ' || CODUSUARIO FROM PROPOSTA WHERE CODPROPOSTA = 1").ToString());
         }
@@ -90,7 +90,7 @@ namespace SOLNOREN.Tests.Cadastros
             var db = Iniciar();
             db.Executar("INSERT INTO PROPOSTA (CODPROPOSTA, CODCLI, STATUS, DTEMISSAO, DTVALIDADE, VLRTOTAL) VALUES (1, 1, 'CA', '2026-12-01', '2026-12-31', 200), (2, 2, 'AB', '2026-12-01', '2026-12-31', 300)");
 
-            using (var t = Login(new Telas(), true).Ao<frmBaixaProposta>(Depois.De<frmBaixaProposta>(f => { Proposta(f, 1); Proposta(f, 2); })))
+            using (var t = Login(new Telas(), true).Ao<frmBaixaProposta>(Resposta.Depois<frmBaixaProposta>(f => { Proposta(f, 1); Proposta(f, 2); })))
             {
                 Assert.True(new frmBaixaProposta().Confirmed());
                 Assert.Equal("Não existe nenhuma proposta com este código!", t.Mensagens[0]);

@@ -8,15 +8,21 @@ using Xunit;
 
 namespace SOLNOREN.Tests.Cadastros
 {
-    static class Depois
+    static class Resposta
     {
         /// <summary>
         /// An answer run from the form's message loop once the answering tick has returned, so that the
         /// dialogs that it opens get their answers too.
         /// </summary>
-        public static Action<T> De<T>(Action<T> resposta) where T : Form
+        public static Action<T> Depois<T>(Action<T> resposta) where T : Form
         {
             return f => f.BeginInvoke(resposta, f);
+        }
+
+        /// <summary>A choice of a form's context menu, by its field.</summary>
+        public static void Menu(Form f, string item)
+        {
+            ((ToolStripItem)f.GetType().GetField(item, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f)).PerformClick();
         }
     }
 

@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using Draberix.Controls;
 using Draberix.Database;
@@ -19,16 +18,10 @@ namespace SOLNOREN.Tests.Cadastros
             return db;
         }
 
-        /// <summary>A choice of the credits list's menu (Adicionar F9, Remover F10, Alterar F11).</summary>
-        static void Menu(Form f, string item)
-        {
-            ((ToolStripItem)f.GetType().GetField(item, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).PerformClick();
-        }
-
         /// <summary>Opens the screen on customer 1's credits and runs the action on it, then confirms.</summary>
         static Telas Manutencao(string acao, decimal valor, int linha = -1)
         {
-            return new Telas().Ao<frmManutencaoCredito>(Depois.De<frmManutencaoCredito>(f =>
+            return new Telas().Ao<frmManutencaoCredito>(Resposta.Depois<frmManutencaoCredito>(f =>
             {
                 var codigo = Telas.Controle<kcmTextBox>(f, "txtCodCliente");
                 codigo.Select();
@@ -36,7 +29,7 @@ namespace SOLNOREN.Tests.Cadastros
                 Telas.Controle<Button>(f, "btnCodCliente").Select();
                 Telas.Controle<Button>(f, "btnPesquisar").PerformClick();
                 if (linha >= 0) Telas.Controle<kcmListview>(f, "lstCreditos").Items[linha].Selected = true;
-                Menu(f, acao);
+                Resposta.Menu(f, acao);
                 Telas.Controle<Button>(f, "btnConfirmar").PerformClick();
             })).Ao<frmAdicionarCredito>(f =>
             {
