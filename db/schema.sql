@@ -63,6 +63,12 @@ CREATE TABLE CDCLIENTES (
     BLOQCARTAO char(1) DEFAULT 'N'
 );
 
+-- A dependent customer buys on the credit of the customer he depends on.
+CREATE TABLE CDCLIENTEDEPENDENTE (
+    CODCLI integer,
+    CODDEPENDENTES integer
+);
+
 CREATE TABLE CDCOLABORADORES (
     IDCDCOLABORADORES integer PRIMARY KEY,
     NOME varchar(60),
@@ -220,6 +226,7 @@ CREATE TABLE CDPRODUTOS (
     PERMITEVENDER char(1) DEFAULT 'S',
     COMBUSTIVEL char(1) DEFAULT 'N',
     CODIMP_REMOTA integer,
+    EMPROMOCAO char(1) DEFAULT 'N',
     INATIVO char(1) DEFAULT 'N'
 );
 
@@ -259,6 +266,13 @@ CREATE TABLE CDTEMPLATEPEDIDO (
     BAIXAESTOQUE char(1) DEFAULT 'N',
     LANCAFINANCEIRO char(1) DEFAULT 'N',
     INATIVO char(1) DEFAULT 'N'
+);
+
+-- The kinds of product; VENDE says whether the order screens may sell it.
+CREATE TABLE CDTIPOPRODUTO (
+    CODTIPOPRODUTO integer PRIMARY KEY,
+    DESCRICAO varchar(40),
+    VENDE char(1) DEFAULT 'S'
 );
 
 CREATE TABLE CDUNIDADES (
@@ -334,6 +348,15 @@ CREATE TABLE EMPRESA (
 );
 
 -- Key counters of the framework's GeneratorID.
+-- What the users did that must be kept (the receivables an order's change deleted...).
+CREATE TABLE HISTORICO (
+    IDHISTORICO integer PRIMARY KEY,
+    DHINCLUSAO timestamp,
+    CODUSUARIO integer,
+    MODULO varchar(20),
+    OBS varchar(300)
+);
+
 CREATE TABLE IDCONTROL (
     NOMETABELA varchar(40) PRIMARY KEY,
     VALORID integer NOT NULL
@@ -549,7 +572,17 @@ CREATE TABLE PEDIDO (
     DTMOVTO date,
     CODTABPRECO integer,
     STATUSMOVIMENTACAO integer,
-    BAIXAR_ESTOQUE_BAIXA_PEDIDO char(1) DEFAULT 'N'
+    IMPORTACAO char(1) DEFAULT 'N',
+    DESC_COMISSAO numeric(15,4) DEFAULT 0,
+    MODELO char(1) DEFAULT 'N',
+    DESCRICAO_MODELO varchar(60),
+    CODTEMPLATE integer,
+    TIPODESCONTO integer DEFAULT 0,
+    CLIENTEPRODRURAL char(1) DEFAULT 'N',
+    CONJUNTODIFEREICMS char(1) DEFAULT 'N',
+    BAIXAR_ESTOQUE_BAIXA_PEDIDO integer DEFAULT 0,
+    VERSAO_MODULO varchar(20),
+    DTBAIXA timestamp
 );
 
 CREATE TABLE PEDIDOFORMAPGTO (
@@ -558,6 +591,7 @@ CREATE TABLE PEDIDOFORMAPGTO (
     CODFORMA integer,
     CODCOND integer,
     VLRFORMAPGTO numeric(15,2) DEFAULT 0,
+    VLRFORMAPGTO_USER numeric(15,2) DEFAULT 0,
     CODADMINISTRADORA integer
 );
 
@@ -587,7 +621,26 @@ CREATE TABLE PEDIDOITEM (
     STATUS char(2) DEFAULT 'AB',
     COMISSAO numeric(15,4) DEFAULT 0,
     QTD_DEVOLVIDA numeric(15,3) DEFAULT 0,
-    MONTAGEM char(1) DEFAULT 'N'
+    MONTAGEM char(1) DEFAULT 'N',
+    RECEITA varchar(60),
+    NRSERIE varchar(60),
+    IDMONTAGEM integer DEFAULT 0,
+    CODTABPRECO integer,
+    DESCONTOLIBERADO numeric(15,4) DEFAULT 0,
+    DIFEREICMS char(1) DEFAULT 'N',
+    PONTOS integer DEFAULT 0,
+    PRECOVENDMODIFICADO char(1) DEFAULT 'N'
+);
+
+-- The add-ons (extra products) sold with an order item.
+CREATE TABLE PEDIDOITEMCOMPLEMENTO (
+    CODPEDIDOITEMCOMPLEMENTO integer PRIMARY KEY,
+    CODPEDIDOITEM integer,
+    CODBARRA varchar(20),
+    DESCRICAO varchar(60),
+    QUANTIDADE numeric(15,3) DEFAULT 0,
+    PRECO numeric(15,4) DEFAULT 0,
+    PRECOTOTAL numeric(15,2) DEFAULT 0
 );
 
 -- Where an order stands on its way to the customer (in production, out for delivery...).
@@ -602,15 +655,56 @@ CREATE TABLE PEDIDOS_ROMANEIO (
     CODPEDIDO integer
 );
 
+-- Where an order or proposal came from; DESCRICAO is the name of enmPedidoOrigem.
+CREATE TABLE PEDPROPORIGEM (
+    IDPEDPROPORIGEM integer PRIMARY KEY,
+    DESCRICAO varchar(40)
+);
+
 CREATE TABLE PROPOSTA (
     CODPROPOSTA integer PRIMARY KEY,
-    CODCLI integer,
-    STATUS char(2) DEFAULT 'AB',
     DTEMISSAO date,
     DTVALIDADE date,
+    CODCLI integer,
+    CODCOND integer,
+    CODFORMA integer,
     VLRTOTAL numeric(15,2) DEFAULT 0,
+    PERDESC numeric(15,4) DEFAULT 0,
+    VLRDESC numeric(15,2) DEFAULT 0,
+    PERACRES numeric(15,4) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
     OBS varchar(200),
-    CODUSUARIO integer
+    STATUS char(2) DEFAULT 'AB',
+    CODUSUARIO integer,
+    NOMECOMPT varchar(60),
+    IDPEDPROPORIGEM integer,
+    CODTABPRECO integer
+);
+
+CREATE TABLE PROPOSTAITEM (
+    CODPROPOSTAITEM integer PRIMARY KEY,
+    CODPROPOSTA integer,
+    CODBARRA varchar(20),
+    CODPROD integer,
+    CODGENERO integer,
+    CODGRUPO integer,
+    CODSUBGRUPO integer,
+    DESCRICAO varchar(60),
+    UNIDADE varchar(6),
+    QTDE numeric(15,3) DEFAULT 0,
+    QTDERECEBIDA numeric(15,3) DEFAULT 0,
+    PRECOCUST numeric(15,4) DEFAULT 0,
+    PRECOVEND numeric(15,4) DEFAULT 0,
+    PRECOVENDORIG numeric(15,4) DEFAULT 0,
+    TOTALITEM numeric(15,2) DEFAULT 0,
+    OBS varchar(200),
+    STATUS char(2) DEFAULT 'AB',
+    BAIXADO char(1) DEFAULT 'N',
+    PERDESC numeric(15,4) DEFAULT 0,
+    VLRDESC numeric(15,4) DEFAULT 0,
+    PERACRES numeric(15,4) DEFAULT 0,
+    VLRACRES numeric(15,2) DEFAULT 0,
+    CODVENDEDOR integer
 );
 
 CREATE TABLE TIPOCLIENTE (
@@ -690,5 +784,6 @@ INSERT INTO PARAM_PDVGERAL (CABECALHONAOFISCAL, RODAPENAOFISCAL) VALUES ('', '')
 INSERT INTO PARAM_VENDAS (DATAMOVIMENTO, HORAMOVIMENTO) VALUES (CURRENT_DATE, '2000-01-01 23:59:00');
 INSERT INTO EMPRESA (CODLOJA, RAZAOSOCIAL, FANTASIA) VALUES (1, 'EMPRESA', 'EMPRESA');
 INSERT INTO CDTELAS (IDTELAS, NOME_TABELA) VALUES (11, 'PEDIDOITEM');
+INSERT INTO PEDPROPORIGEM (IDPEDPROPORIGEM, DESCRICAO) VALUES (1, 'DIRETO'), (2, 'Web');
 INSERT INTO USR_USERS (IDUSER, USER_NAME, PASSWORD, IDPROFILE, ADMINISTRADOR)
     VALUES (1, 'ADMIN', '8C6976E5B5410415BDE908BD4DEE15DFB167A9C873FC4BB8A81F6F2AB448A918', 1, 'S');

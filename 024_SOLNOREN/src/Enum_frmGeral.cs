@@ -40,4 +40,18 @@ namespace SOLNOREN
         DIRETO,
         Web
     }
+
+    /// <summary>A flag as the database keeps it: 'S' or 'N'.</summary>
+    public enum enmSN
+    {
+        S,
+        N
+    }
+
+    /// <summary>Which of the two an order screen zeroes on its items: the discount or the surcharge.</summary>
+    public enum enmAcresOuDesc
+    {
+        Desconto,
+        Acrescimo
+    }
 }

@@ -37,7 +37,7 @@ namespace SOLNOREN.Tests.Cadastros
             var db = Iniciar();
             db.Executar("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, ESTOATU) VALUES ('789', 'CANETA', 10)");
             db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS, DTEMISSAO, VLRTOTAL, BAIXAR_ESTOQUE_BAIXA_PEDIDO) VALUES " +
-                        "(10, 1, 'AB', '2026-12-10', 100, 'S'), (11, 1, 'CA', '2026-12-11', 70, 'S'), (12, 2, 'AB', '2026-12-12', 30, 'S')");
+                        "(10, 1, 'AB', '2026-12-10', 100, 1), (11, 1, 'CA', '2026-12-11', 70, 1), (12, 2, 'AB', '2026-12-12', 30, 1)");
             db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, QTDE, STATUS) VALUES (1, 10, '789', 2, 'AB'), (2, 10, '790', 1, 'CA'), (3, 11, '789', 1, 'CA'), (4, 12, '789', 1, 'AB')");
 
             using (var t = Login(new Telas(), true).Ao<frmBaixaLotePedidoCorporativo>(Resposta.Depois<frmBaixaLotePedidoCorporativo>(f =>
