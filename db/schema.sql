@@ -289,6 +289,14 @@ CREATE TABLE CDVENDEDORES (
     INATIVO char(1) DEFAULT 'N'
 );
 
+-- Delivery zones and their delivery fee.
+CREATE TABLE CDZONAS (
+    CODZONA integer PRIMARY KEY,
+    DESCRICAO varchar(40),
+    VLR_TXENTREGA numeric(15,2) DEFAULT 0,
+    INATIVO char(1) DEFAULT 'N'
+);
+
 CREATE TABLE CREDITO_CLI (
     IDCREDITOCLI integer PRIMARY KEY,
     CODCLI integer,
@@ -298,6 +306,15 @@ CREATE TABLE CREDITO_CLI (
     VLRCREDITO numeric(15,2) DEFAULT 0,
     DTVALIDADE date,
     STATUS char(2) DEFAULT 'AB'
+);
+
+-- The returned items behind a customer's credit.
+CREATE TABLE CREDITO_CLI_ITEM (
+    IDCREDITOCLI_ITEM integer PRIMARY KEY,
+    IDCREDITOCLI integer,
+    CODBARRA varchar(20),
+    QTDE numeric(15,3) DEFAULT 0,
+    VALOR numeric(15,2) DEFAULT 0
 );
 
 -- The line data of a mobile phone sold in an order item.
@@ -419,7 +436,10 @@ CREATE TABLE NFFAT (
     CODNOTA integer,
     CODCLI integer,
     STATUS char(2) DEFAULT 'AB',
-    TOTVLRNOTA numeric(15,2) DEFAULT 0
+    TOTVLRNOTA numeric(15,2) DEFAULT 0,
+    OBSNOTA varchar(200),
+    TOTVLRDESC numeric(15,2) DEFAULT 0,
+    TOTVLRACRES numeric(15,2) DEFAULT 0
 );
 
 CREATE TABLE NFFATITEM (
@@ -428,6 +448,7 @@ CREATE TABLE NFFATITEM (
     CODBARRA varchar(20),
     QTDE numeric(15,3) DEFAULT 0,
     PRECOVEND numeric(15,4) DEFAULT 0,
+    VLRTOTAL numeric(15,2) DEFAULT 0,
     QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
@@ -550,6 +571,7 @@ CREATE TABLE PEDIDO (
     CODPEDIDOWEB integer,
     DTMOVTO date,
     CODTABPRECO integer,
+    STATUSMOVIMENTACAO integer,
     IMPORTACAO char(1) DEFAULT 'N',
     DESC_COMISSAO numeric(15,4) DEFAULT 0,
     MODELO char(1) DEFAULT 'N',
@@ -619,6 +641,13 @@ CREATE TABLE PEDIDOITEMCOMPLEMENTO (
     QUANTIDADE numeric(15,3) DEFAULT 0,
     PRECO numeric(15,4) DEFAULT 0,
     PRECOTOTAL numeric(15,2) DEFAULT 0
+);
+
+-- Where an order stands on its way to the customer (in production, out for delivery...).
+CREATE TABLE PEDIDOSTATUS (
+    IDSTATUSPEDIDO integer PRIMARY KEY,
+    DESCRICAO varchar(60),
+    INATIVO char(1) DEFAULT 'N'
 );
 
 CREATE TABLE PEDIDOS_ROMANEIO (
@@ -732,7 +761,8 @@ CREATE TABLE VDAPDV (
     VLRCOMPRA numeric(15,2) DEFAULT 0,
     VLRPAGO numeric(15,2) DEFAULT 0,
     VLRTROCO numeric(15,2) DEFAULT 0,
-    VLRTOTAL numeric(15,2) DEFAULT 0
+    VLRTOTAL numeric(15,2) DEFAULT 0,
+    CLI_NOME varchar(60)
 );
 
 -- The items of a point-of-sale sale; QTD_DEVOLVIDA is what the customer returned.
@@ -742,6 +772,7 @@ CREATE TABLE VDAPDVITEM (
     CODBARRA varchar(20),
     QTDE numeric(15,3) DEFAULT 0,
     PRECOVENDA numeric(15,4) DEFAULT 0,
+    TOTALITEM numeric(15,2) DEFAULT 0,
     QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
