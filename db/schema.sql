@@ -135,6 +135,12 @@ CREATE TABLE CDFORMAPGTO (
     INATIVO char(1) DEFAULT 'N'
 );
 
+-- Invoice forms (the form code of NFFAT).
+CREATE TABLE CDFORMULARIOS (
+    CODFORM integer PRIMARY KEY,
+    MODELO varchar(20)
+);
+
 CREATE TABLE CDFORNECEDOR (
     CODFORN integer PRIMARY KEY,
     IDCDCOLABORADORES integer
@@ -225,8 +231,8 @@ CREATE TABLE CDPRODUTOS (
     DIFEREICMS char(1) DEFAULT 'N',
     PERMITEVENDER char(1) DEFAULT 'S',
     COMBUSTIVEL char(1) DEFAULT 'N',
-    EMPROMOCAO char(1) DEFAULT 'N',
     CODIMP_REMOTA integer,
+    EMPROMOCAO char(1) DEFAULT 'N',
     INATIVO char(1) DEFAULT 'N'
 );
 
@@ -300,12 +306,12 @@ CREATE TABLE CDZONAS (
 CREATE TABLE CREDITO_CLI (
     IDCREDITOCLI integer PRIMARY KEY,
     CODCLI integer,
+    CODUSUARIO integer,
+    DTEMISSAO timestamp,
     BARRACREDITO varchar(30),
     VLRCREDITO numeric(15,2) DEFAULT 0,
-    DTEMISSAO date,
     DTVALIDADE date,
-    STATUS char(2) DEFAULT 'AB',
-    CODUSUARIO integer
+    STATUS char(2) DEFAULT 'AB'
 );
 
 -- The returned items behind a customer's credit.
@@ -428,13 +434,15 @@ CREATE TABLE MOVESTOQUE (
     DTMOVIMENTO timestamp
 );
 
--- Invoices and their items (a return credit can come from one).
+-- Invoices issued (NFFAT, by form and number) and their items; QTD_DEVOLVIDA is what the customer returned.
 CREATE TABLE NFFAT (
     IDNFFAT integer PRIMARY KEY,
-    CODNOTA integer,
     CODFORM integer,
-    MODELOFORM varchar(10),
+    MODELOFORM varchar(20),
+    CODNOTA integer,
     CODCLI integer,
+    STATUS char(2) DEFAULT 'AB',
+    TOTVLRNOTA numeric(15,2) DEFAULT 0,
     OBSNOTA varchar(200),
     TOTVLRDESC numeric(15,2) DEFAULT 0,
     TOTVLRACRES numeric(15,2) DEFAULT 0
@@ -569,6 +577,7 @@ CREATE TABLE PEDIDO (
     CODPEDIDOWEB integer,
     DTMOVTO date,
     CODTABPRECO integer,
+    STATUSMOVIMENTACAO integer,
     IMPORTACAO char(1) DEFAULT 'N',
     DESC_COMISSAO numeric(15,4) DEFAULT 0,
     MODELO char(1) DEFAULT 'N',
@@ -580,7 +589,6 @@ CREATE TABLE PEDIDO (
     BAIXAR_ESTOQUE_BAIXA_PEDIDO integer DEFAULT 0,
     VERSAO_MODULO varchar(20),
     DTBAIXA timestamp,
-    STATUSMOVIMENTACAO integer,
     ENDERECO varchar(60),
     COMPLEMENTO varchar(60),
     BAIRRO varchar(40),
@@ -657,6 +665,13 @@ CREATE TABLE PEDIDOS_ROMANEIO (
     CODPEDIDO integer
 );
 
+-- Proposals imported into an order.
+CREATE TABLE PEDIDOSPROP (
+    IDPEDIDOSPROP integer PRIMARY KEY,
+    CODPEDIDO integer,
+    CODPROPOSTA integer
+);
+
 -- Where an order or proposal came from; DESCRICAO is the name of enmPedidoOrigem.
 CREATE TABLE PEDPROPORIGEM (
     IDPEDPROPORIGEM integer PRIMARY KEY,
@@ -680,6 +695,7 @@ CREATE TABLE PROPOSTA (
     CODUSUARIO integer,
     NOMECOMPT varchar(60),
     IDPEDPROPORIGEM integer,
+    IMPORTACAO char(1) DEFAULT 'N',
     CODTABPRECO integer
 );
 
@@ -748,16 +764,18 @@ CREATE TABLE VDAPDV (
     CODOPER integer,
     COO integer,
     DHEMISSAO timestamp,
+    DTEMISSAO date,
     CANCELADO char(1) DEFAULT 'N',
     VLRDESC numeric(15,2) DEFAULT 0,
     VLRACRES numeric(15,2) DEFAULT 0,
     VLRCOMPRA numeric(15,2) DEFAULT 0,
     VLRPAGO numeric(15,2) DEFAULT 0,
     VLRTROCO numeric(15,2) DEFAULT 0,
-    DTEMISSAO date,
+    VLRTOTAL numeric(15,2) DEFAULT 0,
     CLI_NOME varchar(60)
 );
 
+-- The items of a point-of-sale sale; QTD_DEVOLVIDA is what the customer returned.
 CREATE TABLE VDAPDVITEM (
     IDVDAPDVITEM integer PRIMARY KEY,
     IDVDAPDV integer,
@@ -773,7 +791,8 @@ CREATE VIEW VW_FONESCLIENTES AS
     UNION SELECT CODCLI, FONE2 FROM CDCLIENTES WHERE FONE2 IS NOT NULL AND FONE2 <> ''
     UNION SELECT CODCLI, CELULAR FROM CDCLIENTES WHERE CELULAR IS NOT NULL AND CELULAR <> '';
 
--- The rows that the start needs: the parameters, the company, the stock screen and one user,
+-- The rows that the start needs: the parameters (the receipt printer is a Daruma on COM1), the company, the stock
+-- screen, the order origins and one user,
 -- ADMIN with the password admin.
 INSERT INTO PARAM_COMPRAS DEFAULT VALUES;
 INSERT INTO PARAM_FINANCEIRO DEFAULT VALUES;
@@ -781,7 +800,8 @@ INSERT INTO PARAM_GERAL (COD_FORMACREDITO, CODFORMAPGTOCHEQUE, CODFORMAPGTODINHE
 INSERT INTO PARAM_IDENTIFICACAO (IDENTIFICADORPV, PONTOVENDA, IDORIGEM) VALUES (0, 1, 1);
 INSERT INTO PARAM_PDV (PDV, PDVNF) VALUES (1, 1);
 INSERT INTO PARAM_PDVGERAL (CABECALHONAOFISCAL, RODAPENAOFISCAL) VALUES ('', '');
-INSERT INTO PARAM_VENDAS (DATAMOVIMENTO, HORAMOVIMENTO) VALUES (CURRENT_DATE, '2000-01-01 23:59:00');
+INSERT INTO PARAM_VENDAS (DATAMOVIMENTO, HORAMOVIMENTO, PEDIDOINTERIMPRNF, PEDIDOITPORTA)
+    VALUES (CURRENT_DATE, '2000-01-01 23:59:00', 'DARUMA', 'COM1');
 INSERT INTO EMPRESA (CODLOJA, RAZAOSOCIAL, FANTASIA) VALUES (1, 'EMPRESA', 'EMPRESA');
 INSERT INTO CDTELAS (IDTELAS, NOME_TABELA) VALUES (11, 'PEDIDOITEM');
 INSERT INTO PEDPROPORIGEM (IDPEDPROPORIGEM, DESCRICAO) VALUES (1, 'DIRETO'), (2, 'Web');

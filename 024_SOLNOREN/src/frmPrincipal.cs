@@ -1,7 +1,10 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Draberix.Controls.AccessControl;
+using Draberix.Models;
 using Draberix.Report;
+using SOLNOREN.Credito;
 using Draberix.Solus;
 using SOLNOREN.Impressao;
 using SOLNOREN.Printer;
@@ -28,6 +31,16 @@ namespace SOLNOREN
             Item(arquivo, "&Sair", Close);
 
             ToolStripMenuItem pedidos = Grupo("&Pedidos");
+            Item(pedidos, "&Pedido", () =>
+            {
+                int idOrigem = Global.par.Identificacao.idOrigem;
+                if (!Global.NovaTelaDePedido(true))
+                    SOLNOREN.Pedido.PedidoCorporativo.Cadastrar(idOrigem);
+                else
+                    using (var f = new frmPedido(idOrigem) { StatusForm = enmStatusForm.statCad_Inc, ServerControl = new kcmAccess_Server(Global.db) })
+                        f.ShowDialog();
+            });
+            Item(pedidos, "P&roposta", () => SOLNOREN.Proposta.Proposta.Cadastrar(Global.par.Identificacao.idOrigem));
             Item(pedidos, "Pedido &Delivery", PedidoDelivery);
 
             ToolStripMenuItem cadastros = Grupo("&Cadastros");
@@ -36,24 +49,26 @@ namespace SOLNOREN
             Item(cadastros, "&Pacotes de venda", CadPacotesVendas.Cadastrar);
             Item(cadastros, "&Templates de pedido", Formularios.OUTROS.CadTemplatePedido.Cadastrar);
 
-            ToolStripMenuItem credito = Grupo("C&rédito");
-            Item(credito, "&Manutenção de crédito", () => Abrir(new frmManutencaoCredito()));
-//TMP            Item(credito, "Crédito por &devolução", () => Abrir(new frmNewCreditoDevolucao(Global.par.Identificacao.idOrigem)));
-
             ToolStripMenuItem baixas = Grupo("&Baixas");
             Item(baixas, "Baixa de pedidos em &lote", () => Abrir(new frmBaixaLotePedidoCorporativo()));
             Item(baixas, "Baixa de &proposta", () => Abrir(new Proposta.frmBaixaProposta()));
             Item(baixas, "&Cancelamento de proposta", () => Abrir(new Proposta.frmCancelamentoProposta()));
 
             ToolStripMenuItem entregas = Grupo("&Entregas");
-//TMP            Item(entregas, "&Reimpressão de pedido", () => Abrir(new frmImpressao(0, Draberix.Solus.Data.enmTipoDoPedido.Delivery, Global.par.Identificacao.idOrigem, "")));
-//TMP            Item(entregas, "Impressão por data de &entrega", () => Abrir(new frmImpressaoDtEntrega(Global.par.Identificacao.idOrigem)));
+            Item(entregas, "&Reimpressão de pedido", () => Abrir(new frmImpressao(0, Draberix.Solus.Data.enmTipoDoPedido.Delivery, Global.par.Identificacao.idOrigem, "")));
+            Item(entregas, "Impressão por data de &entrega", () => Abrir(new frmImpressaoDtEntrega(Global.par.Identificacao.idOrigem)));
             Item(entregas, "&Pedidos do entregador", PedidosEntregador);
             Item(entregas, "Pedido do r&omaneio", PedidoRomaneio);
 
             ToolStripMenuItem configuracoes = Grupo("C&onfigurações");
             Item(configuracoes, "&Impressão", () => Abrir(new frmConfigImpressao()));
             Item(configuracoes, "Identificação de &chamada", () => Abrir(new frmConfigIdentificacaoChamada()));
+
+            ToolStripMenuItem credito = Grupo("&Crédito");
+            Item(credito, "Crédito de &devolução", () => frmCreditoDevolucao.Run(Global.db, Global.dbu, Global.par));
+            Item(credito, "&Consultar crédito", () => frmConsultarCredito.Run(Global.db, Global.dbu, out _));
+            Item(credito, "&Manutenção de crédito", () => Abrir(new frmManutencaoCredito()));
+            Item(credito, "Crédito por devolução de &venda", () => Abrir(new frmNewCreditoDevolucao(Global.par.Identificacao.idOrigem)));
 
             ToolStripMenuItem impressao = Grupo("&Impressão");
             Item(impressao, "&Carnê", () => frmCarne.Run(Global.db, Global.par));
