@@ -119,8 +119,8 @@ namespace SOLNOREN.Tests
             Assert.Equal(9.5m, db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = '201'").ToDecimal());
             Assert.Equal(40m, db.SQL("SELECT SUM(VLRTITULO) FROM LANC_FIN WHERE IDREF = 1 AND TIPOTRANS = 'C'").ToDecimal());
             string impresso = File.ReadAllText(Dual);
-            Assert.Contains("PIZZA CALABRESA", impresso);
-            Assert.Contains("Tx.Entrega", impresso);
+            Assert.Contains("0,5 x PIZZA CALABRESA", impresso);
+            Assert.Matches(@"TOTAL +40,00", impresso);
         }
 
         [Fact]
