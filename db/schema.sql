@@ -589,11 +589,16 @@ CREATE TABLE PEDIDO (
     BAIXAR_ESTOQUE_BAIXA_PEDIDO integer DEFAULT 0,
     VERSAO_MODULO varchar(20),
     DTBAIXA timestamp,
-    ENDERECO varchar(60),
-    COMPLEMENTO varchar(60),
-    BAIRRO varchar(40),
     CODREDUZIDO_IFOOD varchar(20)
 );
+
+-- An order's own delivery address, which the delivery list reads as P.ENDERECO, P.COMPLEMENTO and P.BAIRRO, is
+-- written by nothing in the tree: it reads as none, so the customer's address stands. Being functions of the row
+-- (computed fields) and not columns, they leave ENDERECO, COMPLEMENTO and BAIRRO unqualified in the queries that
+-- join PEDIDO with CDCLIENTES the customer's.
+CREATE FUNCTION ENDERECO(PEDIDO) RETURNS varchar LANGUAGE sql IMMUTABLE AS 'SELECT NULL::varchar';
+CREATE FUNCTION COMPLEMENTO(PEDIDO) RETURNS varchar LANGUAGE sql IMMUTABLE AS 'SELECT NULL::varchar';
+CREATE FUNCTION BAIRRO(PEDIDO) RETURNS varchar LANGUAGE sql IMMUTABLE AS 'SELECT NULL::varchar';
 
 CREATE TABLE PEDIDOFORMAPGTO (
     IDPEDIDOFORMAPGTO integer PRIMARY KEY,
@@ -805,8 +810,6 @@ INSERT INTO PARAM_VENDAS (DATAMOVIMENTO, HORAMOVIMENTO, PEDIDOINTERIMPRNF, PEDID
 INSERT INTO EMPRESA (CODLOJA, RAZAOSOCIAL, FANTASIA) VALUES (1, 'EMPRESA', 'EMPRESA');
 INSERT INTO CDTELAS (IDTELAS, NOME_TABELA) VALUES (11, 'PEDIDOITEM');
 INSERT INTO PEDPROPORIGEM (IDPEDPROPORIGEM, DESCRICAO) VALUES (1, 'DIRETO'), (2, 'Web');
--- The delivery types: a delivery (1, the one that reprinting falls back on) and the counter (BALCAO, no fee).
-INSERT INTO CDPEDIDOTPENTR (CODTPENTR, DESCRICAO) VALUES (1, 'ENTREGA'), (2, 'BALCAO');
 -- The functions whose use the delivery screen asks a permission for, granted to ADMIN's profile.
 INSERT INTO USR_ACCESS (IDACCESS, ACCESS_ADDRESS) VALUES
     (1, 'SOLNOREN.Menus.Modulo.Pedidos.Baixar Pedido'), (2, 'SOLNOREN.Formulários.Pedido Delivery.Editar Pedido');

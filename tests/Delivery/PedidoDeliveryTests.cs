@@ -22,15 +22,16 @@ namespace SOLNOREN.Tests
         static readonly string Dual = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dual-TESTE.txt");
 
         /// <summary>
-        /// MARIA (phone 1133334444, zone CENTRO with a fee of 5,00), two pizzas that can be halved, a soft drink,
-        /// salesperson 1 and cash; orders move stock and post to the finance, caller ID on, printing to the receipt
-        /// printer of port TESTE.
+        /// The delivery types ENTREGA and BALCAO, MARIA (phone 1133334444, zone CENTRO with a fee of 5,00), two pizzas
+        /// that can be halved, a soft drink, salesperson 1 and cash; orders move stock and post to the finance, caller ID
+        /// on, printing to the receipt printer of port TESTE.
         /// </summary>
         static DatabaseConnection Dados()
         {
             DatabaseConnection db = Banco.Novo();
             Directory.SetCurrentDirectory(Path.Combine(Banco.Raiz, "bin"));
             File.Delete(Dual);
+            db.Executar("INSERT INTO CDPEDIDOTPENTR (CODTPENTR, DESCRICAO) VALUES (1, 'ENTREGA'), (2, 'BALCAO')");
             db.Executar("INSERT INTO CDZONAS (CODZONA, DESCRICAO, VLR_TXENTREGA) VALUES (1, 'CENTRO', 5)");
             db.Executar("INSERT INTO CDCLIENTES (CODCLI, RAZAOSOCIAL, FONE, ENDERECO, NRCASA, BAIRRO, CODZONA) VALUES (1, 'MARIA DA SILVA', '1133334444', 'RUA DAS FLORES', '12', 'CENTRO', 1)");
             db.Executar("INSERT INTO CDUNIDADES (UNIDADE, PERMFRACIONAR) VALUES ('UN', 'N'), ('PZ', 'S')");
