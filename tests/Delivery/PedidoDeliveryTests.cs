@@ -264,5 +264,30 @@ namespace SOLNOREN.Tests
 
             Assert.Equal("BT", db.SQL("SELECT STATUS FROM PEDIDO WHERE CODPEDIDO = 8").ToString());
         }
+
+        [Fact]
+        public void Vendedor_com_senha_so_vale_com_a_senha_certa()
+        {
+            DatabaseConnection db = Dados();
+            db.Executar("UPDATE PARAM_VENDAS SET PEDIDOPEDESENHAVENDEDOR = 'S'");
+            db.Executar("UPDATE CDVENDEDORES SET SENHA = '" + Draberix.Security.Criptografy.Crypto("123") + "' WHERE CODVENDEDOR = 1");
+            Global.Conectar(Banco.Argumentos);
+            using (var t = new Telas().Ao<SOLNOREN.Venda.Pedido._PedDelivery.frmPedeVendedorSenha>(v =>
+            {
+                C<TextBox>(v, "txtCodVendedor").Text = "1";
+                C<TextBox>(v, "txtSenha").Text = "999";
+                v.btnConfirmar.PerformClick();
+                C<TextBox>(v, "txtSenha").Text = "123";
+                v.btnConfirmar.PerformClick();
+            }))
+                NaTela(f =>
+                {
+                    Digitar(f, "txtCodVendedor", "1");
+
+                    Assert.Contains("A senha do vendedor está incorreta. Favor verificar!", t.Mensagens);
+                    Assert.Equal("JOAO VENDEDOR", C<Label>(f, "lblDescrVendedor").Text);
+                    Assert.True(f.SenhaVendedor.ValidouVendedor);
+                });
+        }
     }
 }
