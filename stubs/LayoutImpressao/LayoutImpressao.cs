@@ -16,8 +16,8 @@ namespace LayoutImpressao
 
     public static class Layout
     {
-        /// <summary>An item line: Layout3 its quantity and description only; the others the item as sold, with its value.</summary>
-        public enum EstiloLayoutImpressao { Layout1, Layout2, Layout3 }
+        /// <summary>An item line: Layout3 is its quantity, unit and description (and its note below).</summary>
+        public enum EstiloLayoutImpressao { Layout3 }
     }
 
     /// <summary>What a ticket prints and how.</summary>
@@ -80,12 +80,8 @@ namespace LayoutImpressao
                     impressora.Traco();
                     foreach (Prod p in bloco)
                     {
-                        if (layout.EstiloImpItem == Layout.EstiloLayoutImpressao.Layout3)
-                        {
-                            impressora.LinhaAberta(p.Qtde.ToString(formato).PadLeft(10) + " " + (p.Unidade ?? "").PadRight(3) + " " + p.Descricao);
-                            if (!string.IsNullOrWhiteSpace(p.Obs)) impressora.LinhaAberta("           " + p.Obs);
-                        }
-                        else impressora.VenderItem(p.Descricao, p.Qtde, p.VlrTotal, p.Obs, false);
+                        impressora.LinhaAberta(p.Qtde.ToString(formato).PadLeft(10) + " " + (p.Unidade ?? "").PadRight(3) + " " + p.Descricao);
+                        if (!string.IsNullOrWhiteSpace(p.Obs)) impressora.LinhaAberta("           " + p.Obs);
                     }
                     if (!string.IsNullOrWhiteSpace(pct.Observacao)) { impressora.Traco(); impressora.LinhaAberta(pct.Observacao); }
                     if (layout.Rodape != null && layout.Rodape.Count > 0) { impressora.Traco(); impressora.Lista(layout.Rodape); }

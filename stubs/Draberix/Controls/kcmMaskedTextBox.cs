@@ -36,7 +36,6 @@ namespace Draberix.Controls
 
     public class talsatorMaskedTextBox : kcmMaskedTextBox
     {
-        public talsatorMaskedTextBox() { }
         public talsatorMaskedTextBox(IContainer container) : base(container) { }
     }
 }

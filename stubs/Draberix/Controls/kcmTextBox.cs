@@ -177,7 +177,6 @@ namespace Draberix.Controls
 
     public class talsatorTextBox : kcmTextBox
     {
-        public talsatorTextBox() { }
         public talsatorTextBox(IContainer container) : base(container) { }
     }
 }

@@ -10,8 +10,7 @@ namespace Draberix.Controls.AccessControl
 {
     public class kcmAccess_Client : Component
     {
-        public kcmAccess_Client() { }
-        public kcmAccess_Client(IContainer container) : this() { container?.Add(this); }
+        public kcmAccess_Client(IContainer container) { container?.Add(this); }
 
         public kcmAccess_Server AccessServer { get; set; }
         public string FormTitle { get; set; }
@@ -47,7 +46,6 @@ namespace Draberix.Controls.AccessControl
 
     public class talsatorAccess_Client : kcmAccess_Client
     {
-        public talsatorAccess_Client() { }
         public talsatorAccess_Client(IContainer container) : base(container) { }
     }
 }

@@ -7,9 +7,7 @@ namespace Draberix.Controls.AccessControl
 {
     public class kcmAccess_Server : Component
     {
-        public kcmAccess_Server() { }
-        public kcmAccess_Server(IContainer container) : this() { container?.Add(this); }
-        public kcmAccess_Server(DatabaseConnection db) : this() { Database = db; }
+        public kcmAccess_Server(DatabaseConnection db) { Database = db; }
 
         public DatabaseConnection Database { get; set; }
 

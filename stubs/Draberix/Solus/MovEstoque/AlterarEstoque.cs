@@ -9,7 +9,7 @@ namespace Draberix.Solus.MovEstoque
     public enum TipoMovimentacao
     {
         Entrada = 0, ENTRADA = Entrada, Incremento = Entrada,
-        Saida = 1, SAI = Saida, BAIXA = Saida, Reducao = Saida, VENDADIRETA = Saida
+        Saida = 1, SAI = Saida, BAIXA = Saida, Reducao = Saida
     }
 
     /// <summary>
@@ -35,8 +35,6 @@ namespace Draberix.Solus.MovEstoque
         }
 
         private bool GravarMovimento { get; }
-
-        public void Start(string codBarra, double qtde, string obs, TipoMovimentacao tipo, int idTelas) { Start(codBarra, (decimal)qtde, obs, tipo, idTelas, 0); }
 
         public void Start(string codBarra, decimal qtde, string obs, TipoMovimentacao tipo, int idTelas) { Start(codBarra, qtde, obs, tipo, idTelas, 0); }
 

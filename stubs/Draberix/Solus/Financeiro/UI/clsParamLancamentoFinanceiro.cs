@@ -15,7 +15,8 @@ namespace Draberix.Solus.Financeiro.UI
     }
 
     /// <summary>What LancFin posts: the total, the customer, the document (IDREF) and its number, the screen
-    /// (IDLANCTELAS), the issue date, the kind and history of the titles, and who is told of the instalments.</summary>
+    /// (IDLANCTELAS), the issue date, the history of the titles, and who is told of the instalments. The kind of the
+    /// titles is always Credito: LancFin writes receivables.</summary>
     public class clsParamLancamentoFinanceiro
     {
         public decimal ValorTotal { get; }
@@ -24,7 +25,6 @@ namespace Draberix.Solus.Financeiro.UI
         public int NrDocumento { get; }
         public string IdLancTelas { get; }
         public DateTime DtEmissao { get; }
-        public TipoTransEnum TipoTrans { get; }
         public string Historico { get; }
         public EventHandler<ItensLancamentoEventArgs> AoGravar { get; }
 
@@ -37,7 +37,6 @@ namespace Draberix.Solus.Financeiro.UI
             NrDocumento = nrDocumento;
             IdLancTelas = idLancTelas;
             DtEmissao = dtEmissao;
-            TipoTrans = tipoTrans;
             Historico = historico;
             AoGravar = aoGravar;
         }
