@@ -17,8 +17,8 @@ namespace Draberix.Solus
 
         public FindProd(DatabaseConnection db, dbUtils dbu) { this.db = db; }
 
-        /// <summary>The station's origin and the kind of remote printing belong to the order screens' kitchen
-        /// printing, which this build does not have; the product is found the same way.</summary>
+        /// <summary>The station's origin and the kind of remote printing would choose the product's remote printers,
+        /// which no caller reads from the product (Print finds them itself); the product is found the same way.</summary>
         public FindProd(DatabaseConnection db, dbUtils dbu, int idOrigem, enmTipoImpRemota tipoImpRemota) : this(db, dbu) { }
 
         public FindProd(DatabaseConnection db, dbUtils dbu, bool opcao) : this(db, dbu) { }
@@ -26,6 +26,13 @@ namespace Draberix.Solus
         public FindProd(DatabaseConnection db, dbUtils dbu, bool opcao, int idOrigem, enmTipoImpRemota tipoImpRemota) : this(db, dbu) { }
 
         public bool BuscaProduto(ref Prod prod, string codigo) { return BuscaProduto(ref prod, codigo, 0); }
+
+        /// <summary>The stock of the product P (SQL) of a stock type, given to the query as tipo: 0 is
+        /// CDPRODUTOS.ESTOATU, another is that type's row of CDESTOQUE. The product search lists the same.</summary>
+        internal static string Estoque(int idTipoEstoque, string tipo)
+        {
+            return idTipoEstoque == 0 ? "P.ESTOATU" : "(SELECT SUM(E.QTDE) FROM CDESTOQUE E WHERE E.CODBARRA = P.CODBARRA AND E.IDCDTIPOESTOQUE = " + tipo + ")";
+        }
 
         /// <summary>
         /// Fills prod with the product of the code, its stock taken from the stock type (0 is CDPRODUTOS.ESTOATU,
@@ -36,8 +43,7 @@ namespace Draberix.Solus
             var p = new List<KeyValuePair<string, object>> {
                 new KeyValuePair<string, object>("codigo", (codigo ?? "").Trim()),
                 new KeyValuePair<string, object>("tipo", idTipoEstoque.ToString()) };
-            DataSet ds = db.AsDataset("SELECT P.*, U.PERMFRACIONAR, "
-                + (idTipoEstoque == 0 ? "P.ESTOATU" : "(SELECT SUM(E.QTDE) FROM CDESTOQUE E WHERE E.CODBARRA = P.CODBARRA AND E.IDCDTIPOESTOQUE = @tipo)")
+            DataSet ds = db.AsDataset("SELECT P.*, U.PERMFRACIONAR, " + Estoque(idTipoEstoque, "@tipo")
                 + " AS ESTOQUE FROM CDPRODUTOS P LEFT JOIN CDUNIDADES U ON (U.UNIDADE = P.UNIDADE) WHERE P.CODBARRA = @codigo", "CDPRODUTOS", 0, p);
             if (ds.Tables[0].Rows.Count == 0)
             {

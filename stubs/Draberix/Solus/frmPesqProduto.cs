@@ -35,8 +35,7 @@ namespace Draberix.Solus
         public new bool Confirmed()
         {
             string desc = PercDesc.ToString(CultureInfo.InvariantCulture), acres = PercAcres.ToString(CultureInfo.InvariantCulture);
-            string estoque = tipoEstoque == 0 ? "P.ESTOATU"
-                : "(SELECT SUM(E.QTDE) FROM CDESTOQUE E WHERE E.CODBARRA = P.CODBARRA AND E.IDCDTIPOESTOQUE = " + tipoEstoque + ")";
+            string estoque = FindProd.Estoque(tipoEstoque, tipoEstoque.ToString());
             Sql = "SELECT * FROM (SELECT P.CODBARRA, P.DESCRICAO, P.UNIDADE, P.PRECOCUST, P.INATIVO, P.PEGAR_PESO, U.PERMFRACIONAR,"
                 + " ROUND(P.PRECOVEND * (100 - " + desc + ") / 100 * (100 + " + acres + ") / 100, 2) AS PRECO, " + estoque + " AS ESTOQUE"
                 + " FROM CDPRODUTOS P LEFT JOIN CDUNIDADES U ON (U.UNIDADE = P.UNIDADE)) P";
