@@ -63,6 +63,7 @@ namespace Draberix.Params
 
         public void Save() { Save(false); }
 
+        /// <summary>Writes the file as plain text whatever the flag: every caller reads it back with criptografado false.</summary>
         public void Save(bool criptografado)
         {
             var raiz = new XElement("Config");
