@@ -791,10 +791,11 @@ CREATE TABLE VDAPDVITEM (
     QTD_DEVOLVIDA numeric(15,3) DEFAULT 0
 );
 
+-- The customers' phones by their digits, as the caller ID gives them and the order screens look them up.
 CREATE VIEW VW_FONESCLIENTES AS
-    SELECT CODCLI, FONE FROM CDCLIENTES WHERE FONE IS NOT NULL AND FONE <> ''
-    UNION SELECT CODCLI, FONE2 FROM CDCLIENTES WHERE FONE2 IS NOT NULL AND FONE2 <> ''
-    UNION SELECT CODCLI, CELULAR FROM CDCLIENTES WHERE CELULAR IS NOT NULL AND CELULAR <> '';
+    SELECT CODCLI, regexp_replace(FONE, '[^0-9]', '', 'g') AS FONE FROM CDCLIENTES WHERE FONE IS NOT NULL AND FONE <> ''
+    UNION SELECT CODCLI, regexp_replace(FONE2, '[^0-9]', '', 'g') FROM CDCLIENTES WHERE FONE2 IS NOT NULL AND FONE2 <> ''
+    UNION SELECT CODCLI, regexp_replace(CELULAR, '[^0-9]', '', 'g') FROM CDCLIENTES WHERE CELULAR IS NOT NULL AND CELULAR <> '';
 
 -- The rows that the start needs: the parameters (the receipt printer is a Daruma on COM1), the company, the stock
 -- screen, the order origins and one user,

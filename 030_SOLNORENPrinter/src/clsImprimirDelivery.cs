@@ -318,9 +318,8 @@ namespace SOLNOREN.Printer
                                 }
                                 finally
                                 {
-                                    // Drops the reference without closing the window, so the first
-                                    // progress form stays open when the second one is created.
-                                    progresso = null;
+                                    // Closes the first progress window before the second one is created.
+                                    progresso.Close();
                                     Application.DoEvents();
                                 }
                             }
