@@ -257,15 +257,19 @@ namespace SOLNOREN.Tests
         public void Comprovante_de_credito_pela_tela_de_reimpressao()
         {
             DatabaseConnection db = Dados();
+            bool botaoVisivel = false;
 
             using (new Telas().Ao<frmImprimirCredito>(f =>
             {
+                // The form shrinks as it loads: its print button stays in view.
+                botaoVisivel = f.ClientRectangle.Contains(f.btnConfirmar.Bounds);
                 f.cbDual.Checked = true;
                 f.cbReport.Checked = false;
                 f.btnConfirmar.PerformClick();
             }))
                 frmImprimirCredito.Run(db, new dbUtils(db), Par(db), Barra);
 
+            Assert.True(botaoVisivel);
             string texto = Impresso();
             Assert.Contains("Cliente.: ANA SILVA", texto);
             Assert.Contains("Valor...: 35,50", texto);

@@ -22,6 +22,12 @@ namespace Draberix.Models
             Fechar(DialogResult.Cancel);
         }
 
+        protected override void OnLoad(System.EventArgs e)
+        {
+            btnCancelar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            base.OnLoad(e);
+        }
+
         protected override void Cancelar()
         {
             ToCancel();

@@ -48,6 +48,8 @@ namespace Draberix.Models
         protected override void OnLoad(System.EventArgs e)
         {
             fechado = false;
+            // The buttons keep to the bottom edge from here on: a form that sets its height as it loads keeps them in view.
+            btnConfirmar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             base.OnLoad(e);
         }
 
