@@ -20,6 +20,7 @@ namespace Draberix.Params
     {
         private readonly string caminho;
         private readonly List<ParamItem> itens = new List<ParamItem>();
+        private readonly HashSet<string> editadas = new HashSet<string>();
 
         public List<ParamItem> Params { get { return itens; } }
 
@@ -59,15 +60,21 @@ namespace Draberix.Params
             ParamItem i = Item(chave);
             if (i == null) itens.Add(i = new ParamItem { Key = chave });
             i.Value = ConvertValue.ToString(valor);
+            editadas.Add(chave);
         }
 
         public void Save() { Save(false); }
 
-        /// <summary>Writes the file as plain text whatever the flag: every caller reads it back with criptografado false.</summary>
+        /// <summary>
+        /// Writes the keys edited here over the file as it stands (screens open their own Param, and another may have
+        /// saved since), as plain text whatever the flag: every caller reads it back with criptografado false.
+        /// </summary>
         public void Save(bool criptografado)
         {
+            var arquivo = new Param(caminho);
+            foreach (string chave in editadas) arquivo.EditKey(chave, Item(chave).Value);
             var raiz = new XElement("Config");
-            foreach (ParamItem i in itens)
+            foreach (ParamItem i in arquivo.itens)
                 raiz.Add(new XElement("Param", new XAttribute("Key", i.Key), new XAttribute("Value", i.Value ?? "")));
             new XDocument(raiz).Save(caminho);
         }
