@@ -111,6 +111,7 @@ namespace SOLNOREN
             if (tp == enmCrud.Insert)
             {
                 int n;
+                base.sa.AddField("IDCREDITOCLI", _Tab.IDCREDITOCLI);
                 resp = base.sa.Insert(out n, "IDCREDITOCLI");
                 Tab.IDCREDITOCLI = n;
                 if (resp)

@@ -135,7 +135,7 @@ namespace SOLNOREN.Tests.Cadastros
             }))
                 Assert.True(new frmNewCreditoDevolucao(0).Confirmed());
 
-            Assert.Equal("1 58.00 AB", db.SQL("SELECT CODCLI || ' ' || VLRCREDITO || ' ' || STATUS FROM CREDITO_CLI").ToString());
+            Assert.Equal("1 58.00 AB 8500000000014 1", db.SQL("SELECT CODCLI || ' ' || VLRCREDITO || ' ' || STATUS || ' ' || BARRACREDITO || ' ' || IDCREDITOCLI FROM CREDITO_CLI").ToString());
             Assert.Equal("100 1.000 48.00, 200 1.000 10.00", db.SQL("SELECT STRING_AGG(CODBARRA || ' ' || QTDE || ' ' || VALOR, ', ' ORDER BY CODBARRA) FROM CREDITO_CLI_ITEM").ToString());
             Assert.Equal("1.000 1.000 0.000", db.SQL("SELECT STRING_AGG(QTD_DEVOLVIDA::text, ' ' ORDER BY CODPEDIDOITEM) FROM PEDIDOITEM").ToString());
             Assert.Equal(11, db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = '100'").ToDecimal());
