@@ -793,7 +793,7 @@ namespace Reports {
         public void ButtonControl1_Click(object sender, System.EventArgs e)
         {
             // The order code typed in the dialog is the CODIGO that the queries read.
-            this.CODIGO = int.Parse(this.CodPedido.Text);
+            int.TryParse(this.CodPedido.Text, out this.CODIGO);
             // Without this connect, the bands would have no rows to read.
             this.Dictionary.Connect();
         }

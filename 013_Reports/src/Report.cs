@@ -534,7 +534,7 @@ Report Version 1.1";
 			// Opens the dictionary's data connections when the dialog button is pressed, before
 			// the data sources are read.
 			// The order code typed in the dialog is the CODIGO that their queries read.
-			CODIGO = int.Parse(CodPedido.Text);
+			int.TryParse(CodPedido.Text, out CODIGO);
 			Dictionary.Connect();
 		}
 		#endregion Event ButtonControl1.Click

@@ -909,7 +909,7 @@ namespace Reports
         public void ButtonControl1_Click(System.Object sender, System.EventArgs e)
         {
             // The order code typed in the dialog is the CODIGO that the queries read.
-            CODIGO = Convert.ToInt32(CodPedido.Text);
+            int.TryParse(CodPedido.Text, out CODIGO);
             Dictionary.Connect();
         }
         #endregion ButtonControl1.Click

@@ -102,6 +102,16 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Codigo_em_branco_imprime_pedido_nenhum()
+        {
+            Pedidos();
+
+            string texto = Exibir("012_Reports.dll", Pedido(""));
+
+            Assert.DoesNotContain("ANA SILVA", texto);
+        }
+
+        [Fact]
         public void Pedido_com_formas_de_pagamento_do_codigo_digitado()
         {
             Pedidos();
