@@ -421,7 +421,7 @@ namespace Reports
 							onClickCount++;
 							DataBand1.Sort[onClickCount++] = "DHEMISSAO";
 							break;
-						case "Código Entregrador":
+						case "Código Entregar":
 							if(!rbAscending.Checked)
 							{
 								DataBand1.Sort[onClickCount] = "DESC";

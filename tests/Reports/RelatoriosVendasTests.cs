@@ -91,14 +91,21 @@ namespace SOLNOREN.Tests
         public void Romaneios_com_itens_somados_e_pedidos_de_cada_um()
         {
             DatabaseConnection db = Pedidos();
-            db.Executar("INSERT INTO CDENTREGADORES (IDENTREGADOR, DESCRICAO, OBS) VALUES (1, 'ZECA', 'MOTO')");
+            db.Executar("INSERT INTO CDENTREGADORES (IDENTREGADOR, DESCRICAO, OBS) VALUES (1, 'ZECA', 'MOTO'), (2, 'BIA', 'CARRO')");
             db.Executar("INSERT INTO CDROMANEIO (CODROMANEIO, DHEMISSAO, IDENTREGADOR, OBS) VALUES " +
-                        "(100, '2024-06-10 08:00', 1, 'ROTA NORTE'), (101, '2024-06-11 09:00', 1, 'ROTA SUL'), (102, '2024-07-01 09:00', 1, 'JULHO')");
+                        "(100, '2024-06-10 08:00', 1, 'ROTA NORTE'), (101, '2024-06-11 09:00', 2, 'ROTA SUL'), (102, '2024-07-01 09:00', 1, 'JULHO')");
             db.Executar("INSERT INTO PEDIDOS_ROMANEIO (CODROMANEIO, CODPEDIDO) VALUES (100, 10), (100, 11), (101, 12), (102, 13)");
 
-            string texto = Exibir("023_Reports.dll", f => { Junho(f); Telas.Controle<CheckBox>(f, "CheckBoxControl1").Checked = true; Ok(f); });
+            string texto = Exibir("023_Reports.dll", f =>
+            {
+                Junho(f);
+                Telas.Controle<ListBox>(f, "lbSortingColumns").Items.Add("Código Entregar");
+                Telas.Controle<RadioButton>(f, "rbDescending").Checked = true;
+                Telas.Controle<CheckBox>(f, "CheckBoxControl1").Checked = true;
+                Ok(f);
+            });
 
-            // June's manifests, newest first, each with its items summed (sub-report through the relation) and its orders.
+            // June's manifests by their deliverer's code, descending, each with its items summed (sub-report through the relation) and its orders.
             Assert.Equal(new[] { "Romeneio: 101", "Romeneio: 100" }, Linhas(texto, "Romeneio:").Select(l => l.Substring(0, 13)));
             string[] totais = Linhas(texto, "Totalizadores");
             Assert.Matches(@"9,000 +99,00$", totais[0]);
