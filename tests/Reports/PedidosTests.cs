@@ -51,9 +51,9 @@ namespace SOLNOREN.Tests
             db.Executar("INSERT INTO CDCONDPGTO (CODCOND, DESCRICAO) VALUES (1, 'A VISTA'), (2, '30 DIAS')");
             db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, DTEMISSAO, HREMISSAO, CODFORMA, CODCOND, VLRTOTAL, VLRPGTOTXENTREGA, OBS) VALUES " +
                         "(10, 1, '2024-06-10', '09:30', 2, 2, 25.50, 5, 'ENTREGAR CEDO'), (11, 1, '2024-06-11', '10:00', 1, 1, 7, 0, '')");
-            db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, CODPROD, DESCRICAO, UNIDADE, QTDE, PRECOVENDBRUTO, PRECOVEND, TOTALITEMBRUTO, TOTALITEM, CODVENDEDOR) VALUES " +
-                        "(1, 10, '7890000000011', 1, 'ARROZ', 'KG', 2, 10, 10, 20, 20, 1), (2, 10, '7890000000022', 2, 'FEIJAO', 'KG', 1, 5.50, 5.50, 5.50, 5.50, 1), " +
-                        "(3, 11, '7890000000033', 3, 'MACARRAO', 'UN', 1, 7, 7, 7, 7, 1)");
+            db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, CODPROD, DESCRICAO, UNIDADE, QTDE, PRECOVEND, VLRDESC, TOTALITEM, CODVENDEDOR) VALUES " +
+                        "(1, 10, '7890000000011', 1, 'ARROZ', 'KG', 2, 9, 2, 18, 1), (2, 10, '7890000000022', 2, 'FEIJAO', 'KG', 1, 5.50, 0, 5.50, 1), " +
+                        "(3, 11, '7890000000033', 3, 'MACARRAO', 'UN', 1, 7, 0, 7, 1)");
             db.Executar("INSERT INTO PEDIDOFORMAPGTO (IDPEDIDOFORMAPGTO, CODPEDIDO, CODFORMA, CODCOND, VLRFORMAPGTO) VALUES (1, 10, 2, 2, 25.50), (2, 11, 1, 1, 7)");
             db.Executar("INSERT INTO LANC_FIN (IDLANCFIN, IDREF, IDLANCTELAS, CODFORMA, TIPOTRANS, NRTITULO, DTVENC, VLRTITULO) VALUES (1, 10, 'P', 2, 'C', '000123', '2024-07-10', 25.50)");
             Reports.Conectar(db);
@@ -67,7 +67,7 @@ namespace SOLNOREN.Tests
             string texto = Exibir(() => Reports.Exibir(Dll("017_Reports.dll")), "10");
 
             Assert.Contains("ANA SILVA", texto);
-            Assert.Contains("FEIJAO", texto);
+            Assert.Matches(@"2,00\s+10,00\s+2,00\s+0,00\s+18,00$", Linhas(texto, "ARROZ").Single());
             Assert.DoesNotContain("MACARRAO", texto);
             Assert.Contains("000123", Linhas(texto, "2 - BOLETO").Single());
             Assert.EndsWith("25,50", Linhas(texto, "Total Pedido:").Single());
