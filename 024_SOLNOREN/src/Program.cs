@@ -20,6 +20,9 @@ namespace SOLNOREN
         {
             Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
             Application.EnableVisualStyles();
+            // Windows Forms on Windows shows an error raised in an event handler and goes on; Mono would end the
+            // program: show it and go on, as on Windows.
+            Application.ThreadException += (s, e) => Msg.Error(e.Exception.Message);
             Global.Carrega_Config_XML();
             Global.Conectar(args);
             if (Global.db == null || Global.db.Status != enmDatabaseStatus.Conectado)
