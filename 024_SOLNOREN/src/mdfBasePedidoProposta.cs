@@ -1721,6 +1721,7 @@ namespace SOLNOREN
                             encontrou = true;
                             arrItens[cont].Status = "I";
                             arrItens[cont].Qtde = 0;
+                            arrItens[cont].VlrAcrescimo = 0;
                         }
                     }
                     // Only the position equal to Indice is examined by the fast path.
@@ -1744,6 +1745,7 @@ namespace SOLNOREN
                         {
                             Itens.Status = "I";
                             Itens.Qtde = 0;
+                            Itens.VlrAcrescimo = 0;
                         }
                         else if (Itens.Status == "I")
                             continue;

@@ -194,6 +194,21 @@ namespace SOLNOREN.Tests.Pedidos
         }
 
         [Fact]
+        public void ItemExcluidoNaAlteracaoSaiDoAcrescimo()
+        {
+            var db = Dados();
+            db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS, DTEMISSAO, VLRTOTAL, PERACRES, VLRACRES) VALUES (1, 1, 'AB', CURRENT_DATE, 39.80, 5, 1.90)");
+            db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, DESCRICAO, UNIDADE, QTDE, PRECOVEND, PERACRES, VLRACRES, TOTALITEM, CODVENDEDOR) VALUES "
+                      + "(1, 1, '7890001', 'PARAFUSO', 'UN', 4, 1.25, 5, 0.25, 5.25, 1), (2, 1, '7890002', 'CIMENTO', 'UN', 1, 32.90, 5, 1.65, 34.55, 1)");
+            int cod = 1;
+            using (var t = Itens().Ao<mdfCadPedido>(Depois<mdfCadPedido>(f => { f.ExcluirItem(1); f.ToConfirm(); })))
+                Cadastro.TelaDados(ref cod, "", new mdfCadPedido(1));
+
+            Assert.Equal("5,25 0,25", Linhas(db, "SELECT VLRTOTAL, VLRACRES FROM PEDIDO"));
+            Assert.Equal("7890002 41,000", Linhas(db, "SELECT CODBARRA, ESTOATU FROM CDPRODUTOS WHERE CODBARRA = '7890002'"));
+        }
+
+        [Fact]
         public void PedidoSemItensRecusado()
         {
             var db = Dados();
