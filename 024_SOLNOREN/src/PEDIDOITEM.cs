@@ -94,7 +94,8 @@ namespace SOLNOREN
         public List<bsPEDIDOITEMCOMPLEMENTO> PEDIDOITEMCOMPLEMENTOS { get { return _PEDIDOITEMCOMPLEMENTOS; } set { _PEDIDOITEMCOMPLEMENTOS = value; } }
         /// <summary>The price comes from the add-ons, so it is not a price changed by hand.</summary>
         public bool PRECOCOMCOMPLEMENTO { get { return _PEDIDOITEMCOMPLEMENTOS != null && _PEDIDOITEMCOMPLEMENTOS.Count > 0; } }
-        public decimal TOTALCOMPLEMENTOS { get { return _PEDIDOITEMCOMPLEMENTOS == null ? 0 : _PEDIDOITEMCOMPLEMENTOS.Sum(c => c.Tab.PRECOTOTAL); } }
+        /// <summary>The add-ons' price for one unit of the item, which its unit price (PRECOVEND) includes.</summary>
+        public decimal TOTALCOMPLEMENTOS { get { return _PEDIDOITEMCOMPLEMENTOS == null ? 0 : _PEDIDOITEMCOMPLEMENTOS.Sum(c => c.Tab.PRECO); } }
         #endregion
 
         #region "Métodos"

@@ -125,6 +125,32 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Complemento_de_uma_metade_entra_pela_fracao_dela()
+        {
+            DatabaseConnection db = Dados();
+            db.Executar("INSERT INTO CDGRUPOS (IDGRUPO, CODGENERO, CODGRUPO, GRUPO) VALUES (1, 1, 1, 'PIZZAS')");
+            db.Executar("UPDATE CDPRODUTOS SET CODGENERO = 1, CODGRUPO = 1 WHERE CODBARRA IN ('201', '202')");
+            db.Executar("INSERT INTO CDPRODUTOS (CODBARRA, CODPROD, DESCRICAO, PRECOVEND) VALUES ('401', 401, 'BORDA CATUPIRY', 5)");
+            db.Executar("INSERT INTO CDCOMPLEMENTOGRUPO (IDGRUPO, CODBARRA) VALUES (1, '401')");
+            using (var t = Pagamento(new Telas(), "").Ao<frmMontagemItem>(m =>
+            {
+                Digitar(m, "txtCodBarra", "201");
+                Digitar(m, "txtCodBarra", "202");
+                C<kcmListview>(m, "lstItens").Items[0].Selected = true;
+                using (new Telas().Ao<frmObservacaoItem>(o => { C<ListView>(o, "lstComplementos").Items[0].Checked = true; o.btnConfirmar.PerformClick(); }))
+                    C<Button>(m, "btnObservacao").PerformClick();
+                m.btnConfirmar.PerformClick();
+            }))
+            NaTela(f =>
+            {
+                PedidoMontado(f);
+                f.btnConfirmar.PerformClick();
+            });
+
+            Assert.Equal("201 45.0000 22.50, 202 30.0000 15.00", string.Join(", ", db.AsDataset("SELECT CODBARRA || ' ' || PRECOVEND || ' ' || TOTALITEM FROM PEDIDOITEM ORDER BY CODBARRA").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+        }
+
+        [Fact]
         public void Pedido_cancelado_na_aba_de_pedidos_devolve_o_estoque()
         {
             DatabaseConnection db = Dados();
