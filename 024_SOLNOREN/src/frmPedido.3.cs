@@ -217,6 +217,7 @@ namespace SOLNOREN
                                 Global.TabelaDePreco.codigo = -1;
                             }
                             limparDadosProduto();
+                            somarItens();
                             adicionaVendedor();
                             calcularDescAcrescimoPedido();
 
