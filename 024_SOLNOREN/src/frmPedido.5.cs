@@ -259,7 +259,7 @@ namespace SOLNOREN
 
         /// <summary>
         /// Takes the next number from the generator of the table that matches the save type, so
-        /// _tipoGravar must be set before this is called. Every call uses up a number.
+        /// _tipoGravar must be set before this is called.
         /// </summary>
         private void definirCodigo()
         {

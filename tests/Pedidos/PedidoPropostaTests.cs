@@ -96,15 +96,17 @@ namespace SOLNOREN.Tests.Pedidos
         public void PropostaComDoisItens()
         {
             var db = Dados();
+            string codigoMostrado = null;
             using (var t = Itens("10", "1").Ao<mdfCadProposta>(Depois<mdfCadProposta>(f =>
             {
+                codigoMostrado = f.lblCodigo.Text;
                 Telas.Controle<kcmTextBox>(f, "txtDtValidade").Text = "31/12/2099";
                 Preencher(f, "7890001", "7890002");
                 f.ToConfirm();
             })))
                 Assert.NotEqual(0, Cadastro.Run(new mdfCadProposta(1)));
 
-            Assert.Equal("1 AB 31/12/2099 00:00:00 45,40", Linhas(db, "SELECT CODCLI, STATUS, DTVALIDADE, VLRTOTAL FROM PROPOSTA"));
+            Assert.Equal(codigoMostrado + " 1 AB 31/12/2099 00:00:00 45,40", Linhas(db, "SELECT CODPROPOSTA, CODCLI, STATUS, DTVALIDADE, VLRTOTAL FROM PROPOSTA"));
             Assert.Equal("7890001 10,000 N | 7890002 1,000 N", Linhas(db, "SELECT CODBARRA, QTDE, BAIXADO FROM PROPOSTAITEM ORDER BY 1"));
             Assert.Equal("7890001 100,000 | 7890002 40,000", Linhas(db, "SELECT CODBARRA, ESTOATU FROM CDPRODUTOS ORDER BY 1"));
         }

@@ -775,8 +775,7 @@ namespace SOLNOREN.PedidoDelivery
             this.lblCelular.Text = "";
             this.txtCodBarra.Text = "";
             this.lblTotalPedido.Text = "0,00";
-            // Each reset draws a new order number from the generator, so numbers left unused by
-            // cancelled or failed orders are skipped.
+            // Each reset shows the next order number from the generator.
             codPedido = Global.dbu.GeneratorID("PEDIDO", "CODPEDIDO");
             lblNrPedido.Text = codPedido.ToString();
             this.lblNumeroRegistros.Text = "Qtde de produtos: 0";

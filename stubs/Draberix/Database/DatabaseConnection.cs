@@ -198,7 +198,9 @@ namespace Draberix.Database
             return "'" + (valor ?? "").Replace("'", "''") + "'";
         }
 
-        public int GeneratorID(string tabela, string campo) { return GeneratorID(tabela, campo, enmTypeGenerator.IncFirst); }
+        /// <summary>The next key, shown without using it up (frmPacotesVendas previews it; the screens that show it
+        /// and insert with it take it by inserting).</summary>
+        public int GeneratorID(string tabela, string campo) { return GeneratorID(tabela, campo, enmTypeGenerator.LastKey); }
 
         public int GeneratorID(string tabela, string campo, int tipo) { return GeneratorID(tabela, campo, (enmTypeGenerator)tipo); }
 
