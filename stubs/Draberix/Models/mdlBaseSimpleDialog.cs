@@ -61,7 +61,7 @@ namespace Draberix.Models
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            if (keyData == Keys.Escape)
+            if (keyData == Keys.Escape || keyData == Keys.F4)
             {
                 Cancelar();
                 return true;
@@ -69,7 +69,7 @@ namespace Draberix.Models
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        /// <summary>What Escape does: here it closes with Cancel; mdlBaseDialog calls ToCancel.</summary>
+        /// <summary>What Escape (or F4, which the screens name on their exit buttons, "Sair F4") does: here it closes with Cancel; mdlBaseDialog calls ToCancel.</summary>
         protected virtual void Cancelar()
         {
             Fechar(DialogResult.Cancel);
