@@ -70,6 +70,8 @@ namespace Draberix.Solus.Financeiro.UI
                 if (e.KeyCode == Keys.F2) { e.Handled = true; PesquisaForma(Pesquisa.FormaPgto(db, 0, false, true)); }
                 else if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; PesquisaForma(Pesquisa.FormaPgto(db, ConvertValue.ToInt(txtForma.Text), true, false)); }
             };
+            // A code typed and left with Tab is looked up as with Enter.
+            txtForma.Leave += (s, e) => { if (txtForma.Text.Trim() != "" && lblForma.Text == "") PesquisaForma(Pesquisa.FormaPgto(db, ConvertValue.ToInt(txtForma.Text), true, false)); };
             cmbCondicao.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; txtValor.Select(); } };
             txtValor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; Adicionar(); } };
             btnAdicionar.Click += (s, e) => Adicionar();
