@@ -65,13 +65,14 @@ namespace Draberix.Solus.Financeiro.UI
             lstParcelas.Columns.Add("Vencimento", 120);
             lstParcelas.Columns.Add("Valor", 110, HorizontalAlignment.Right);
 
+            void FormaDigitada() { PesquisaForma(Pesquisa.FormaPgto(db, ConvertValue.ToInt(txtForma.Text), true, false)); }
             txtForma.KeyDown += (s, e) =>
             {
                 if (e.KeyCode == Keys.F2) { e.Handled = true; PesquisaForma(Pesquisa.FormaPgto(db, 0, false, true)); }
-                else if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; PesquisaForma(Pesquisa.FormaPgto(db, ConvertValue.ToInt(txtForma.Text), true, false)); }
+                else if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; FormaDigitada(); }
             };
             // A code typed and left with Tab is looked up as with Enter.
-            txtForma.Leave += (s, e) => { if (txtForma.Text.Trim() != "" && lblForma.Text == "") PesquisaForma(Pesquisa.FormaPgto(db, ConvertValue.ToInt(txtForma.Text), true, false)); };
+            txtForma.Leave += (s, e) => { if (txtForma.Text.Trim() != "" && lblForma.Text == "") FormaDigitada(); };
             cmbCondicao.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; txtValor.Select(); } };
             txtValor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; Adicionar(); } };
             btnAdicionar.Click += (s, e) => Adicionar();
