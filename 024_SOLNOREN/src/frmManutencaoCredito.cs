@@ -106,8 +106,8 @@ namespace SOLNOREN
                 form.credito = new bsCreditoCli(Global.db, Global.sqlAst);
                 if (form.Confirmed())
                 {
-                    Creditos.Add(form.credito);
-                    int i = Creditos.Count - 1;
+                    int i = lstCreditos.Items.Count;
+                    Creditos.Insert(i, form.credito);
                     lstCreditos.AddItems(new string[] { Creditos[i].Tab.DTEMISSAO.ToString("dd/MM/yyyy"),
                                                         Creditos[i].Tab.DTVALIDADE.ToString("dd/MM/yyyy"),
                                                         Draberix.Class.ConvertValue.ToString(Creditos[i].Tab.VLRCREDITO) });
@@ -167,6 +167,9 @@ namespace SOLNOREN
                         {
                             int index = lstCreditos.SelectedIndices[i];
                             Creditos[index].Tab.STATUS = "BT";
+                            // The removed credit moves past the list's rows, so that they stay paired by index.
+                            Creditos.Add(Creditos[index]);
+                            Creditos.RemoveAt(index);
                             lstCreditos.Items.RemoveAt(index);
                             VerificarCreditos();
                         }

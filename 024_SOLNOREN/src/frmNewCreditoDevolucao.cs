@@ -1122,12 +1122,12 @@ namespace SOLNOREN
             {
                 foreach (cls_Produtos itemProduto in listaProdutos)
                 {
-                    // Marking all sets the return quantity to the full quantity bought. The grid,
+                    // Marking all sets the return quantity to what is left to return. The grid,
                     // the colours and the total are rebuilt inside the loop, once per item, and
                     // end up the same as rebuilding them once after it.
-                    bs.CalculaQtdDevolvida(itemProduto.QtdComprada, itemProduto.QtdDevolvida);
+                    bs.CalculaQtdDevolvida(itemProduto.QtdComprada - itemProduto.QtdDevolvida, itemProduto.QtdDevolvida);
                     itemProduto.QtdDevolver = bs.QtdDevolvida;
-                    itemProduto.QtdDevolucao = itemProduto.QtdComprada;
+                    itemProduto.QtdDevolucao = itemProduto.QtdComprada - itemProduto.QtdDevolvida;
                     CalculaTotalCredito(itemProduto, itemProduto.QtdDevolucao);
                     PreencheLstProdutos();
                     PreencheColorLst();

@@ -116,6 +116,8 @@ namespace SOLNOREN.Tests.Cadastros
         public void CreditoDaDevolucaoDeUmPedido()
         {
             var db = Iniciar();
+            // Of the 3 sodas, 1 was returned before: "marcar todos" marks the 2 that are left.
+            db.Executar("UPDATE PEDIDOITEM SET QTDE = 3, TOTALITEM = 30, QTD_DEVOLVIDA = 1 WHERE CODPEDIDOITEM = 2");
             using (new Telas().Ao<frmNewCreditoDevolucao>(Resposta.Depois<frmNewCreditoDevolucao>(f =>
             {
                 Telas.Controle<ComboBox>(f, "cbOrigem").SelectedIndex = 1;
@@ -135,11 +137,11 @@ namespace SOLNOREN.Tests.Cadastros
             }))
                 Assert.True(new frmNewCreditoDevolucao(0).Confirmed());
 
-            Assert.Equal("1 58.00 AB 8500000000014 1", db.SQL("SELECT CODCLI || ' ' || VLRCREDITO || ' ' || STATUS || ' ' || BARRACREDITO || ' ' || IDCREDITOCLI FROM CREDITO_CLI").ToString());
-            Assert.Equal("100 1.000 48.00, 200 1.000 10.00", db.SQL("SELECT STRING_AGG(CODBARRA || ' ' || QTDE || ' ' || VALOR, ', ' ORDER BY CODBARRA) FROM CREDITO_CLI_ITEM").ToString());
-            Assert.Equal("1.000 1.000 0.000", db.SQL("SELECT STRING_AGG(QTD_DEVOLVIDA::text, ' ' ORDER BY CODPEDIDOITEM) FROM PEDIDOITEM").ToString());
-            Assert.Equal(11, db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = '100'").ToDecimal());
-            Assert.Contains("Valor...: 58,00", Impresso());
+            Assert.Equal("1 68.00 AB 8500000000014 1", db.SQL("SELECT CODCLI || ' ' || VLRCREDITO || ' ' || STATUS || ' ' || BARRACREDITO || ' ' || IDCREDITOCLI FROM CREDITO_CLI").ToString());
+            Assert.Equal("100 1.000 48.00, 200 2.000 20.00", db.SQL("SELECT STRING_AGG(CODBARRA || ' ' || QTDE || ' ' || VALOR, ', ' ORDER BY CODBARRA) FROM CREDITO_CLI_ITEM").ToString());
+            Assert.Equal("1.000 3.000 0.000", db.SQL("SELECT STRING_AGG(QTD_DEVOLVIDA::text, ' ' ORDER BY CODPEDIDOITEM) FROM PEDIDOITEM").ToString());
+            Assert.Equal("11.000 12.000", db.SQL("SELECT STRING_AGG(ESTOATU::text, ' ' ORDER BY CODBARRA) FROM CDPRODUTOS").ToString());
+            Assert.Contains("Valor...: 68,00", Impresso());
         }
     }
 }

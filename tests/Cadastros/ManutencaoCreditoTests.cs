@@ -19,7 +19,7 @@ namespace SOLNOREN.Tests.Cadastros
         }
 
         /// <summary>Opens the screen on customer 1's credits and runs the action on it, then confirms.</summary>
-        static Telas Manutencao(string acao, decimal valor, int linha = -1)
+        static Telas Manutencao(string acao, decimal valor, int linha = -1, System.Action<frmManutencaoCredito> depois = null)
         {
             return new Telas().Ao<frmManutencaoCredito>(Resposta.Depois<frmManutencaoCredito>(f =>
             {
@@ -30,6 +30,7 @@ namespace SOLNOREN.Tests.Cadastros
                 Telas.Controle<Button>(f, "btnPesquisar").PerformClick();
                 if (linha >= 0) Telas.Controle<kcmListview>(f, "lstCreditos").Items[linha].Selected = true;
                 Resposta.Menu(f, acao);
+                depois?.Invoke(f);
                 Telas.Controle<Button>(f, "btnConfirmar").PerformClick();
             })).Ao<frmAdicionarCredito>(f =>
             {
@@ -57,10 +58,19 @@ namespace SOLNOREN.Tests.Cadastros
         public void CreditoRemovidoFicaBaixado()
         {
             var db = Iniciar();
-            db.Executar("INSERT INTO CREDITO_CLI (IDCREDITOCLI, CODCLI, VLRCREDITO, DTEMISSAO, DTVALIDADE, STATUS) VALUES (7, 1, 20, '2030-01-01', '2030-12-31', 'AB')");
-            using (Manutencao("removerF10ToolStripMenuItem", 0, 0))
+            db.Executar("INSERT INTO CREDITO_CLI (IDCREDITOCLI, CODCLI, VLRCREDITO, DTEMISSAO, DTVALIDADE, STATUS) VALUES " +
+                        "(7, 1, 60, '2030-01-01', '2030-12-31', 'AB'), (8, 1, 12.50, '2030-01-01', '2030-12-31', 'AB'), (9, 1, 35, '2030-01-01', '2030-12-31', 'AB')");
+            decimal total = 0;
+            // After the first row goes, the total and the row chosen follow the list: row 0 is now the 12,50 credit.
+            using (Manutencao("removerF10ToolStripMenuItem", 15, 0, f =>
+            {
+                total = Telas.Controle<kcmTextBox>(f, "txtTotal").AsDecimal;
+                Telas.Controle<kcmListview>(f, "lstCreditos").Items[0].Selected = true;
+                Resposta.Menu(f, "alterarF11ToolStripMenuItem");
+            }))
                 new frmManutencaoCredito().Confirmed();
-            Assert.Equal("BT", db.SQL("SELECT STATUS FROM CREDITO_CLI WHERE IDCREDITOCLI = 7").ToString());
+            Assert.Equal(47.50m, total);
+            Assert.Equal("7 60.00 BT, 8 15.00 AB, 9 35.00 AB", db.SQL("SELECT STRING_AGG(IDCREDITOCLI || ' ' || VLRCREDITO || ' ' || STATUS, ', ' ORDER BY IDCREDITOCLI) FROM CREDITO_CLI").ToString());
         }
     }
 }
