@@ -303,6 +303,34 @@ CREATE TABLE CDZONAS (
     INATIVO char(1) DEFAULT 'N'
 );
 
+-- A customer's tab (comanda): HABILITADO 'S' open to sales, 'N' blocked; STATUS 1 open, another closed.
+CREATE TABLE CMTCOMANDAS (
+    CODCOMANDA integer PRIMARY KEY,
+    HABILITADO char(1),
+    STATUS integer
+);
+
+-- The items on a tab; STATUS 1 open, 3 in billing. A package's products share an IDEMBALAGEM.
+CREATE TABLE CMTCOMANDAVDA (
+    ID integer PRIMARY KEY,
+    CODCOMANDA integer,
+    CODBARRA varchar(20),
+    CODVENDEDOR integer,
+    DATA date,
+    HORA time,
+    TERMINAL integer,
+    STATUS integer,
+    PRECOVENDA numeric(15,4) DEFAULT 0,
+    QTDE numeric(15,3) DEFAULT 0,
+    VLRTOTAL numeric(15,2) DEFAULT 0,
+    DTMOVTO date,
+    LUGARMESA integer,
+    NRPESSOAS integer,
+    IDMONTAGEM integer,
+    IDEMBALAGEM integer,
+    CODBARRA_EMBALAGEM varchar(20)
+);
+
 CREATE TABLE CREDITO_CLI (
     IDCREDITOCLI integer PRIMARY KEY,
     CODCLI integer,

@@ -439,13 +439,13 @@ namespace SOLNOREN.bsPedidoComanda
                     {
                         Prod prod = new Prod();
 
-                        prod.CodBarraEmbalagem = prodEmbalagem.CodBarra;
                         // The component quantity is the per-package quantity times the packages
                         // ordered, truncated to DigitsQtde. For example, 3 per package times 2
                         // packages gives 6.
                         decimal qtdeBusca = ConvertValue.ToDecimal(ConvertValue.ToDecimal(row[1]) * prodEmbalagem.Qtde, enmCalcType.Truncate, parametros.Geral.DigitsQtde);
                         find.QtdeBusca = qtdeBusca;
                         find.BuscaProduto(ref prod, row[0].ToString());
+                        prod.CodBarraEmbalagem = prodEmbalagem.CodBarra;
 
                         // All components of this package share the current counter value. The next
                         // package gets the following value.
