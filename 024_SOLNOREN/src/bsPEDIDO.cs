@@ -107,7 +107,7 @@ namespace SOLNOREN
         }
        
         /// <summary>
-        /// Fills Tab and both item lists only when the order row exists. For an unknown ID, Tab
+        /// Fills Tab and both item lists (emptied first) only when the order row exists. For an unknown ID, Tab
         /// keeps its previous values and the lists stay as they were.
         /// </summary>
         public override void Open(int ID)
@@ -158,6 +158,8 @@ namespace SOLNOREN
                 gravaDataEntrega = !(ds.Tables[0].Rows[0]["DTENTREGA"] is DBNull);
                 gravaHoraEntrega = !(ds.Tables[0].Rows[0]["HRENTREGA"] is DBNull);
                 DataSet dsItens = Global.db.AsDataset("SELECT * FROM PEDIDOITEM WHERE CODPEDIDO = " + ID.ToString());
+                PedidoItens.Clear();
+                PedidoItensAlteracao.Clear();
                 if (dsItens.Tables.Count > 0 && dsItens.Tables[0].Rows.Count > 0)
                 {
                     // The same item instance is added to both lists, so PedidoItensAlteracao holds

@@ -13,9 +13,9 @@ namespace SOLNOREN.Tests.Comanda
             db.Executar("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, PRECOVEND, EMBALAGEM) VALUES "
                       + "('1001', 'CANETA', 2.50, 'N'), ('1002', 'CADERNO', 1.50, 'N'), ('1003', 'REGUA', 4, 'N'), ('2000', 'CAIXA', 20, 'S')");
             db.Executar("INSERT INTO CDEMBALAGEM (IDEMBALAGEM, CODBARRA_EMBAL, CODBARRA_PROD, QTDE) VALUES (1, '2000', '1002', 3), (2, '2000', '1003', 1)");
-            db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS, VLRTOTAL) VALUES (10, 1, 'AB', 44.80)");
+            db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS, VLRTOTAL) VALUES (10, 1, 'AB', 44.80), (11, 1, 'AB', 4)");
             db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, QTDE, PRECOVEND, TOTALITEM, CODVENDEDOR, STATUS) VALUES "
-                      + "(1, 10, '1001', 2, 2.40, 4.80, 3, 'AB'), (2, 10, '2000', 2, 20, 40, 3, 'AB')");
+                      + "(1, 10, '1001', 2, 2.40, 4.80, 3, 'AB'), (2, 10, '2000', 2, 20, 40, 3, 'AB'), (3, 11, '1003', 1, 4, 4, 3, 'AB')");
             db.Executar("INSERT INTO CMTCOMANDAS (CODCOMANDA, HABILITADO, STATUS) VALUES (5, 'S', 1), (7, 'N', 1)");
             Global.Carrega_Config_XML();
             Global.Conectar(Banco.Argumentos);
@@ -35,7 +35,7 @@ namespace SOLNOREN.Tests.Comanda
             Assert.Equal("1001 2.000 2.4000 4.80 0  3 1, 1002 6.000 1.5000 9.00 1 2000 3 1, 1003 2.000 4.0000 8.00 1 2000 3 1",
                 db.SQL("SELECT STRING_AGG(CODBARRA || ' ' || QTDE || ' ' || PRECOVENDA || ' ' || VLRTOTAL || ' ' || IDEMBALAGEM || ' ' "
                      + "|| COALESCE(CODBARRA_EMBALAGEM, '') || ' ' || CODVENDEDOR || ' ' || STATUS, ', ' ORDER BY ID) FROM CMTCOMANDAVDA WHERE CODCOMANDA = 5").ToString());
-            Assert.Equal("BT BT BT", db.SQL("SELECT (SELECT STATUS FROM PEDIDO) || ' ' || STRING_AGG(STATUS, ' ') FROM PEDIDOITEM").ToString());
+            Assert.Equal("BT BT BT", db.SQL("SELECT (SELECT STATUS FROM PEDIDO WHERE CODPEDIDO = 10) || ' ' || STRING_AGG(STATUS, ' ') FROM PEDIDOITEM WHERE CODPEDIDO = 10").ToString());
         }
 
         [Fact]
@@ -50,7 +50,12 @@ namespace SOLNOREN.Tests.Comanda
             }
 
             Assert.Equal(0, db.SQL("SELECT COUNT(*) FROM CMTCOMANDAVDA").ToInt());
-            Assert.Equal("AB", db.SQL("SELECT STATUS FROM PEDIDO").ToString());
+            Assert.Equal("AB", db.SQL("SELECT STATUS FROM PEDIDO WHERE CODPEDIDO = 10").ToString());
+
+            // The same object then moves order 11 alone, without the refused order's items.
+            using (new Telas())
+                Assert.True(Global.bsPedidoComanda.transferirPedidoParaComanda(11, 5, out bool exibirMsg));
+            Assert.Equal("1003 1.000", db.SQL("SELECT STRING_AGG(CODBARRA || ' ' || QTDE, ', ') FROM CMTCOMANDAVDA").ToString());
         }
     }
 }
