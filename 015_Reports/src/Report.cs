@@ -406,10 +406,10 @@ namespace Reports
 
 		public void Text34__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
-			// The printed order total is the order's stored total plus the freight. The item lines
+			// The printed order total is the order's stored total, which holds the freight. The item lines
 			// are not summed here, so this figure and the subtotal line are computed
 			// independently.
-			e.Value = Text34.TextFormat.Format(CheckExcelValue(sender, Pedido.VLRTOTAL + Pedido.VLRPGTOTXENTREGA));
+			e.Value = Text34.TextFormat.Format(CheckExcelValue(sender, Pedido.VLRTOTAL));
 		}
 
 		public void Text44__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

@@ -68,7 +68,7 @@ namespace SOLNOREN
         {
             return Proposta
                 ? Global.db.AsDataset("SELECT C.RAZAOSOCIAL, P.OBS, P.VLRTOTAL FROM PROPOSTA P LEFT JOIN CDCLIENTES C ON C.CODCLI = P.CODCLI WHERE P.CODPROPOSTA = " + codigo)
-                : Global.db.AsDataset("SELECT C.RAZAOSOCIAL, P.OBS, P.VLRTOTAL, P.DTENTREGA, P.HRENTREGA, T.DESCRICAO AS TIPOENTREGA FROM PEDIDO P LEFT JOIN CDCLIENTES C ON C.CODCLI = P.CODCLI "
+                : Global.db.AsDataset("SELECT C.RAZAOSOCIAL, P.OBS, P.VLRTOTAL, P.VLRPGTOTXENTREGA, P.DTENTREGA, P.HRENTREGA, T.DESCRICAO AS TIPOENTREGA FROM PEDIDO P LEFT JOIN CDCLIENTES C ON C.CODCLI = P.CODCLI "
                                       + "LEFT JOIN CDPEDIDOTPENTR T ON T.CODTPENTR = P.CODTPENTR WHERE P.CODPEDIDO = " + codigo);
         }
 
@@ -156,7 +156,7 @@ namespace SOLNOREN
             return false;
         }
 
-        /// <summary>The receipt: header, the items as sold, the total and the footer; or the custom layout through ADOWebReport.</summary>
+        /// <summary>The receipt: header, the items as sold, the delivery fee, the total and the footer; or the custom layout through ADOWebReport.</summary>
         private bool ImprimirDual()
         {
             if (infoImpressao.UsaImpressaoPersonalizada)
@@ -174,6 +174,8 @@ namespace SOLNOREN
             Imp.IT_NF.LinhaAberta("Cliente: " + ConvertValue.ToString("RAZAOSOCIAL", ds));
             Imp.IT_NF.Traco();
             foreach (Prod p in itens) Imp.IT_NF.VenderItem(p.Descricao, p.Qtde, p.VlrTotal, p.Obs, false);
+            decimal txEntrega = ConvertValue.ToDecimal("VLRPGTOTXENTREGA", ds);
+            if (txEntrega > 0) Imp.IT_NF.LinhaAberta(ConvertValue.ToString("[+]Tx.Entrega:", 16, ' ') + ConvertValue.ToString("R$ " + txEntrega.ToString("#,##0.00"), 32, HorizontalAlignment.Right));
             Imp.IT_NF.Totaliza(ConvertValue.ToDecimal("VLRTOTAL", ds), false);
             if (ConvertValue.ToString("OBS", ds).Trim() != "") Imp.IT_NF.LinhaAberta("Observacao: " + ConvertValue.ToString("OBS", ds));
             Imp.IT_NF.FecharCupom(Global.par.Vendas.DualQtdeAvanco, null, Global.par.PdvGeral.RodapeNaoFiscal, true, false);

@@ -8,6 +8,7 @@ using Draberix.Controls.AccessControl;
 using Draberix.Database;
 using Draberix.Solus;
 using SOLNOREN.PedidoDelivery;
+using Stimulsoft.Report;
 using Xunit;
 
 namespace SOLNOREN.Tests
@@ -24,7 +25,7 @@ namespace SOLNOREN.Tests
         /// <summary>
         /// The delivery types ENTREGA and BALCAO, MARIA (phone 1133334444, zone CENTRO with a fee of 5,00), two pizzas
         /// that can be halved, a soft drink, salesperson 1 and cash; orders move stock and post to the finance, caller ID
-        /// on, printing to the receipt printer of port TESTE.
+        /// on, printing to the receipt printer of port TESTE and to report 015.
         /// </summary>
         static DatabaseConnection Dados()
         {
@@ -42,7 +43,7 @@ namespace SOLNOREN.Tests
             db.Executar("INSERT INTO CDVENDEDORES (CODVENDEDOR, IDCDCOLABORADORES) VALUES (1, 1)");
             db.Executar("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (1, 'DINHEIRO')");
             db.Executar("UPDATE PARAM_VENDAS SET PEDIDOALTERAESTOQUE = 'S', LANCAPEDIDONOFINANCEIRO = 'S', USAIDENTIFICADORCHAMADA = 'S', ITBINA = 'BINA', " +
-                        "PEDIDOINTERIMPRNF = 'DARUMA', PEDIDOITPORTA = 'TESTE', DUALQTDEAVANCO = 0, DUALQTDELINHA = 1");
+                        "PEDIDOINTERIMPRNF = 'DARUMA', PEDIDOITPORTA = 'TESTE', DUALQTDEAVANCO = 0, DUALQTDELINHA = 1, REPORTPEDDELIVERY = '" + Path.Combine(Banco.Raiz, "bin", "Reports", "015_Reports.dll") + "'");
             Global.Carrega_Config_XML();
             Global.Config.EditKey("AtivarBina", true);
             Global.Config.EditKey("ExibirFormIdentificacao", false);
@@ -108,7 +109,7 @@ namespace SOLNOREN.Tests
         public void Pedido_de_quem_ligou_com_montagem_e_taxa_da_zona_e_gravado_e_impresso()
         {
             DatabaseConnection db = Dados();
-            using (var t = Montagem(new Telas()).Ao<frmPagamentoDelivery>(p => { C<TextBox>(p, "txtValor").Text = "50"; p.btnConfirmar.PerformClick(); }))
+            using (var t = Montagem(new Telas()).Ao<frmPagamentoDelivery>(p => { C<TextBox>(p, "txtValor").Text = "50"; C<CheckBox>(p, "chkReport").Checked = true; p.btnConfirmar.PerformClick(); }))
             NaTela(f =>
             {
                 PedidoMontado(f);
@@ -121,7 +122,12 @@ namespace SOLNOREN.Tests
             Assert.Equal(40m, db.SQL("SELECT SUM(VLRTITULO) FROM LANC_FIN WHERE IDREF = 1 AND TIPOTRANS = 'C'").ToDecimal());
             string impresso = File.ReadAllText(Dual);
             Assert.Contains("0,5 x PIZZA CALABRESA", impresso);
+            Assert.Matches(@"\[\+\]Tx\.Entrega: +R\$ 5,00", impresso);
             Assert.Matches(@"TOTAL +40,00", impresso);
+            // The screen's "c/ Report" prints the delivery order's report (REPORTPEDDELIVERY).
+            StiPreviewForm relatorio = Application.OpenForms.OfType<StiPreviewForm>().Single();
+            Assert.Matches(@"Total Pedido: +40,00", C<TextBox>(relatorio, "txtPaginas").Text);
+            relatorio.Close();
         }
 
         [Fact]

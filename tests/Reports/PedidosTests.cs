@@ -92,6 +92,8 @@ namespace SOLNOREN.Tests
         public void Pedido_de_entrega_do_codigo_que_o_chamador_passa()
         {
             Pedidos();
+            // As the delivery screen saves it: VLRTOTAL holds the items (23,50) and the delivery fee (5,00).
+            Banco.Conectar().Executar("UPDATE PEDIDO SET VLRTOTAL = 28.50 WHERE CODPEDIDO = 10");
 
             // No dialog: the caller hands the order code in the variable CODIGO.
             string texto = Exibir(() => Reports.Exibir(Dll("015_Reports.dll"), "CODIGO", "10"));
@@ -99,9 +101,9 @@ namespace SOLNOREN.Tests
             Assert.Contains("ANA SILVA", texto);
             Assert.Contains("FEIJAO", texto);
             Assert.DoesNotContain("MACARRAO", texto);
-            // The items' sum (deferred until the items end), then the order's total with the delivery fee.
+            // The items' sum before the discount (deferred until the items end), then the order's total, which holds the delivery fee.
             Assert.EndsWith("25,50", Linhas(texto, "Sub Total:").Single());
-            Assert.EndsWith("30,50", Linhas(texto, "Total Pedido:").Single());
+            Assert.EndsWith("28,50", Linhas(texto, "Total Pedido:").Single());
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace SOLNOREN.Venda.Pedido._PedDelivery
     {
         private readonly Draberix.Controls.kcmTextBox txtCodEntregador = new Draberix.Controls.kcmTextBox(null);
         private readonly Draberix.Controls.kcmTextBox txtSenha = new Draberix.Controls.kcmTextBox(null);
-        private readonly Label lblDescrEntregador = new Label { BorderStyle = BorderStyle.Fixed3D, Location = new Point(138, 17), Size = new Size(457, 14) };
+        private readonly Label lblDescrEntregador = new Label { BorderStyle = BorderStyle.Fixed3D, Location = new Point(148, 14), Size = new Size(447, 20) };
         private readonly int cod;
 
         public frmPedeEntregadorSenha() : this(0) { }
@@ -27,15 +27,15 @@ namespace SOLNOREN.Venda.Pedido._PedDelivery
             Text = "Identificação do entregador";
             txtCodEntregador.Name = "txtCodEntregador";
             txtCodEntregador.AutoTypeValue = Draberix.Controls.enmAutoTypeValue.Integer;
-            txtCodEntregador.Location = new Point(65, 14);
+            txtCodEntregador.Location = new Point(75, 14);
             txtCodEntregador.Size = new Size(37, 20);
             txtCodEntregador.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) pesquisaEntregador(txtCodEntregador.AsInt); };
             txtCodEntregador.Leave += (s, e) => { if (txtCodEntregador.AsInt != 0) pesquisaEntregador(txtCodEntregador.AsInt); };
             txtSenha.Name = "txtSenha";
             txtSenha.PasswordChar = '*';
-            txtSenha.Location = new Point(65, 47);
-            txtSenha.Size = new Size(530, 20);
-            var btnPesq = new Button { Image = global::SOLNOREN.Properties.Resources.lupa, Location = new Point(102, 13), Size = new Size(32, 23) };
+            txtSenha.Location = new Point(75, 47);
+            txtSenha.Size = new Size(520, 20);
+            var btnPesq = new Button { Image = global::SOLNOREN.Properties.Resources.lupa, Location = new Point(112, 13), Size = new Size(32, 23) };
             btnPesq.Click += (s, e) => pesquisaEntregador(0);
             tbGeneral.Controls.AddRange(new Control[] {
                 new Label { Text = "Entregador", AutoSize = true, Location = new Point(6, 17) }, txtCodEntregador, btnPesq, lblDescrEntregador,
