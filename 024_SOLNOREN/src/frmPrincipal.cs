@@ -31,16 +31,8 @@ namespace SOLNOREN
             Item(arquivo, "&Sair", Close);
 
             ToolStripMenuItem pedidos = Grupo("&Pedidos");
-            Item(pedidos, "&Pedido", () =>
-            {
-                int idOrigem = Global.par.Identificacao.idOrigem;
-                if (!Global.NovaTelaDePedido(true))
-                    SOLNOREN.Pedido.PedidoCorporativo.Cadastrar(idOrigem);
-                else
-                    using (var f = new frmPedido(idOrigem) { StatusForm = enmStatusForm.statCad_Inc, ServerControl = new kcmAccess_Server(Global.db) })
-                        f.ShowDialog();
-            });
-            Item(pedidos, "P&roposta", () => SOLNOREN.Proposta.Proposta.Cadastrar(Global.par.Identificacao.idOrigem));
+            Item(pedidos, "&Pedido", () => AbrirPedido(enmTipoGravar.ClassePedido, SOLNOREN.Pedido.PedidoCorporativo.Cadastrar));
+            Item(pedidos, "P&roposta", () => AbrirPedido(enmTipoGravar.ClasseProposta, SOLNOREN.Proposta.Proposta.Cadastrar));
             Item(pedidos, "Pedido &Delivery", PedidoDelivery);
 
             ToolStripMenuItem cadastros = Grupo("&Cadastros");
@@ -87,6 +79,17 @@ namespace SOLNOREN
                 string nome = Path.GetFileName(dll);
                 Item(relatorios, Path.GetFileNameWithoutExtension(dll), () => { Reports.Conectar(Global.db); Reports.Exibir(nome); });
             }
+        }
+
+        /// <summary>The screen that Global.NovaTelaDePedido chooses: frmPedido saving tipo, or the classic register.</summary>
+        private static void AbrirPedido(enmTipoGravar tipo, Action<int> classico)
+        {
+            int idOrigem = Global.par.Identificacao.idOrigem;
+            if (!Global.NovaTelaDePedido(true))
+                classico(idOrigem);
+            else
+                using (var f = new frmPedido(idOrigem) { StatusForm = enmStatusForm.statCad_Inc, ServerControl = new kcmAccess_Server(Global.db), TipoGravar = tipo })
+                    f.ShowDialog();
         }
 
         private bool perguntarNovoDelivery = true, novoDelivery;

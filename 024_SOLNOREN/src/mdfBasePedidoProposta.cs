@@ -1471,7 +1471,7 @@ namespace SOLNOREN
         /// <example><code>CalcularTotalItem(Item);</code></example>
         /// <returns>Retorna o total do item calculado e com arredondamento, com desconto e acréscimo</returns>
         /// </summary>
-        private decimal CalcularTotalItem(cls_PedidoPropostaItem Item)
+        protected decimal CalcularTotalItem(cls_PedidoPropostaItem Item)
         {
             // The result is rounded or truncated to match how subtotals are treated, so item
             // totals follow the same rule as the header sums.

@@ -178,6 +178,9 @@ namespace SOLNOREN.Tests.PedidoNovo
         public void TipoDePedidoSemEstoqueNemFinanceiro()
         {
             var db = Dados();
+            var anterior = Tela();
+            using (var t = Respostas(anterior))
+                Executar(anterior, t, p => { Chamar(p, "pesquisaCliente", 1, false); Item(p, "1002"); });
             var f = Tela();
             using (var t = Respostas(f))
                 Assert.Equal(DialogResult.OK, Executar(f, t, p =>
@@ -187,10 +190,13 @@ namespace SOLNOREN.Tests.PedidoNovo
                     Telas.Controle<ComboBox>(p, "cmbTipo").SelectedItem = "BONIFICACAO";
                 }));
 
-            Assert.Equal(new object[] { 1, 100m, 0 }, new object[] {
-                db.SQL("SELECT CODTEMPLATE FROM PEDIDO").ToInt(),
+            int cod = Convert.ToInt32(f.ID.CentralObject);
+            Assert.Equal(new object[] { 1, 100m, 0, 1, 0 }, new object[] {
+                db.SQL("SELECT CODTEMPLATE FROM PEDIDO WHERE CODPEDIDO = " + cod).ToInt(),
                 Valor(db, "SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = '1001'"),
-                db.SQL("SELECT COUNT(*) FROM LANC_FIN").ToInt() });
+                db.SQL("SELECT COUNT(*) FROM LANC_FIN WHERE IDREF = " + cod).ToInt(),
+                db.SQL("SELECT COUNT(*) FROM PEDIDOFORMAPGTO").ToInt(),
+                db.SQL("SELECT COUNT(*) FROM PEDIDOFORMAPGTO WHERE CODPEDIDO = " + cod).ToInt() });
         }
 
         [Fact]

@@ -136,9 +136,9 @@ namespace SOLNOREN.Tests.Pedidos
         public void ItensDeUmPedidoAnterior()
         {
             var db = Dados();
-            db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS, DTEMISSAO, VLRTOTAL) VALUES (5, 1, 'AB', CURRENT_DATE, 37.40)");
-            db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, DESCRICAO, UNIDADE, QTDE, PRECOVEND, PERDESC, VLRDESC, TOTALITEM, CODVENDEDOR) VALUES "
-                      + "(1, 5, '7890001', 'PARAFUSO', 'UN', 4, 1.25, 10, 0.50, 4.50, 1), (2, 5, '7890002', 'CIMENTO', 'UN', 1, 32.90, 0, 0, 32.90, 1)");
+            db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS, DTEMISSAO, VLRTOTAL) VALUES (5, 1, 'AB', CURRENT_DATE, 37.50)");
+            db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, DESCRICAO, UNIDADE, QTDE, PRECOVEND, PERDESC, VLRDESC, PERACRES, VLRACRES, TOTALITEM, CODVENDEDOR) VALUES "
+                      + "(1, 5, '7890001', 'PARAFUSO', 'UN', 4, 1.25, 10, 0.50, 2, 0.10, 4.60, 1), (2, 5, '7890002', 'CIMENTO', 'UN', 1, 32.90, 0, 0, 0, 0, 32.90, 1)");
             using (var t = Itens().Ao<mdfImportarItensCliente>(Depois<mdfImportarItensCliente>(Confirmar)).Ao<mdfCadPedido>(Depois<mdfCadPedido>(f =>
             {
                 Preencher(f);
@@ -149,7 +149,8 @@ namespace SOLNOREN.Tests.Pedidos
             })))
                 Assert.Equal(6, Cadastro.Run(new mdfCadPedido(1)));
 
-            Assert.Equal("7890001 4,000 10,0000 | 7890002 1,000 0,0000", Linhas(db, "SELECT CODBARRA, QTDE, PERDESC FROM PEDIDOITEM WHERE CODPEDIDO = 6 ORDER BY 1"));
+            Assert.Equal("7890001 4,000 10,0000 4,60 | 7890002 1,000 0,0000 32,90", Linhas(db, "SELECT CODBARRA, QTDE, PERDESC, TOTALITEM FROM PEDIDOITEM WHERE CODPEDIDO = 6 ORDER BY 1"));
+            Assert.Equal(37.50m, db.SQL("SELECT VLRTOTAL FROM PEDIDO WHERE CODPEDIDO = 6").ToDecimal());
             Assert.Equal("7890001 96,000 | 7890002 39,000", Linhas(db, "SELECT CODBARRA, ESTOATU FROM CDPRODUTOS ORDER BY 1"));
         }
 

@@ -1173,6 +1173,8 @@ protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
                             //CAMPOS CELULAR
                             genPedProdItem.blnCelular = fnc.isCelular(Global.db, Global.dbu, proposta.CodBarra);
                             genPedProdItem.DadosCelular = fnc.getDadosCelular(Global.db, proposta.CodPedidoProposta, proposta.CodPedidoPropostaItem);
+                            // Counted again from price, quantity, discount and surcharge, as an added item's total is.
+                            genPedProdItem.TotalItem = CalcularTotalItem(genPedProdItem);
                             genPedProdItem.Produto.VlrTotal = genPedProdItem.TotalItem;
                             arrItens.Add(genPedProdItem);
                         }

@@ -163,7 +163,8 @@ namespace Draberix.Solus.Financeiro.DAL
         /// <summary>
         /// Writes the titles of the document idRef: one receivable (TIPOTRANS C) a instalment of each form, settled
         /// (BT) when paid in cash, none for the credit of returned goods; and one payable (TIPOTRANS D) a commission
-        /// above zero. msgErro lists the titles that could not be written (empty when all were).
+        /// above zero. msgErro lists the titles that could not be written (empty when all were). The shared model's
+        /// forms are emptied then, so that a document saved later without the payment dialog gets none of them.
         /// </summary>
         public void gravarLancamento(int idRef, out string msgErro)
         {
@@ -210,6 +211,7 @@ namespace Draberix.Solus.Financeiro.DAL
                 if (id == 0) { msgErro += "Comissão do vendedor n. " + cv.ObjComissaoVendedores.CodVendedor + " não gravada.\n"; continue; }
                 Rateio(id, par.Financeiro.CodCentroCustoComissao, par.Financeiro.CodPlanoContasComissao, valor);
             }
+            Lancamento.FormaPagamento = new List<FormaPagamento>();
         }
 
         /// <summary>"PED VDA n." and the document (7 digits at most), " - " and the customer's name (35 at most).</summary>

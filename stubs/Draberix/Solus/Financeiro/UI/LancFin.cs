@@ -48,12 +48,13 @@ namespace Draberix.Solus.Financeiro.UI
             var dbu = new dbUtils(db);
             if (!VerificaTitulos.Pagos(db, dbu, param.IdRef, param.IdLancTelas))
                 new clsRemoverLancamento(db, dbu).Start(param.IdRef, param.IdLancTelas);
+            List<FormaPagamento> formas = Lancamento.FormaPagamento;
             lancamento.gravarLancamento(param.IdRef, out string msgErro);
             if (msgErro != "") new LogEvents().Save("Lançamento do documento " + param.IdRef + ":\n" + msgErro);
 
             var e = new ItensLancamentoEventArgs();
             decimal compra = 0;
-            foreach (FormaPagamento f in Lancamento.FormaPagamento)
+            foreach (FormaPagamento f in formas)
                 foreach (Parcelas p in f.ObjCondicao.ObjParcelas)
                 {
                     compra += p.VlrTotalParcela;
