@@ -160,7 +160,7 @@ return "Emissão: " + ToString(sender, Time, true);
 		}
 
 		/// <summary>
-		/// Shows the chosen date range as dd/MM/yy, while the query itself uses MM/dd/yyyy.
+		/// Shows the chosen date range as dd/MM/yy.
 		/// </summary>
 		public void Text9__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
 		{
@@ -1855,8 +1855,8 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 		public void GetPedidos_SqlCommand(object sender, System.EventArgs e)
 		{
 			// The dialog values are spliced into the SQL text each time Pedidos connects, so
-			// ButtonControl1 must set them before the query is built. Dates go in as MM/dd/yyyy
-			// strings; 5 March 2024 becomes '03/05/2024'.
+			// ButtonControl1 must set them before the query is built. Dates go in as dd/MM/yyyy
+			// strings; 5 March 2024 becomes '05/03/2024'.
 			this.Pedidos.SqlCommand = @"select
 	   cli.cidade, ped.codcli, cli.razaosocial, cli.fantasia, 
 	  item.codbarra, item.descricao, item.unidade, Sum(item.qtde) as qtde,
@@ -1874,8 +1874,8 @@ inner join cdclientes cli on
 
 where
    ped.status <> 'CA' and
-   ped.dtemissao >= '" + ToString(DataInicial.Value.ToString("MM/dd/yyyy")) + @"' and
-   ped.dtemissao <= '" + ToString(DataFinal.Value.ToString("MM/dd/yyyy")) + @"'  and
+   ped.dtemissao >= '" + ToString(DataInicial.Value.ToString("dd/MM/yyyy")) + @"' and
+   ped.dtemissao <= '" + ToString(DataFinal.Value.ToString("dd/MM/yyyy")) + @"'  and
    cli.cidade = '" + QuoteSql(ToString(LkpCidades.SelectedItem)) + @"' and
    ped.codcli >= '" + QuoteSql(ToString(ClienteDe.Text)) + @"' and
    ped.codcli <= '" + QuoteSql(ToString(ClienteAte.Text)) + @"' and

@@ -65,9 +65,9 @@ namespace Reports {
             /// <summary>
             /// QTDE feeds the per-category sum printed in the group footer.
             /// </summary>
-            public virtual int QTDE {
+            public virtual decimal QTDE {
                 get {
-                    return ((int)(ChangeType(this["QTDE"], typeof(int), true)));
+                    return ((decimal)(ChangeType(this["QTDE"], typeof(decimal), true)));
                 }
             }
             

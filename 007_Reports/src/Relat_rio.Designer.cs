@@ -458,7 +458,7 @@ namespace Reports {
             new Stimulsoft.Report.Dictionary.StiDataColumn("DESCRICAO", "DESCRICAO", "DESCRICAO", typeof(string)),
             new Stimulsoft.Report.Dictionary.StiDataColumn("UNIDADE", "UNIDADE", "UNIDADE", typeof(string)),
             new Stimulsoft.Report.Dictionary.StiDataColumn("QTDE_FORMATADA", "QTDE_FORMATADA", "QTDE_FORMATADA", typeof(string)),
-            new Stimulsoft.Report.Dictionary.StiDataColumn("QTDE", "QTDE", "QTDE", typeof(int)),
+            new Stimulsoft.Report.Dictionary.StiDataColumn("QTDE", "QTDE", "QTDE", typeof(decimal)),
             new Stimulsoft.Report.Dictionary.StiDataColumn("LINHA", "LINHA", "LINHA", typeof(string)),
             new Stimulsoft.Report.Dictionary.StiDataColumn("TITULO", "TITULO", "TITULO", typeof(string)),
             new Stimulsoft.Report.Dictionary.StiDataColumn("CABECALHO", "CABECALHO", "CABECALHO", typeof(string))});

@@ -41,6 +41,8 @@ namespace Stimulsoft.Report.Dialogs
 
         public void Close() { janela.Close(); }
 
+        internal void Descartar() { janela.Dispose(); }
+
         /// <summary>Fills the look-up boxes from their sources and shows the dialog; the report renders when it closes with OK.</summary>
         internal DialogResult Mostrar()
         {

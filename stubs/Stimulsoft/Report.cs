@@ -236,6 +236,13 @@ namespace Stimulsoft.Report
         /// <summary>Renders the report: its dialogs first (a dialog not closed with OK cancels it), then its pages.</summary>
         public void Render()
         {
+            // Closing a dialog shown with ShowDialog doesn't dispose it: its window goes once the pages have read its values.
+            try { Renderizar(); }
+            finally { foreach (StiForm f in Pages.OfType<StiForm>()) f.Descartar(); }
+        }
+
+        private void Renderizar()
+        {
             IsRendered = false;
             RenderedPages.Clear();
             pendentes.Clear();

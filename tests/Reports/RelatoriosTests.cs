@@ -96,11 +96,11 @@ namespace SOLNOREN.Tests
         {
             Pedidos();
 
-            // The report writes its dates MM/dd/yyyy, which this database reads day first: 01/01 and 12/12 read alike.
+            // Days above 12: read month first, these dates would be out of range.
             string texto = Exibir(() => Reports.Exibir(Dll("005_Reports.dll")), f =>
             {
-                Data(f, "DataInicial", new DateTime(2024, 1, 1));
-                Data(f, "DataFinal", new DateTime(2024, 12, 12));
+                Data(f, "DataInicial", new DateTime(2024, 5, 13));
+                Data(f, "DataFinal", new DateTime(2024, 6, 30));
                 Telas.Controle<ComboBox>(f, "LkpCidades").SelectedItem = "CAMPINAS";
                 Ok(f);
             });
@@ -139,7 +139,7 @@ namespace SOLNOREN.Tests
                 t.Columns.Add(c, c == "CODGENERO" ? typeof(int) : c == "QTDE" ? typeof(decimal) : typeof(string));
             t.Rows.Add(2, "Gênero: BEBIDAS", "3", "SUCO", "UN", "", 4m, "4 UN SUCO", "TOTAIS POR GÊNEROS", "QTDE UN DESCRIÇÃO");
             t.Rows.Add(1, "Gênero: GRAOS", "1", "ARROZ", "KG", "", 2m, "2 KG ARROZ", "TOTAIS POR GÊNEROS", "QTDE UN DESCRIÇÃO");
-            t.Rows.Add(2, "Gênero: BEBIDAS", "4", "AGUA", "UN", "", 6m, "6 UN AGUA", "TOTAIS POR GÊNEROS", "QTDE UN DESCRIÇÃO");
+            t.Rows.Add(2, "Gênero: BEBIDAS", "4", "AGUA", "UN", "", 1.5m, "1,500 UN AGUA", "TOTAIS POR GÊNEROS", "QTDE UN DESCRIÇÃO");
             string impresso = null;
 
             string texto = Exibir(() => Reports.Exibir(Dll("PedidosVenda_Dual_TotaisGenerosDataSet.dll"), ds), null, preview =>
@@ -148,10 +148,10 @@ namespace SOLNOREN.Tests
                 impresso = File.ReadAllText(((StiPreviewForm)preview).Report.PrintFile);
             });
 
-            // One group per genre, in the genre's order, each with the sum of its quantities.
+            // One group per genre, in the genre's order, each with the sum of its quantities, fractions included.
             Assert.True(texto.IndexOf("GRAOS") < texto.IndexOf("BEBIDAS"));
-            Assert.Equal(new[] { "Total Gênero: 2,000", "Total Gênero: 10,000" }, Linhas(texto, "Total Gênero").Select(l => l.Trim()));
-            Assert.Contains("Total Gênero: 10,000", impresso);
+            Assert.Equal(new[] { "Total Gênero: 2,000", "Total Gênero: 5,500" }, Linhas(texto, "Total Gênero").Select(l => l.Trim()));
+            Assert.Contains("Total Gênero: 5,500", impresso);
         }
 
         [Fact]

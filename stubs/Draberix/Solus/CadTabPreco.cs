@@ -23,7 +23,7 @@ namespace Draberix.Solus
             rg.AddColumn("Inativo", "INATIVO", 55, HorizontalAlignment.Center);
             rg.OnInsert += (out int codigo) => codigo = Editar(0);
             rg.OnUpdate += (ref int codigo) => codigo = Editar(codigo);
-            rg.ShowDialog();
+            using (rg) rg.ShowDialog();
         }
 
         /// <summary>The edit form of one table (0 adds one); the table's code, 0 when cancelled.</summary>

@@ -26,8 +26,11 @@ namespace Draberix.Solus
                 aq.AditionalFilter = "INATIVO = 'N'";
                 aq.AddColumn("Código", "CODFORMA", 60, HorizontalAlignment.Right);
                 aq.AddColumn("Descrição", "DESCRICAO", 400);
-                if (!aq.Confirmed()) return r;
-                r.Codigo = aq.ID.ToInt();
+                using (aq)
+                {
+                    if (!aq.Confirmed()) return r;
+                    r.Codigo = aq.ID.ToInt();
+                }
             }
             var p = new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("codigo", r.Codigo.ToString()) };
             r.Descricao = ConvertValue.ToString("DESCRICAO",

@@ -40,7 +40,7 @@ namespace Draberix.Solus.Financeiro.BLL
                 + " AND TIPOTRANS = 'C' AND STATUS = 'AB'), 0) AS SALDO", "CDCLIENTES", 0, p);
             if (Class.ConvertValue.ToDecimal("SALDO", ds) >= valor) return true;
             Msg.Warning("Consulte a gerência: Código n. 05");
-            return new LoginAdm(db, dbu).Show();
+            using (var adm = new LoginAdm(db, dbu)) return adm.Show();
         }
     }
 }
