@@ -22,13 +22,6 @@ namespace SOLNOREN.PedidoDelivery
         private readonly kcmCombobox cbEntregador = new kcmCombobox { Name = "cbEntregador", DropDownStyle = ComboBoxStyle.DropDownList, Location = new Point(90, 14), Size = new Size(220, 21) };
         private readonly kcmMaskedTextBox txtSaida = new kcmMaskedTextBox { Name = "txtSaida", Mask = "00:00", Location = new Point(90, 44), Size = new Size(45, 20) };
 
-        private class Entregador
-        {
-            public int Cod;
-            public string Descricao;
-            public override string ToString() { return Descricao; }
-        }
-
         public frmEntregador()
         {
             Text = "Entrega do Pedido";
@@ -51,7 +44,7 @@ namespace SOLNOREN.PedidoDelivery
             DataSet ds = Global.db.AsDataset("SELECT IDENTREGADOR, DESCRICAO FROM CDENTREGADORES WHERE INATIVO = 'N' OR IDENTREGADOR = " + atual + " ORDER BY DESCRICAO");
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
-                var ent = new Entregador { Cod = ConvertValue.ToInt("IDENTREGADOR", i, ds), Descricao = ConvertValue.ToString("DESCRICAO", i, ds) };
+                var ent = new frmPedidoDelivery.ItemZona(ConvertValue.ToInt("IDENTREGADOR", i, ds), ConvertValue.ToString("DESCRICAO", i, ds));
                 cbEntregador.Items.Add(ent);
                 if (ent.Cod == atual) cbEntregador.SelectedItem = ent;
             }
@@ -62,7 +55,7 @@ namespace SOLNOREN.PedidoDelivery
 
         public override void ToConfirm()
         {
-            var ent = cbEntregador.SelectedItem as Entregador;
+            var ent = cbEntregador.SelectedItem as frmPedidoDelivery.ItemZona;
             if (ent == null)
             {
                 Msg.Warning("Escolha o entregador do pedido!");

@@ -116,19 +116,12 @@ namespace SOLNOREN.PedidoDelivery
             txtValor.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; Adicionar(); } };
         }
 
-        private class Opcao
-        {
-            public int Cod;
-            public string Descricao;
-            public override string ToString() { return Descricao; }
-        }
-
         private static void Preencher(ComboBox cb, string sql, bool aVista)
         {
-            if (aVista) cb.Items.Add(new Opcao { Cod = 0, Descricao = "À vista" });
+            if (aVista) cb.Items.Add(new frmPedidoDelivery.ItemZona(0, "À vista"));
             DataSet ds = Global.db.AsDataset(sql);
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
-                cb.Items.Add(new Opcao { Cod = ConvertValue.ToInt(ds.Tables[0].Rows[i][0]), Descricao = ConvertValue.ToString(ds.Tables[0].Rows[i][1]) });
+                cb.Items.Add(new frmPedidoDelivery.ItemZona(ConvertValue.ToInt(ds.Tables[0].Rows[i][0]), ConvertValue.ToString(ds.Tables[0].Rows[i][1])));
             if (cb.Items.Count > 0) cb.SelectedIndex = 0;
         }
 
@@ -176,7 +169,7 @@ namespace SOLNOREN.PedidoDelivery
 
         private void Adicionar()
         {
-            var forma = cbForma.SelectedItem as Opcao;
+            var forma = cbForma.SelectedItem as frmPedidoDelivery.ItemZona;
             if (forma == null)
             {
                 Msg.Warning("Escolha uma forma de pagamento!");
@@ -189,7 +182,7 @@ namespace SOLNOREN.PedidoDelivery
                 Msg.Warning("O valor do pedido já está pago!");
                 return;
             }
-            formas.Add(new FormaCondImport { CodForma = forma.Cod, CodCond = ((Opcao)cbCondicao.SelectedItem).Cod, VlrUsuario = valor, Descricao = forma.Descricao });
+            formas.Add(new FormaCondImport { CodForma = forma.Cod, CodCond = ((frmPedidoDelivery.ItemZona)cbCondicao.SelectedItem).Cod, VlrUsuario = valor, Descricao = forma.Descricao });
             txtValor.Clear();
             Atualizar();
         }
@@ -214,7 +207,7 @@ namespace SOLNOREN.PedidoDelivery
 
         private string CondicaoDescricao(int codCond)
         {
-            foreach (Opcao o in cbCondicao.Items) if (o.Cod == codCond) return o.Descricao;
+            foreach (frmPedidoDelivery.ItemZona o in cbCondicao.Items) if (o.Cod == codCond) return o.Descricao;
             return "";
         }
 
