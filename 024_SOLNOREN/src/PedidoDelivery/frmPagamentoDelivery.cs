@@ -131,8 +131,11 @@ namespace SOLNOREN.PedidoDelivery
         /// <summary>What the items are worth before the order's discount and surcharge.</summary>
         private decimal Subtotal
         {
-            get { return bs.PedidoItens.Sum(i => DescontoNoPedido ? i.Tab.TOTALITEM + i.Tab.VLRDESC - i.Tab.VLRACRES : i.Tab.TOTALITEM); }
+            get { return bs.PedidoItens.Sum(i => DescontoNoPedido ? Bruto(i.Tab) : i.Tab.TOTALITEM); }
         }
+
+        /// <summary>An item's total before its discount and surcharge.</summary>
+        private static decimal Bruto(PEDIDOITEM tab) { return tab.TOTALITEM + tab.VLRDESC - tab.VLRACRES; }
 
         private decimal Total
         {
@@ -243,7 +246,7 @@ namespace SOLNOREN.PedidoDelivery
                 Ratear(txtDesconto.AsDecimal, txtAcrescimo.AsDecimal);
                 if (txtDesconto.AsDecimal != 0 || txtAcrescimo.AsDecimal != 0) TipoDescAcres = enmTipoDesconto.Automatico;
             }
-            decimal subtotal = bs.PedidoItens.Sum(i => i.Tab.TOTALITEM + i.Tab.VLRDESC - i.Tab.VLRACRES);
+            decimal subtotal = bs.PedidoItens.Sum(i => Bruto(i.Tab));
             bs.ValorDescontoPedido = bs.PedidoItens.Sum(i => i.Tab.VLRDESC);
             bs.ValorAcrescimoPedido = bs.PedidoItens.Sum(i => i.Tab.VLRACRES);
             bs.PercDescontoPedido = subtotal == 0 ? 0 : Math.Round(bs.ValorDescontoPedido * 100 / subtotal, 4);
@@ -298,7 +301,7 @@ namespace SOLNOREN.PedidoDelivery
             for (int i = 0; i < bs.PedidoItens.Count; i++)
             {
                 PEDIDOITEM tab = bs.PedidoItens[i].Tab;
-                decimal bruto = tab.TOTALITEM + tab.VLRDESC - tab.VLRACRES;
+                decimal bruto = Bruto(tab);
                 bool ultimo = i == bs.PedidoItens.Count - 1;
                 tab.VLRDESC = ultimo || subtotal == 0 ? restoDesc : Math.Round(desconto * bruto / subtotal, 2);
                 tab.VLRACRES = ultimo || subtotal == 0 ? restoAcres : Math.Round(acrescimo * bruto / subtotal, 2);
