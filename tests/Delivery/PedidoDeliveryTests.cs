@@ -222,7 +222,14 @@ namespace SOLNOREN.Tests
         public void Numero_desconhecido_cadastra_o_cliente_e_ligacao_durante_o_pedido_e_ignorada()
         {
             DatabaseConnection db = Dados();
-            using (var t = new Telas().Ao<frmCliente>(c => { C<TextBox>(c, "txtRAZAOSOCIAL").Text = "JOSE NOVO"; c.btnConfirmar.PerformClick(); }))
+            using (var t = new Telas().Ao<frmCliente>(c =>
+            {
+                C<TextBox>(c, "txtRAZAOSOCIAL").Text = "JOSE NOVO";
+                C<TextBox>(c, "txtENDENTRG").Text = "RUA DAS FLORES";
+                C<TextBox>(c, "txtNRCASAENTR").Text = "12";
+                C<TextBox>(c, "txtBAIRROENTRG").Text = "CENTRO";
+                c.btnConfirmar.PerformClick();
+            }))
             NaTela(f =>
             {
                 Global.objDllBina.IT_BINA.Chamar("(11) 5555-6666");
@@ -231,7 +238,7 @@ namespace SOLNOREN.Tests
                 Assert.Equal("JOSE NOVO", C<Label>(f, "lblRazaoSocial").Text);
             });
 
-            Assert.Equal("1155556666", db.SQL("SELECT FONE FROM CDCLIENTES WHERE RAZAOSOCIAL = 'JOSE NOVO'").ToString());
+            Assert.Equal("1155556666 RUA DAS FLORES 12 CENTRO", db.SQL("SELECT FONE || ' ' || ENDENTRG || ' ' || NRCASAENTR || ' ' || BAIRROENTRG FROM CDCLIENTES WHERE RAZAOSOCIAL = 'JOSE NOVO'").ToString());
         }
 
         [Fact]

@@ -6,7 +6,8 @@ namespace Draberix.Models
 {
     /// <summary>
     /// The root of the framework's dialogs: mdlBaseEdit : mdlBaseDialog : mdlBaseSimpleDialog (the program casts
-    /// a mdlBaseEdit form to both). Its button calls ToConfirm, which closes the dialog with OK.
+    /// a mdlBaseEdit form to both). Its button (or F3, which the screens name on it) calls ToConfirm, which closes the
+    /// dialog with OK.
     /// </summary>
     public class mdlBaseSimpleDialog : Form
     {
@@ -64,6 +65,11 @@ namespace Draberix.Models
             if (keyData == Keys.Escape || keyData == Keys.F4)
             {
                 Cancelar();
+                return true;
+            }
+            if (keyData == Keys.F3)
+            {
+                btnConfirmar.PerformClick();
                 return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
