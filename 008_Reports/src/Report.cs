@@ -387,9 +387,9 @@ namespace Reports
         }
         
         /// <summary>
-        /// Runs after each printing of the payment-method group footer. Text101 shows this counter
-        /// halved, so anything that changes how often this event fires also changes the printed
-        /// record count.
+        /// Runs after each printing of the payment-method group footer. Text101 shows this counter,
+        /// so anything that changes how often this event fires also changes the printed record
+        /// count.
         /// </summary>
         public void GroupFooterBand2_AfterPrint(object sender, System.EventArgs e)
         {
@@ -403,11 +403,10 @@ namespace Reports
         
         public void Text101__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            // The count printed is half the number of footer AfterPrint events, using integer
-            // division, so 8 increments print 4 and 7 increments print 3. The counter goes back to
-            // 0 each time PageHeaderBand6 prints, so the figure covers only the groups printed
-            // since the last such header.
-            e.Value = "Nr. de Registros: " + this.ToString(sender, ContFormas / 2, true);
+            // The count printed is the number of payment-method footers printed. The counter goes
+            // back to 0 each time PageHeaderBand6 prints, so the figure covers only the groups
+            // printed since the last such header.
+            e.Value = "Nr. de Registros: " + this.ToString(sender, ContFormas, true);
         }
         
         public void Text95__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

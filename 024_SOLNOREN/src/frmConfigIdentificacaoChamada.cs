@@ -73,6 +73,8 @@ namespace SOLNOREN
             if (Global.par.Vendas.UsaIdentificadorChamada)
             {
                 criaChaves();
+                chkFormIdChamada.Checked = Global.Config.Key("ExibirFormIdentificacao").ToBool();
+                chkIniciarPedidoAtivado.Checked = Global.Config.Key("AtivarBina").ToBool();
             }
            
         }

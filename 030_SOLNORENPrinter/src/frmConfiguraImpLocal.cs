@@ -41,6 +41,7 @@ namespace SOLNOREN.Printer
 		/// </summary>
 		public override void ToConfirm()
 		{
+            geraXml();
    			base.ToConfirm();
 		}
 
@@ -52,15 +53,26 @@ namespace SOLNOREN.Printer
         {
 
             XmlWriter ws = XmlWriter.Create(Directory.GetCurrentDirectory() + "\\ConfigPorta.xml");
-
+            ws.WriteStartElement("ConfigPorta");
+            ws.WriteElementString("Porta", kcmTextBox1.Text);
+            ws.WriteElementString("Interpretador", cmbPorta.Text);
+            ws.WriteEndElement();
+            ws.Close();
         }
 
         /// <summary>
-        /// Because this runs on every load, opening the form rewrites the file.
+        /// Shows the port and interpreter saved in ConfigPorta.xml, when the file exists.
         /// </summary>
         private void frmConfiguraImpLocal_Load(object sender, EventArgs e)
         {
-            geraXml();
+            string arquivo = Directory.GetCurrentDirectory() + "\\ConfigPorta.xml";
+            if (File.Exists(arquivo))
+            {
+                XmlDocument xml = new XmlDocument();
+                xml.Load(arquivo);
+                kcmTextBox1.Text = xml.SelectSingleNode("ConfigPorta/Porta").InnerText;
+                cmbPorta.Text = xml.SelectSingleNode("ConfigPorta/Interpretador").InnerText;
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -328,5 +328,25 @@ namespace SOLNOREN.Tests
                     Assert.True(f.SenhaVendedor.ValidouVendedor);
                 });
         }
+
+        [Fact]
+        public void Opcoes_da_identificacao_de_chamada_gravadas_voltam_ao_reabrir()
+        {
+            Dados();
+            using (var f = new frmConfigIdentificacaoChamada())
+            {
+                f.Show();
+                C<CheckBox>(f, "chkIniciarPedidoAtivado").Checked = false;
+                C<CheckBox>(f, "chkFormIdChamada").Checked = true;
+                f.btnConfirmar.PerformClick();
+            }
+
+            using (var f = new frmConfigIdentificacaoChamada())
+            {
+                f.Show();
+                Assert.False(C<CheckBox>(f, "chkIniciarPedidoAtivado").Checked);
+                Assert.True(C<CheckBox>(f, "chkFormIdChamada").Checked);
+            }
+        }
     }
 }

@@ -306,7 +306,16 @@ namespace SOLNOREN.Tests
             using (var f = new frmConfiguraImpLocal())
             {
                 f.Show();
-                Assert.True(File.Exists("ConfigPorta.xml"));
+                Telas.Controle<TextBox>(f, "kcmTextBox1").Text = "COM2";
+                Telas.Controle<ComboBox>(f, "cmbPorta").Text = "IT_DR32";
+                f.btnConfirmar.PerformClick();
+            }
+
+            using (var f = new frmConfiguraImpLocal())
+            {
+                f.Show();
+                Assert.Equal("COM2", Telas.Controle<TextBox>(f, "kcmTextBox1").Text);
+                Assert.Equal("IT_DR32", Telas.Controle<ComboBox>(f, "cmbPorta").Text);
             }
         }
 

@@ -86,6 +86,7 @@ namespace SOLNOREN.Tests
             Assert.EndsWith("100,00", dinheiro[1]);
             Assert.StartsWith("Vendedor:", Linha(texto, "MARIA"));
             Assert.Equal(2, Linhas(texto, "Totalizador Período").Count(l => l.Contains("55,50")));
+            Assert.Equal("Nr. de Registros: 2", Linhas(texto, "Nr. de Registros")[0]);
         }
 
         [Fact]
