@@ -1258,7 +1258,7 @@ namespace Reports
 "\t  cli.fone as FONE, \r\n" +
 "\t  sum(item.totalitem) as TOTALPEDIDOS,\r\n" +
 "\t  sum(item.precocust * item.qtde) as CUSTOTOTAL,\r\n" +
-"      count(ped.codpedido) as NRPEDIDOS\r\n" +
+"      count(distinct ped.codpedido) as NRPEDIDOS\r\n" +
 "  from \r\n" +
 "      pedido ped\r\n" +
 "\r\n" +
@@ -1335,7 +1335,7 @@ this.ToString(this.ClienteAte.Text).Replace("'", "''") +
             {
                 get
                 {
-					// This is a count over the joined order and item rows of the customer.
+					// This is a count of the customer's distinct orders.
 					return (int)StiReport.ChangeType(this["NRPEDIDOS"], typeof(int), true);
                 }
             }
