@@ -224,8 +224,8 @@ namespace Reports
         {
             // Each payment row gets the share of its payment matching the salesperson's items:
             // ROUND(SUM(TOTALITEM) / VLRTOTAL * VLRFORMAPGTO, 2). With items of 60 in an order of
-            // 100 paid 100, that share is 60.00. VLRBRUTO then adds the order's discount back and
-            // takes its surcharge off that share.
+            // 100 paid 100, that share is 60.00. VLRBRUTO then adds back the same share of the
+            // order's discount and takes the same share of its surcharge off that share.
             this.Formas.SqlCommand = @"SELECT T.CODVENDEDOR, T.NOME, T.CODFORMA, T.DESCRICAO,
 	SUM(T.SOMAVENDA - T.TOTACRES + T.TOTDESC) AS VLRBRUTO,
 	SUM(T.TOTDESC) AS TOTDESC, SUM(T.TOTACRES) AS TOTACRES,
@@ -234,8 +234,8 @@ namespace Reports
 (SELECT
 	PF.IDPEDIDOFORMAPGTO,
 	ROUND(SUM(I.TOTALITEM) / P.VLRTOTAL * PF.VLRFORMAPGTO,2) AS SOMAVENDA,
-	P.VLRACRES AS TOTACRES,
-	P.VLRDESC AS TOTDESC,
+	ROUND(SUM(I.TOTALITEM) / P.VLRTOTAL * PF.VLRFORMAPGTO / P.VLRTOTAL * P.VLRACRES,2) AS TOTACRES,
+	ROUND(SUM(I.TOTALITEM) / P.VLRTOTAL * PF.VLRFORMAPGTO / P.VLRTOTAL * P.VLRDESC,2) AS TOTDESC,
 	PF.CODFORMA, F.DESCRICAO,
 	V.CODVENDEDOR, C.NOME
 	FROM
@@ -269,8 +269,8 @@ FROM
 (SELECT
 	PF.IDPEDIDOFORMAPGTO,
 	ROUND(SUM(I.TOTALITEM) / P.VLRTOTAL * PF.VLRFORMAPGTO,2) AS SOMAVENDA,
-	P.VLRACRES AS TOTACRES,
-	P.VLRDESC AS TOTDESC,
+	ROUND(SUM(I.TOTALITEM) / P.VLRTOTAL * PF.VLRFORMAPGTO / P.VLRTOTAL * P.VLRACRES,2) AS TOTACRES,
+	ROUND(SUM(I.TOTALITEM) / P.VLRTOTAL * PF.VLRFORMAPGTO / P.VLRTOTAL * P.VLRDESC,2) AS TOTDESC,
 	PF.CODFORMA, F.DESCRICAO,
 	V.CODVENDEDOR, C.NOME
 	FROM
