@@ -226,7 +226,7 @@ namespace Reports
         /// </summary>
         public void Text33__GetValue(object sender, StiGetValueEventArgs e)
         {
-            e.Value = this.Text33.TextFormat.Format(base.CheckExcelValue(sender, (decimal) ((this.Produtos.TOTALVENDA / this.Produtos.TOTALCUSTO) - 1M) * 100M));
+            e.Value = (this.Produtos.TOTALCUSTO == 0M) ? "" : this.Text33.TextFormat.Format(base.CheckExcelValue(sender, (decimal) ((this.Produtos.TOTALVENDA / this.Produtos.TOTALCUSTO) - 1M) * 100M));
         }
 
         public void Text11__GetValue(object sender, StiGetValueEventArgs e)
@@ -303,7 +303,7 @@ namespace Reports
         /// </summary>
         public string Text8_GetValue_End(StiComponent sender)
         {
-            return this.Text8.TextFormat.Format(base.CheckExcelValue(sender, (decimal) ((((decimal) StiReport.ChangeType(this.Text8_Sum1.GetValue(), typeof(decimal), true)) / ((decimal) StiReport.ChangeType(this.Text8_Sum2.GetValue(), typeof(decimal), true))) - 1M) * 100M));
+            return ((decimal) StiReport.ChangeType(this.Text8_Sum2.GetValue(), typeof(decimal), true) == 0M) ? "" : this.Text8.TextFormat.Format(base.CheckExcelValue(sender, (decimal) ((((decimal) StiReport.ChangeType(this.Text8_Sum1.GetValue(), typeof(decimal), true)) / ((decimal) StiReport.ChangeType(this.Text8_Sum2.GetValue(), typeof(decimal), true))) - 1M) * 100M));
         }
 
         public void Text14__GetValue(object sender, StiGetValueEventArgs e)
