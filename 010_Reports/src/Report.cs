@@ -1824,7 +1824,7 @@ namespace Reports
             // values of the current run. Rows are summed per salesperson and emission date, and
             // status 'CA' is excluded. Single quotes in the code boxes are doubled so they stay
             // inside the SQL literal. A null box becomes an empty string.
-            this.Pedido.SqlCommand = "select ped.dtemissao, \r\n\t   sum(item.totalitem) as totalpedidos,\r\n\t   sum(item.precocust * item.qtde) as custototal,\r\n       count(ped.codpedido) as nrpedidos,\r\n\t   item.codvendedor\r\n   from pedido ped\r\n\r\ninner join pedidoitem item on\r\n           item.codpedido = ped.codpedido\r\n\r\nwhere\r\n   ped.status <> 'CA' and\r\n   ped.dtemissao >= '" +
+            this.Pedido.SqlCommand = "select ped.dtemissao, \r\n\t   sum(item.totalitem) as totalpedidos,\r\n\t   sum(item.precocust * item.qtde) as custototal,\r\n       count(distinct ped.codpedido) as nrpedidos,\r\n\t   item.codvendedor\r\n   from pedido ped\r\n\r\ninner join pedidoitem item on\r\n           item.codpedido = ped.codpedido\r\n\r\nwhere\r\n   ped.status <> 'CA' and\r\n   ped.dtemissao >= '" +
                 this.ToString(this.DataInicial.Value.ToString("dd/MM/yyyy")) +
                 "' and\r\n   ped.dtemissao <= '" +
                 this.ToString(this.DataFinal.Value.ToString("dd/MM/yyyy")) +
@@ -1919,7 +1919,7 @@ namespace Reports
             {
                 get
                 {
-                    // Count produced by the query's count over the joined rows.
+                    // Count of distinct orders produced by the query.
                     return ((int)(StiReport.ChangeType(this["NRPEDIDOS"], typeof(int), true)));
                 }
             }
