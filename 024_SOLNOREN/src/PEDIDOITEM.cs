@@ -132,6 +132,7 @@ namespace SOLNOREN
             this.COMISSAO = tb.COMISSAO;
             this.STATUS = tb.STATUS;
             this.MONTAGEM = tb.MONTAGEM;
+            this.QTD_DEVOLVIDA = tb.QTD_DEVOLVIDA;
             this.RECEITA = tb.RECEITA;
             this.NRSERIE = tb.NRSERIE;
             this.IDMONTAGEM = tb.IDMONTAGEM;
