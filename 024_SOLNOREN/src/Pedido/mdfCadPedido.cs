@@ -930,6 +930,12 @@ protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
                             GravarPedidosProp(aCodPedido);
                         }
                     }
+                    else {
+                        Msg.Warning("Não foi possível gravar o pedido!");
+                        btnConfirmar.Enabled = true;
+                        btnCancelar.Enabled = true;
+                        return;
+                    }
                     base.ID.CentralObject = aCodPedido;
                     base.ToConfirm();
                 }
@@ -1464,7 +1470,7 @@ protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
                             decimal _QtdeProposta = ConvertValue.ToDecimal(ds.Tables[0].Rows[0]["QTDE"].ToString());
                             sql.Clear();
                             sql.AddField("QTDERECEBIDA", pQtde);
-                            sql.AddField("BAIXADO", pQtde == _QtdeProposta ? "S" : "N");
+                            sql.AddField("BAIXADO", pQtde >= _QtdeProposta ? "S" : "N");
                             sql.Update("WHERE CODPROPOSTA = " + CodPropostaAtual.ToString() + " AND CODBARRA = " + Global.dbu.QuotedStr(strCodBarra));
                         }
                     }
