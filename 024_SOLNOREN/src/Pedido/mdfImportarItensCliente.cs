@@ -44,14 +44,9 @@ namespace SOLNOREN.Pedido
 
                 if (strCodBarra.Trim() != "")
                 {
-                    foreach (SOLNOREN.VDA.cls_PedidoPropostaItem I in arrDetalhesItens)
-                    {
-                        if (I.CodBarra == strCodBarra)
-                        {
-                            ConsultaItemCompleto(I);
-                            break;
-                        }
-                    }
+                    // The rows are built in the order of arrDetalhesItens, so the selected row's
+                    // position gives its own item, also when two rows share a bar code.
+                    ConsultaItemCompleto(arrDetalhesItens[lstItens.SelectedItems[0].Index]);
                 }
             }
         }
@@ -260,24 +255,18 @@ namespace SOLNOREN.Pedido
                         arrRetorno = new List<VDA.cls_PedidoPropostaItem>();
                     }
 
-                    // Items are matched back by bar code, so when two rows share a bar code the
-                    // first loaded item is returned for both checked rows.
-                    string strCodBarra = I.Text; 
+                    // Each checked row takes the item at its own position (the rows are built in
+                    // the order of arrDetalhesItens), so rows that share a bar code each return
+                    // their own item.
+                    SOLNOREN.VDA.cls_PedidoPropostaItem P = arrDetalhesItens[I.Index];
 
-                    foreach (SOLNOREN.VDA.cls_PedidoPropostaItem P in arrDetalhesItens)
-                    {
-                        if (P.CodBarra == strCodBarra)
-                        {
-                            // Adds the discount back and removes the surcharge, so the item
-                            // carries its pre-adjustment total into the current order. Example:
-                            // stored total 90, discount 10, surcharge 5 gives 90 + 10 - 5 = 95.
-                            // This changes the shared object in place, so confirming twice applies
-                            // it twice.
-                            P.TotalItem = P.TotalItem + P.Desconto.TotalDesconto - P.VlrAcrescimo;
-                            arrRetorno.Add(P);
-                            break;
-                        }
-                    }
+                    // Adds the discount back and removes the surcharge, so the item
+                    // carries its pre-adjustment total into the current order. Example:
+                    // stored total 90, discount 10, surcharge 5 gives 90 + 10 - 5 = 95.
+                    // This changes the shared object in place, so confirming twice applies
+                    // it twice.
+                    P.TotalItem = P.TotalItem + P.Desconto.TotalDesconto - P.VlrAcrescimo;
+                    arrRetorno.Add(P);
                 }
             }
 
