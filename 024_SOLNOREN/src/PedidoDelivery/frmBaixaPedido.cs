@@ -131,6 +131,13 @@ namespace SOLNOREN.PedidoDelivery
                     if (ViewPedido.Confirmed())
                     {
                         Cod = ViewPedido.ID.ToInt();
+                        if (Cod != 0 && Cod == codPedEmUso)
+                        {
+                            Msg.Warning("O pedido " + Cod.ToString() + " está em uso atualmente.\n" +
+                                "  O pedido não pode ser baixado!");
+                            txtCodPedido.Select();
+                            return;
+                        }
                         txtCodPedido.Text = Cod.ToString();
                     }
                 }
