@@ -238,9 +238,8 @@ namespace SOLNOREN.PedidoDelivery
         {
             if (e.KeyData == Keys.Enter)
             {
-                // Like the double-click, this calls the base confirm directly and bypasses the
-                // selection check in ToConfirm.
-                base.ToConfirm();
+                // Unlike the double-click, this goes through ToConfirm and its selection check.
+                ToConfirm();
             }
         } 
     }
