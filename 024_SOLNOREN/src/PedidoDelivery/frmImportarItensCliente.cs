@@ -140,7 +140,7 @@ namespace SOLNOREN.PedidoDelivery {
                 if ( _objProduto.CodBarra != "" ) {
                     //Dados com parametros utilizados:
                     //codVendedor, objProduto, codBarra, Qtde, valor da venda, desconto major, desconto minor
-                    _dados = new DadosItens( _codVendedor, _objProduto, CodBarra, _objProduto.Qtde, _objProduto.VlrVenda, decimal.Zero, decimal.Zero);
+                    _dados = new DadosItens( _codVendedor, _objProduto, CodBarra, Quantidade, _objProduto.VlrVenda, decimal.Zero, decimal.Zero);
                     ListaImportados.Add(_dados);
                     }
             }
@@ -309,12 +309,12 @@ namespace SOLNOREN.PedidoDelivery {
         private void EnviaObs(DataSet ds) 
         {
 
-            // The list is rebuilt on each call. It gets one entry per table in the DataSet, read
-            // from column Obs at the row whose number equals the table's position.
+            // The list is rebuilt on each call. It gets one entry per row of the first table,
+            // read from column Obs.
             listaImportaObs = new List<string>();
             listaImportaObs.Clear();
 
-            for (int i = 0; i < ds.Tables.Count; i++)
+            for (int i = 0; i < ds.Tables[ 0 ].Rows.Count; i++)
             {
                 listaImportaObs.Add( ConvertValue.ToString("Obs", i, ds ) );
             }
