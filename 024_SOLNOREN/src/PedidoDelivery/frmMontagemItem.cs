@@ -67,7 +67,9 @@ namespace SOLNOREN.PedidoDelivery
                 this._CODGENERO = _CODGENERO;
                 this._CODGRUPO = _CODGRUPO;
                 this._Complementos = _Complementos ?? new List<ItensMontagemComplemento>();
+                this.PRECOPROPRIO = _PRECOVEND;
             }
+            public decimal PRECOPROPRIO { get; set; }
             public string CODBARRA
             {
                 get { return _CODBARRA; }
@@ -527,7 +529,7 @@ namespace SOLNOREN.PedidoDelivery
         /// <summary>
         /// Prices every part according to the configured mode. In sum mode, each part pays its own
         /// price times its share. In highest or lowest mode, every part is repriced at the single
-        /// highest or lowest PRECOVEND before being multiplied by its share.
+        /// highest or lowest of the parts' own prices (PRECOPROPRIO) before being multiplied by its share.
         /// </summary>
         private void calculaDeAcordoComTipoMontagem()
         {
@@ -564,15 +566,15 @@ namespace SOLNOREN.PedidoDelivery
 
                         if (lstmaior.Count > 0)
                         {
-                            lstmaior.Sort((a, b) => b.PRECOVEND.CompareTo(a.PRECOVEND)); //ordena
+                            lstmaior.Sort((a, b) => b.PRECOPROPRIO.CompareTo(a.PRECOPROPRIO)); //ordena
                             // For example, parts at 40.00 and 30.00, each at 0.5, give 40.00 × 0.5
                             // × 2 = 40.00.
-                            vlrmaior = lstmaior[0].PRECOVEND;
+                            vlrmaior = lstmaior[0].PRECOPROPRIO;
 
                             foreach (var item in LstItensMontagem)
                             {
                                 // PRECOVEND is overwritten with the shared price. Any later
-                                // recalculation starts from that value, not from each product's
+                                // recalculation starts from PRECOPROPRIO, each product's
                                 // own price.
                                 item.PRECOTOTAL = vlrmaior * item.QTDE;
                                 item.PRECOVEND = vlrmaior;
@@ -588,8 +590,8 @@ namespace SOLNOREN.PedidoDelivery
 
                         if (lstmenor.Count > 0)
                         {
-                            lstmenor.Sort((a, b) => a.PRECOVEND.CompareTo(b.PRECOVEND)); //ordena
-                            vlrmenor = lstmenor[0].PRECOVEND;
+                            lstmenor.Sort((a, b) => a.PRECOPROPRIO.CompareTo(b.PRECOPROPRIO)); //ordena
+                            vlrmenor = lstmenor[0].PRECOPROPRIO;
 
                             foreach (var item in LstItensMontagem)
                             {
@@ -725,7 +727,7 @@ namespace SOLNOREN.PedidoDelivery
         public override void ToConfirm()
         {
             adicionaProdutosAoBsPedido();
-            base.ToConfirm();
+            if (LstItensMontagem.Count > 1) base.ToConfirm();
         }
 
         /// <summary>
@@ -828,6 +830,7 @@ namespace SOLNOREN.PedidoDelivery
                     if (dif != decimal.Zero)
                     {
                         LstItensMontagem[id].PRECOVEND = LstItensMontagem[id].PRECOVEND + dif;
+                        LstItensMontagem[id].PRECOPROPRIO += dif;
                     }
 
                     calculaDeAcordoComTipoMontagem();
