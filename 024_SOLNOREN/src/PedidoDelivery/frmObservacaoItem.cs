@@ -222,6 +222,11 @@ namespace SOLNOREN.PedidoDelivery
         /// </summary>
         private void ComplementosEscolhidos()
         {
+            if (bs.PedidoItens.Any(x => x.Tab.PRECOVENDMODIFICADO))
+            {
+                return;
+            }
+
             var complementosEscolhidos = lstComplementos.CheckedItems;
 
             bs.PedidoItens[0].Tab.PEDIDOITEMCOMPLEMENTOS.Clear();
