@@ -232,8 +232,9 @@ namespace SOLNOREN.PedidoDelivery
 
         public override void ToConfirm()
         {
-            // A code of 0 means no salesperson was chosen, and the dialog stays open.
-            if (txtCodVendedor.AsInt == 0)
+            // A code of 0, or one without an active salesperson, means no salesperson was chosen,
+            // and the dialog stays open.
+            if (txtCodVendedor.AsInt == 0 || !vendedorAtivo(txtCodVendedor.AsInt))
             {
                 Draberix.Dialog.Msg.Information("É necessário escolher um vendedor!");
                 return;
