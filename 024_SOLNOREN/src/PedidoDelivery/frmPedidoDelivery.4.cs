@@ -294,7 +294,7 @@ namespace SOLNOREN.PedidoDelivery
                             }
 
                             VlrDesconto = Decimal.Round(VlrDesconto, 2);
-                            bs.ValorAcrescimoPedido = bs.ValorAcrescimoPedido - VlrDesconto;
+                            bs.ValorDescontoPedido = bs.ValorDescontoPedido - VlrDesconto;
                         }
                         catch { }
                         // Once the order is empty, the data for repeating the last order no longer
@@ -355,7 +355,7 @@ namespace SOLNOREN.PedidoDelivery
                     }
 
                     VlrDesconto = Decimal.Round(VlrDesconto, 2);
-                    bs.ValorAcrescimoPedido = bs.ValorAcrescimoPedido - VlrDesconto;
+                    bs.ValorDescontoPedido = bs.ValorDescontoPedido - VlrDesconto;
                 }
                 catch { }
             }
@@ -502,7 +502,7 @@ namespace SOLNOREN.PedidoDelivery
                         else
                             bs.TotalPedido = bs.TotalPedido - totalItemBanco;
 
-                        bs.ValorDescontoPedido = (bs.ValorDescontoPedido - valorDescontoBanco) * -1;
+                        bs.ValorDescontoPedido = bs.ValorDescontoPedido - valorDescontoBanco;
                         if (bs.TotalBrutoItem > 0)
                             bs.TotalBrutoItem = bs.TotalBrutoItem - totalBrutoItemBanco;
                         calcularTotalPedido(bs.PedidoItens[indice].Tab.TOTALITEM);

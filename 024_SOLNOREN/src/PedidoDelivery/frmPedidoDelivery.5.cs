@@ -185,7 +185,7 @@ namespace SOLNOREN.PedidoDelivery
 
 
                                 //Atualizar Desconto Pedido
-                                bs.ValorDescontoPedido = (bs.ValorDescontoPedido - descPreco) * -1;
+                                bs.ValorDescontoPedido = bs.ValorDescontoPedido - descPreco;
 
                                 //Atualiza Total Bruto
                                 if (bs.TotalBrutoItem > 0)
