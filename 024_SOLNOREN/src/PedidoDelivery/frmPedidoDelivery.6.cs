@@ -36,8 +36,8 @@ namespace SOLNOREN.PedidoDelivery
                 else
                 {
                     // The permission prompt repeats until a login returns both a permission and a
-                    // user. The nested loop can only leave through the return below.
-                    while (retorno == "" || Usuario != null)
+                    // user. The nested loop leaves through the return below, or when the login is cancelled.
+                    while (retorno == "" && Usuario != null)
                     {
                         Msg.Warning("Insira usuário com permissão");
                         login.Usuario = null;
@@ -279,7 +279,7 @@ namespace SOLNOREN.PedidoDelivery
                         // Same retry prompt as validaBaixarPedido. After a successful edit Usuario
                         // is set to null, and this ends the outer loop once control gets back to
                         // it.
-                        while (retorno == "" || Usuario != null)
+                        while (retorno == "" && Usuario != null)
                         {
                             Msg.Warning("Insira usuário com permissão");
                             login.Usuario = null;
@@ -454,9 +454,9 @@ namespace SOLNOREN.PedidoDelivery
 
                         _objProduto.Flags.QtdItensMontagem = fIgredientes.pedido.PedidoItens.Count;
                         _objProduto.Obs = item.Tab.OBS;
-                        // All lines tag IdMaxMontagem, including on edit. So an edited assembly
-                        // takes the current highest ID, not idx.
-                        _objProduto.IdMontagem = IdMaxMontagem;
+                        // A new assembly tags its lines with IdMaxMontagem. An edited assembly
+                        // keeps its own ID, idx.
+                        _objProduto.IdMontagem = (fIgredientes.StatusForm == Draberix.Models.enmStatusForm.Edit ? idx : IdMaxMontagem);
 
                         dadosItens = new DadosItens(item.Tab.CODVENDEDOR, _objProduto, item.Tab.CODBARRA,
                                                      item.Tab.QTDE, item.Tab.PRECOVEND, item.Tab.PERDESC,
