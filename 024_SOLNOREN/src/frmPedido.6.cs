@@ -198,8 +198,12 @@ namespace SOLNOREN
                                     // entries are written, so they reflect the final totals.
                                     _bsPedido.calculaComissaoVendedor();
                                     string msgAlerta;
-                                    // msgAlerta is received but not shown.
                                     _lancamentoFinaceiro.gravarLancamento(ConvertValue.ToInt(this.ID.CentralObject), out msgAlerta);
+                                    if (!string.IsNullOrEmpty(msgAlerta))
+                                    {
+                                        Msg.Error("Erro ao gravar o lançamento financeiro do pedido nº " + this.ID.CentralObject.ToString() + ": " + msgAlerta);
+                                        Global.le.Save(msgAlerta);
+                                    }
                                 }
                             }
                         }

@@ -507,6 +507,13 @@ namespace SOLNOREN.PedidoDelivery
                             // rows never share an id.
                             bsPgto.Tab.IDPEDIDOFORMAPGTO = Global.dbu.GeneratorID("PEDIDOFORMAPGTO", "IDPEDIDOFORMAPGTO", Draberix.Database.enmTypeGenerator.iBase);
                             bool fOk = bsPgto.Save(Draberix.Sql_Assistant.enmCrud.Incluir);
+                            if (!fOk)
+                            {
+                                string msgPgto = "Erro ao gravar a forma de pagamento do pedido nº " + codPedido.ToString();
+                                Msg.Warning(msgPgto);
+                                Global.le.Save(msgPgto);
+                                continue;
+                            }
 
                             // Financeiro
                             if (Global.par.Vendas.LancaPedidoNoFinanceiro)
@@ -555,14 +562,18 @@ namespace SOLNOREN.PedidoDelivery
                                     
                                     // The form just added is the last one in the static list, and
                                     // it is linked to the saved payment row. If addForma added
-                                    // nothing, this touches an earlier entry or throws, and the
-                                    // exception is swallowed below.
+                                    // nothing, its message is reported below and no entry is linked.
+                                    if (msgErro != "")
+                                        throw new Exception(msgErro);
                                     Draberix.Solus.Financeiro.ML.Lancamento.FormaPagamento[Draberix.Solus.Financeiro.ML.Lancamento.FormaPagamento.Count - 1].IdRefForma = bsPgto.CodPedidoFormaPgto;
 
 
                                 }
                                 catch (Exception ex)
                                 {
+                                    string msgForma = "Erro ao lançar a forma de pagamento no financeiro do pedido nº " + codPedido.ToString() + ": " + ex.Message;
+                                    Msg.Warning(msgForma);
+                                    Global.le.Save(msgForma);
                                 }
 
                             }
@@ -576,6 +587,11 @@ namespace SOLNOREN.PedidoDelivery
                             bs.calculaComissaoVendedor();
                             string msgErroSql;
                             _lancamentoFinaceiro.gravarLancamento(codPedido, out msgErroSql);
+                            if (!string.IsNullOrEmpty(msgErroSql))
+                            {
+                                Msg.Error("Erro ao gravar o lançamento financeiro do pedido nº " + codPedido.ToString() + ": " + msgErroSql);
+                                Global.le.Save(msgErroSql);
+                            }
                         }
 
                         // The order of these steps matters. The search type is saved and the
