@@ -372,11 +372,14 @@ namespace SOLNOREN.Proposta
                     // as CODPROPOSTA.
                     AtualizaCodCapa_Itens(codProposta);
                     GravarItens();
-                }
 
-                // Runs whenever the base allowed saving, whether or not the header write
-                // succeeded.
-                base.ToConfirm();
+                    // Runs only when the header write succeeded.
+                    base.ToConfirm();
+                }
+                else
+                {
+                    Draberix.Dialog.Msg.Warning("Não foi possível gravar a proposta!");
+                }
             }
         }
 
