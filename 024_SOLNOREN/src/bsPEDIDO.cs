@@ -480,7 +480,7 @@ namespace SOLNOREN
                     this.PercDescontoPedido = Math.Round((this.TotalVlrDescontoItem * 100) / TotalBrutoItem, Global.par.Geral.DigitsPercentual, MidpointRounding.ToEven);
                     this.ValorDescontoPedido = Math.Round((TotalBrutoItem * this.PercDescontoPedido / 100), Global.par.Geral.DigitsValor, MidpointRounding.ToEven);
                     this.PercAcrescimoPedido = Math.Round((this.TotalVlrAcresItem * 100) / this.TotalBrutoItem, Global.par.Geral.DigitsPercentual, MidpointRounding.ToEven);
-                    this.ValorAcrescimoPedido =Math.Round( (this.TotalBrutoItem * PercAcrescimoPedido / 100), Global.par.Geral.DigitsPercentual, MidpointRounding.ToEven);
+                    this.ValorAcrescimoPedido =Math.Round( (this.TotalBrutoItem * PercAcrescimoPedido / 100), Global.par.Geral.DigitsValor, MidpointRounding.ToEven);
                     TotalPedido = TotalBrutoItem - ValorDescontoPedido + ValorAcrescimoPedido;
                 }
                 else
