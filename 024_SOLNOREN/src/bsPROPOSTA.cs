@@ -382,10 +382,10 @@ namespace SOLNOREN
                             listaIdsImportar.Add(codPropostaItem);
                             if (indexItemConf >= 0)
                             {
-                                // In consolidated mode the running total grows by the quote
-                                // quantity; otherwise it is set to the stock left just worked out.
-                                listaControleEstoque[indexItemConf].QtdeConsolidada = validarEstoqueSomenteConsolidado ?
-                                    listaControleEstoque[indexItemConf].QtdeConsolidada + qtdeProposta : estoqueCalculado; // SOMA COM O QUE JA EXISTE NO ITEM
+                                // In either mode the running total grows by the quote
+                                // quantity.
+                                listaControleEstoque[indexItemConf].QtdeConsolidada =
+                                    listaControleEstoque[indexItemConf].QtdeConsolidada + qtdeProposta; // SOMA COM O QUE JA EXISTE NO ITEM
                                 // After a release, the next accepted item clears the flag and
                                 // marks the entry short when the running total exceeds the last
                                 // stock seen.
