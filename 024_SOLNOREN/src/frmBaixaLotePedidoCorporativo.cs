@@ -216,7 +216,6 @@ namespace SOLNOREN
                                 // Only items still 'AB' are moved to 'BT', so items that were
                                 // already closed keep their status.
                                 string sql = "UPDATE PEDIDOITEM SET STATUS = 'BT'  WHERE STATUS = 'AB' AND CODPEDIDO = ";
-                                result = Global.db.ToModify(sql + num.ToString());
                                 // A stock failure only shows a message. The order and its items
                                 // stay closed, and the loop moves on to the next order.
                                 try
@@ -224,10 +223,9 @@ namespace SOLNOREN
                                     //Se True, baixar estoque na baixa do pedido corporativo
                                     if (ConvertValue.ToBool("BAIXAR_ESTOQUE_BAIXA_PEDIDO", dataSet))
                                     {
-                                        // The stock query reads every item of the order, whatever
-                                        // its status, after the item status update has already
-                                        // run.
-                                        string sql2 = "select codbarra, qtde from pedidoitem where codpedido = ";
+                                        // The stock query reads only the items still open, before
+                                        // the item status update runs.
+                                        string sql2 = "select codbarra, qtde from pedidoitem where status = 'AB' and codpedido = ";
                                         DataSet dataSet2 = Global.db.AsDataset(sql2 + num.ToString());
                                         bsPEDIDO bsPEDIDO = new bsPEDIDO(Global.db, Global.sqlAst);
                                         for (int k = 0; k < dataSet2.Tables[0].Rows.Count; k++)
@@ -246,6 +244,7 @@ namespace SOLNOREN
 
                                 // This result belongs to the item update. A failure here is
                                 // reported after the stock step has already run.
+                                result = Global.db.ToModify(sql + num.ToString());
                                 if (!result)
                                 {
                                     Msg.Error("Não foi possível baixar os itens do pedido número " + num.ToString());
