@@ -64,7 +64,7 @@ namespace SOLNOREN
 
                 // The interpreter is required only for the default order layout. A custom order
                 // layout is accepted without one.
-                if (cmbInterpretadores.SelectedItem.ToString() == "" && rdbDefaultPedido.Checked)
+                if (Convert.ToString(cmbInterpretadores.SelectedItem) == "" && rdbDefaultPedido.Checked)
                 {
                     if (strPreencher == "")
                         cmbInterpretadores.Select();
@@ -240,7 +240,7 @@ namespace SOLNOREN
                 // The combo shows display names, so the selection is converted back to the
                 // enmImpDual value, and that value's name is what gets stored. Line 324 reverses
                 // this when the form loads.
-                IT_ABS.enmImpDual i = obj.getImpressora(cmbInterpretadores.SelectedItem.ToString());
+                IT_ABS.enmImpDual i = obj.getImpressora(Convert.ToString(cmbInterpretadores.SelectedItem));
                 Global.Config.EditKey("ItImpressao", i.ToString());
                 Global.Config.EditKey("QtdeLinhasImp", txtQtdeLInhas.AsInt);
                 Global.Config.EditKey("GuilhotinaInstalada", chkGuilhotinaInstalada.Checked);
