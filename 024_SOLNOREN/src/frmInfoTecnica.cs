@@ -69,14 +69,14 @@ namespace SOLNOREN
         }
 
         /// <summary>
-        /// Reads only _produto, so callers run pesquisaProduto first. A null or inactive product
-        /// returns without touching the display.
+        /// Reads only _produto, so callers run pesquisaProduto first. A null product returns
+        /// without touching the display; an inactive one clears it and returns.
         /// </summary>
         private void PesquisaInfoTecnica(string aCodBarra)
         {
             if(_produto == null) { return; }
 
-            if(!_produto.Ativo) { return; }
+            if(!_produto.Ativo) { lstTecnica.Clear(); txtDescricaoTecnica.Clear(); return; }
 
             // Zero values show as blank cells instead of "0". A PesoLiquido of 1234.5 prints as
             // "1.234,50" under a pt-BR culture.
@@ -178,7 +178,7 @@ namespace SOLNOREN
         private void frmInfoTecnica_Load(object sender, EventArgs e)
         {
             // A CodBarras set by the caller before showing runs the lookup at once.
-            if(CodBarras != "") {
+            if(!string.IsNullOrEmpty(CodBarras)) {
                 pesquisaProduto(CodBarras);
                 PesquisaInfoTecnica(CodBarras);
             }
