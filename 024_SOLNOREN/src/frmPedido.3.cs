@@ -154,11 +154,11 @@ namespace SOLNOREN
                         }
 	                }
                     setTipoDesconto(this.TipoDesconto_Acrescimo);
-                }
 
-                // Runs the credit check against the last row even after a cancelled edit. If the
-                // limit is exceeded and no administrator approves, that row is removed.
-                verificaSaldoCliente(lstItensPedido.Items.Count - 1);
+                    // Runs the credit check against the edited row. If the
+                    // limit is exceeded and no administrator approves, that row is removed.
+                    verificaSaldoCliente(idx);
+                }
             }
         }
 
@@ -261,7 +261,7 @@ namespace SOLNOREN
                     if (Draberix.Dialog.Msg.Question("Tem certeza que deseja remover TODOS os itens do pedido?"))
                     {
                         ZeraDescontoAcrescimoPedidoItems();
-                        for (int i = 0; i < _bsPedido.PedidoItens.Count; i++)
+                        for (int i = _bsPedido.PedidoItens.Count - 1; i >= 0; i--)
                         {
                             RemoverItem(i, false);
                         }

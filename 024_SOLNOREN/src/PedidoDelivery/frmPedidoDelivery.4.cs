@@ -518,7 +518,7 @@ namespace SOLNOREN.PedidoDelivery
                     }
 
                     if (!isMontagem && !MudouStatusPedido)
-                        verificaSaldoCliente(false, this.lstItens.Items.Count - 1);
+                        verificaSaldoCliente(false, indice);
                 }
             }
             lnkLabel.Text = Global.TabelaDePreco.descricao != null ? Global.TabelaDePreco.descricao : "";

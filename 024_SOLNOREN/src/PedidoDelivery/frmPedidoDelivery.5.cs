@@ -212,9 +212,7 @@ namespace SOLNOREN.PedidoDelivery
                                 //Verifica Saldo Cliente
                                 if (!isMontagem && !MudouStatusPedido)
                                 {
-                                    // The balance check uses the last row of the list, not the
-                                    // item being edited.
-                                    verificaSaldoCliente(false, lstItens.Items.Count - 1);
+                                    verificaSaldoCliente(false, idx);
                                 }
                             }
                         }
