@@ -240,13 +240,13 @@ namespace SOLNOREN
             {
                 // The date and time are rebuilt from their text as "dd/MM/yyyy HH:mm" and parsed
                 // again, so seconds are always dropped.
-                string data = Draberix.Class.ConvertValue.ToDateTime(txtDataEntrega.Text).ToString("dd/MM/yyyy");
+                string data = dtEntrega.ToString("dd/MM/yyyy");
                 string hora = Draberix.Class.ConvertValue.ToDateTime(txtHoraEntrega.Text).ToString("HH:mm");
                 dtEntrega = Draberix.Class.ConvertValue.ToDateTime(data + " " + hora);
             }
             else
             {
-                string data = Draberix.Class.ConvertValue.ToDateTime(txtDataEntrega.Text).ToString("dd/MM/yyyy");
+                string data = dtEntrega.ToString("dd/MM/yyyy");
                 string hora = Draberix.Class.ConvertValue.ToDateTime(DateTime.Now.ToString("HH:mm")).ToString("HH:mm");
                 dtEntrega = Draberix.Class.ConvertValue.ToDateTime(data + " " + hora);
             }

@@ -690,9 +690,9 @@ protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
                 // empty too. Without a time, the current time of day is combined with the chosen
                 // date.
                 if (txtHoraEntrega.Text != "" && txtHoraEntrega.Text != "  :")
-                    dtentrega = ConvertValue.ToDateTime(ConvertValue.ToDateTime(txtDataEntrega.Text).ToString("dd/MM/yyyy") + " " + ConvertValue.ToDateTime(txtHoraEntrega.Text).ToString("HH:mm"));
+                    dtentrega = ConvertValue.ToDateTime(dtentrega.ToString("dd/MM/yyyy") + " " + ConvertValue.ToDateTime(txtHoraEntrega.Text).ToString("HH:mm"));
                 else
-                    dtentrega = ConvertValue.ToDateTime(ConvertValue.ToDateTime(txtDataEntrega.Text).ToString("dd/MM/yyyy") + " " + DateTime.Now.ToString("HH:mm"));
+                    dtentrega = ConvertValue.ToDateTime(dtentrega.ToString("dd/MM/yyyy") + " " + DateTime.Now.ToString("HH:mm"));
 
                 sql.AddField("DTENTREGA", enmTypeDateField.WithTime, dtentrega);
             }
