@@ -53,12 +53,12 @@ namespace SOLNOREN
 
         /// <summary>
         /// Returns the table at the index of the first checked item. If no tables were loaded it
-        /// returns a default, empty entry instead. This assumes the array was filled; a form that
-        /// never loaded leaves it null.
+        /// returns a default, empty entry instead, also when a form that never loaded left the
+        /// array null.
         /// </summary>
         public stcTabPreco getTabelaPreco()
         {
-            if (this.tabelasPreco.Length > 0)
+            if (this.tabelasPreco != null && this.tabelasPreco.Length > 0)
             {
                 return tabelasPreco[this.lstTabPreco.CheckedItems[0].Index];
             }
