@@ -846,6 +846,7 @@ namespace SOLNOREN
         public decimal dcmPercAcrescimoAnterior = 0;
         public decimal dcmVlrAcrescimoAnterior = 0;
         public decimal dcmSaldoCliente = 0;
+        private decimal dcmValorPedidoAnterior = 0;
         public List<cls_PedidoPropostaItem> arrItens = new List<cls_PedidoPropostaItem>();
         public cls_PedidoProposta PedidoProposta = new cls_PedidoProposta();
         #endregion
@@ -1214,10 +1215,9 @@ namespace SOLNOREN
         {
             AtualizaDcmValorTotal();
 
-            // Both values passed to VerificaSaldo come from the current item list: this one rounds
-            // the whole sum, while the loop below rounds or truncates each item first. The balance
-            // only changes by the gap between the two, for example 3 × 0.333 gives 0.999 and
-            // rounds to 1.00 as a sum, but each item rounds to 0.33, giving 0.99.
+            // VerificaSaldo compares the order value from the previous refresh with the sum from the
+            // loop below, which rounds or truncates each item first, so the balance changes by how
+            // much the order grew or shrank.
             decimal dcmValorRedondo = Math.Round(dcmValorTotal, Global.par.Geral.DigitsValor);
 
             decimal dcmSomaDcmValorItem = 0;
@@ -1245,7 +1245,8 @@ namespace SOLNOREN
             AtualizaTotalPedido();
             // Called after the label is refreshed so the total is visible before any balance
             // warning appears.
-            VerificaSaldo(dcmValorRedondo, dcmSomaDcmValorItem);
+            VerificaSaldo(dcmValorPedidoAnterior, dcmSomaDcmValorItem);
+            dcmValorPedidoAnterior = dcmSomaDcmValorItem;
         }
 
         /// <summary>Carrega o desconto do cabeçalho
@@ -1260,8 +1261,13 @@ namespace SOLNOREN
                 DescontoAuxPercentual = 0;
                 decimal DescontoAuxReal;
                 DescontoAuxReal = 0;
+                int intQtdeAtivos = 0;
                 for (int i = 0; i <= arrItens.Count - 1; i++)
                 {
+                    // A deleted item (I) keeps its percent, so it is left out of the average.
+                    if (arrItens[i].Status == "I")
+                        continue;
+                    intQtdeAtivos++;
                     DescontoAuxPercentual += Math.Round(arrItens[i].Desconto.PercDescUnitario, Global.par.Geral.DigitsPercentual);
                     DescontoAuxReal += Math.Round(((arrItens[i].Qtde) * (arrItens[i].Desconto.VlrDescUnitario)), Global.par.Geral.DigitsValor);
                 }
@@ -1270,7 +1276,7 @@ namespace SOLNOREN
                     // Setting AsDecimal with events hooked triggers CalculaDesconto, which
                     // recomputes the value box from dcmValorTotal; the line below then replaces it
                     // with the sum from the items.
-                    txtPercDesconto.AsDecimal = Math.Round(DescontoAuxPercentual / arrItens.Count, Global.par.Geral.DigitsPercentual);
+                    txtPercDesconto.AsDecimal = Math.Round(DescontoAuxPercentual / Math.Max(intQtdeAtivos, 1), Global.par.Geral.DigitsPercentual);
                 }
                 catch (Exception ex)
                 {
@@ -1291,16 +1297,20 @@ namespace SOLNOREN
                 AcrescimoAuxPercentual = 0;
                 decimal AcrescimoAuxReal;
                 AcrescimoAuxReal = 0;
+                int intQtdeAtivos = 0;
                 for (int i = 0; i <= arrItens.Count - 1; i++)
                 {
-                    // As with the discount, the percent is a plain average over all items and the
-                    // value is the sum of each item's surcharge.
+                    // The percent is a plain average over the N and A items and the value is the
+                    // sum of their surcharges.
+                    if (arrItens[i].Status == "I")
+                        continue;
+                    intQtdeAtivos++;
                     AcrescimoAuxPercentual += Math.Round(arrItens[i].PercAcrescimo, Global.par.Geral.DigitsPercentual);
                     AcrescimoAuxReal += Math.Round(arrItens[i].VlrAcrescimo, Global.par.Geral.DigitsValor);
                 }
                 try
                 {
-                    txtPercAcrescimo.AsDecimal = Math.Round(AcrescimoAuxPercentual / arrItens.Count, Global.par.Geral.DigitsPercentual);
+                    txtPercAcrescimo.AsDecimal = Math.Round(AcrescimoAuxPercentual / Math.Max(intQtdeAtivos, 1), Global.par.Geral.DigitsPercentual);
                 }
                 catch (Exception ex)
                 {
