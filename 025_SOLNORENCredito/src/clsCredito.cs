@@ -211,7 +211,7 @@ namespace SOLNOREN.Credito
 
         #region Métodos - Privados
         /// <summary>
-        /// Reduces the seller's open commission entry by the share of the sale being returned.
+        /// Reduces the seller's open commission entries by the share of the sale being returned.
         /// idlanctelas tags the entry with its origin: F for invoice, C for till, P for order, and
         /// any other origin is treated as an order.
         /// </summary>
@@ -245,8 +245,8 @@ namespace SOLNOREN.Credito
             {
                 int idlancfin = 0;
                 decimal valor = 0;
-                // Sums the commission amounts of every matching entry, but only the last IDLANCFIN
-                // read is kept. That single entry is the one updated or deleted below.
+                // Sums the commission amounts of every matching entry. The last IDLANCFIN read is
+                // used to look up the rate; every entry is updated or deleted below.
                 for (int i = 0; i <= ds.Tables[0].Rows.Count - 1; i++)
                 {
                     valor = valor + db.SQL("SELECT VLRTITULO FROM LANC_FIN WHERE IDLANCFIN = " + ConvertValue.ToInt("IDLANCFIN", i, ds).ToString()).ToDecimal();
@@ -291,19 +291,26 @@ namespace SOLNOREN.Credito
                 // 5 - 2 = 3.
                 vlrCalcComissao = valor - vlrCalcComissao;
 
-                // If nothing changes, no write happens. A positive remainder updates only an entry
-                // still open (STATUS 'AB'); zero or less deletes the entry whatever its status.
+                // If nothing changes, no write happens. Each entry is reduced by the same
+                // percentage. A positive remainder updates only an entry still open
+                // (STATUS 'AB'); zero or less deletes the entry whatever its status.
                 if (vlrCalcComissao != valor)
                 {
-                    if (vlrCalcComissao > 0)
+                    for (int i = 0; i <= ds.Tables[0].Rows.Count - 1; i++)
                     {
-                        SqlAssistant sa = new SqlAssistant(db, "LANC_FIN");
-                        sa.AddField("VLRTITULO", vlrCalcComissao);
-                        sa.Update("WHERE IDLANCFIN = " + idlancfin.ToString() + " AND STATUS = 'AB' ");
-                    }
-                    else
-                    {
-                        db.ToModify("DELETE FROM LANC_FIN WHERE IDLANCFIN = " + idlancfin.ToString());
+                        idlancfin = ConvertValue.ToInt("IDLANCFIN", i, ds);
+                        decimal vlrEntrada = db.SQL("SELECT VLRTITULO FROM LANC_FIN WHERE IDLANCFIN = " + idlancfin.ToString()).ToDecimal();
+                        decimal vlrRestante = vlrEntrada - Math.Round((vlrEntrada * percent) / 100, par.Geral.DigitsValor);
+                        if (vlrRestante > 0)
+                        {
+                            SqlAssistant sa = new SqlAssistant(db, "LANC_FIN");
+                            sa.AddField("VLRTITULO", vlrRestante);
+                            sa.Update("WHERE IDLANCFIN = " + idlancfin.ToString() + " AND STATUS = 'AB' ");
+                        }
+                        else
+                        {
+                            db.ToModify("DELETE FROM LANC_FIN WHERE IDLANCFIN = " + idlancfin.ToString());
+                        }
                     }
                 }
             }
