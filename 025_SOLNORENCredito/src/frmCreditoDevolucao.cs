@@ -452,6 +452,7 @@ namespace SOLNOREN.Credito
                 // With no items left the origin fields are unlocked by replaying the origin change
                 // handler, which also clears the code, date and PDV/form combo, so removing the
                 // last product resets the origin data the user had entered.
+                this.cbOrigem.Enabled = true;
                 this.cbOrigem_SelectedIndexChanged(this.cbOrigem, new EventArgs());
             }
         }
