@@ -63,11 +63,17 @@ namespace SOLNOREN.bsPedidoComanda
             {
                 bsPedido.Open(codPedido);
 
-                // Only the "CA" status is rejected here. setStatusPedido later changes only rows
+                // The "CA" and "BT" statuses are rejected here. setStatusPedido later changes only rows
                 // still marked 'AB'.
                 if (bsPedido.Tab.STATUS == "CA")
                 {
                     Draberix.Dialog.Msg.Warning("Este pedido está cancelado e não pode ser transferido para a comanda " + codComanda.ToString() + "!");
+                    exibirMsg = false;
+                    return false;
+                }
+                if (bsPedido.Tab.STATUS == "BT")
+                {
+                    Draberix.Dialog.Msg.Warning("Este pedido já foi transferido e não pode ser transferido para a comanda " + codComanda.ToString() + "!");
                     exibirMsg = false;
                     return false;
                 }
@@ -417,8 +423,8 @@ namespace SOLNOREN.bsPedidoComanda
             find.QtdeBusca = itemPedido.Qtde;
             find.BuscaProduto(ref prodEmbalagem, itemPedido.CodBarra);
 
-            // When the barcode is not found, the item yields an empty list and is silently dropped
-            // from the transfer.
+            // When the barcode is not found, an exception aborts the transfer before any item is
+            // written.
             if (!string.IsNullOrEmpty(prodEmbalagem.CodBarra))
             {
                 prodEmbalagem.VlrVenda = itemPedido.VlrVenda;
@@ -468,6 +474,10 @@ namespace SOLNOREN.bsPedidoComanda
                     prodEmbalagem.VlrVenda = (ConvertValue.ToDecimal(prodEmbalagem.VlrVenda, ctArred, parametros.Geral.DigitsPrecoVenda));
                     itensGravar.Add(prodEmbalagem);
                 }
+            }
+            else
+            {
+                throw new Exception("Produto " + itemPedido.CodBarra + " do pedido " + codPedido.ToString() + " não localizado!");
             }
             return itensGravar;
         }
