@@ -127,7 +127,7 @@ namespace SOLNOREN.Printer
         private void tagData(ref string info, string format)
         {
             if (!String.IsNullOrEmpty(format))
-                info += _dt.ToString(_dbu.QuotedStr(format));
+                info += _dt.ToString(format);
             else
                 info += _dt.ToString("dd/MM/yyyy");
         }
@@ -135,7 +135,7 @@ namespace SOLNOREN.Printer
         private void tagHora(ref string info, string format)
         {
             if (!String.IsNullOrEmpty(format))
-                info += _dt.ToString(_dbu.QuotedStr(format));
+                info += _dt.ToString(format);
             else
                 info += _dt.ToString("HH:mm:ss");
         }
