@@ -99,15 +99,17 @@ namespace SOLNOREN.Printer
             if (!FaltaPreencher())
             {
                 IT_OBJNF.IT_OBJNF nf = null;
-                // If loading the driver or opening the port throws, nf stays null. Then nothing
-                // prints, no message is shown, and the form still confirms below.
+                // If loading the driver or opening the port throws, the error is shown and the
+                // form is not confirmed.
                 try
                 {
                     nf = CriarObjetoImpressao();
                 }
-                catch
+                catch (Exception ex)
                 {
                     nf = null;
+                    Msg.Error(ex.Message);
+                    return;
                 }
 
                 if (nf != null)
@@ -125,8 +127,8 @@ namespace SOLNOREN.Printer
                     }
                     Msg.Information("Operação concluída!");
                 }
-                // Runs whether or not the booklet was printed, as long as the order number was
-                // filled.
+                // Runs once the printer was opened and the booklet was generated, as long as the
+                // order number was filled.
                 base.ToConfirm();
             }
 
