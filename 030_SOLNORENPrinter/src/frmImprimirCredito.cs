@@ -84,6 +84,12 @@ namespace SOLNOREN.Printer
 
         private void ImprimirDual(string aBarraCredito)
         {
+            if (Imp == null)
+            {
+                Msg.Warning("Impressora não disponível. Favor verificar a configuração da impressora!");
+                return;
+            }
+
             DateTime agora = db.DateTimeServer();
             string strDtVal = dbu.QuotedStr(db.getDbDateValue(enmTypeDateField.ModeDate, agora));
             // Only open credits (status AB) that are valid through today print, and the cutoff
