@@ -110,6 +110,7 @@ namespace SOLNOREN.VDA
         private Boolean GravarItens()
         {
             Boolean lgnOK = false;
+            Boolean lgnTodosOK = arrItens.Count > 0;
             Int32 intTryOut = 0;
 
             // Each item gets its own budget of up to 101 insert attempts.
@@ -172,11 +173,14 @@ namespace SOLNOREN.VDA
                         fnc.GravarDadosCelular(db, dbu, p.DadosCelular, Draberix.Models.enmStatusForm.Incluir);
                     }
                 }
-                // Stock is changed once per item, after its insert loop ends.
-                AlteraEstoqueItem(p);
+                // Stock is changed once per saved item, after its insert loop ends.
+                if (lgnOK)
+                    AlteraEstoqueItem(p);
+                else
+                    lgnTodosOK = false;
             }
-            // Returns only the last item's result. An empty list returns false.
-            return lgnOK;
+            // Returns true only when every item was saved. An empty list returns false.
+            return lgnTodosOK;
         }
 
         private void AlteraEstoqueItem(cls_PedidoPropostaItem Item)
