@@ -60,8 +60,9 @@ namespace SOLNOREN.VDA {
             par.Vendas.Open();
 
             // Earlier entries for this order are removed only while none of its titles are paid.
-            // Otherwise they stay, and the new instalments are still built on top of them.
-            if (Draberix.Solus.Financeiro.BLL.VerificaTitulos.Pagos(db, dbu, aPedidoProposta.CodPedidoProposta, "P") == false) {
+            // Otherwise they stay, and no new instalments are built.
+            bool blnTitulosPagos = Draberix.Solus.Financeiro.BLL.VerificaTitulos.Pagos(db, dbu, aPedidoProposta.CodPedidoProposta, "P");
+            if (blnTitulosPagos == false) {
                 Draberix.Solus.Financeiro.BLL.clsRemoverLancamento dRem = new Draberix.Solus.Financeiro.BLL.clsRemoverLancamento(db, dbu);
                 dRem.Start(aPedidoProposta.CodPedidoProposta, "P");
             }            
@@ -100,7 +101,8 @@ namespace SOLNOREN.VDA {
             if (Condicao.QtdParc == 0)
                 Condicao.QtdParc = 1;
 
-            CriaParcelas();
+            if (blnTitulosPagos == false)
+                CriaParcelas();
         }
 
 
