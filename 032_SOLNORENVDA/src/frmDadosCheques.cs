@@ -211,11 +211,15 @@ namespace SOLNOREN.VDA
             string nrCheque = "";
             decimal valorAtual = 0M;
             int selectedIndices = -1;
+            if (this.lstItens.SelectedIndices.Count == 0)
+            {
+                return;
+            }
             foreach (SOLNOREN_Parcelas_Cheque cheques in this.Cheques)
             {
                 selectedIndices++;
-                // SelectedIndices[0] throws when no row is selected, so this handler assumes a
-                // selection exists.
+                // SelectedIndices[0] throws when no row is selected, so this handler returns
+                // early above when there is no selection.
                 if (selectedIndices == this.lstItens.SelectedIndices[0])
                 {
                     codBanco = cheques.CodBanco;
