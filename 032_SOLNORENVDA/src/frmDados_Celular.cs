@@ -293,7 +293,7 @@ namespace SOLNOREN.VDA
                     break;
                 }
             }
-            if (num != -1)
+            if (num < this.cbPlano.Items.Count)
             {
                 this.cbPlano.SelectedIndex = num;
             }
