@@ -24,8 +24,7 @@ namespace SOLNOREN.VDA
 
          #region Windows Form Designer generated code 
          /// <summary>
-         /// Clears the text set in the designer and selects the first row, which lets ToConfirm
-         /// collect ticked notes without a click.
+         /// Clears the text set in the designer and selects the first row.
          /// </summary>
          private void frmPedObservacaoItem_Load(object sender, System.EventArgs e)
          {
@@ -42,9 +41,9 @@ namespace SOLNOREN.VDA
 
          public override void ToConfirm()
          {
-             // Ticked notes and free text are collected only while some row is selected; with an
-             // empty list nothing is added.
-             if (lstObservacoes.SelectedItems.Count > 0)
+             // Ticked notes and free text are collected whether or not a row is selected; with an
+             // empty list only the free text is added.
+             if (lstObservacoes.SelectedItems.Count > 0 || lstObservacoes.CheckedItems.Count > 0 || !string.IsNullOrEmpty(txtObs.Text.Trim()))
              {
                  for (int i = 0; !(i > lstObservacoes.CheckedItems.Count - 1); i++)
                  {

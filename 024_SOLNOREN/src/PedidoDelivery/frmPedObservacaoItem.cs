@@ -30,9 +30,8 @@ namespace SOLNOREN.PedidoDelivery
 
         public override void ToConfirm()
         {
-            // Notes are collected only while a row is selected. Checked rows are ignored if none
-            // is selected.
-            if (lstObservacoes.SelectedItems.Count > 0)
+            // Checked rows and free text are collected whether or not a row is selected.
+            if (lstObservacoes.SelectedItems.Count > 0 || lstObservacoes.CheckedItems.Count > 0 || !String.IsNullOrEmpty(txtObs.Text.Trim()))
             {
                 for (int i = 0; i <= lstObservacoes.CheckedItems.Count - 1; i++)
                 {
