@@ -43,6 +43,15 @@ namespace SOLNOREN.Tests
             };
         }
 
+        /// <summary>Asks report 008 for June 2024 with the salesperson summary.</summary>
+        static void JunhoPorVendedor(Form f)
+        {
+            Telas.Controle<DateTimePicker>(f, "DataInicial").Value = new DateTime(2024, 6, 1);
+            Telas.Controle<DateTimePicker>(f, "DataFinal").Value = new DateTime(2024, 6, 30);
+            Telas.Controle<CheckBox>(f, "chkVendedor").Checked = true;
+            Telas.Controle<Button>(f, "ButtonControl1").PerformClick();
+        }
+
         /// <summary>Order 10 (ANA, two items, paid in cash with one title), order 11 (card) and order 12, cancelled.</summary>
         static void Pedidos()
         {
@@ -71,13 +80,7 @@ namespace SOLNOREN.Tests
         {
             Pedidos();
 
-            string texto = Exibir("008_Reports.dll", f =>
-            {
-                Telas.Controle<DateTimePicker>(f, "DataInicial").Value = new DateTime(2024, 6, 1);
-                Telas.Controle<DateTimePicker>(f, "DataFinal").Value = new DateTime(2024, 6, 30);
-                Telas.Controle<CheckBox>(f, "chkVendedor").Checked = true;
-                Telas.Controle<Button>(f, "ButtonControl1").PerformClick();
-            });
+            string texto = Exibir("008_Reports.dll", JunhoPorVendedor);
 
             // Cash on the summary, with its share of the period (the cancelled order left out), then in its
             // salesperson's group, with its share of that salesperson's totals (the relation Formas -> Totais).
@@ -87,6 +90,22 @@ namespace SOLNOREN.Tests
             Assert.StartsWith("Vendedor:", Linha(texto, "MARIA"));
             Assert.Equal(2, Linhas(texto, "Totalizador Período").Count(l => l.Contains("55,50")));
             Assert.Equal("Nr. de Registros: 2", Linhas(texto, "Nr. de Registros")[0]);
+        }
+
+        [Fact]
+        public void Desconto_de_pedido_pago_em_duas_formas_conta_uma_vez()
+        {
+            Pedidos();
+            // Order 11 (30, MARIA) had a discount of 6 and was paid 20 by card and 10 in cash.
+            DatabaseConnection db = Banco.Conectar();
+            db.Executar("UPDATE PEDIDO SET VLRDESC = 6 WHERE CODPEDIDO = 11");
+            db.Executar("UPDATE PEDIDOFORMAPGTO SET VLRFORMAPGTO = 20 WHERE IDPEDIDOFORMAPGTO = 2");
+            db.Executar("INSERT INTO PEDIDOFORMAPGTO (IDPEDIDOFORMAPGTO, CODPEDIDO, CODFORMA, CODCOND, VLRFORMAPGTO) VALUES (4, 11, 1, 1, 10)");
+
+            string texto = Exibir("008_Reports.dll", JunhoPorVendedor);
+            // The discount counts once, split between the two payments: gross 36,00, discount 6,00, net 30,00.
+            Assert.Equal(new[] { "Totalizador", "Vendedor", "36,00", "0,00", "6,00", "30,00" },
+                         Linhas(texto, "Totalizador Vendedor")[1].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
         }
 
         [Fact]

@@ -168,6 +168,18 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Itens_sem_custo_saem_sem_margem()
+        {
+            Pedidos().Executar("UPDATE PEDIDOITEM SET PRECOCUST = 0");
+
+            string texto = Exibir(() => Reports.Exibir(Dll("009_Reports.dll")), f => { Junho(f); Digitar(f, "NrRanking", "2"); Ok(f); });
+
+            // No cost to take a markup over: the rows and the total print without one.
+            Assert.Contains("FEIJAO", texto);
+            Assert.Contains("62,50", Linhas(texto, "Totalizador Geral").Single());
+        }
+
+        [Fact]
         public void Margem_por_vendedor_com_o_nome_do_vendedor_da_relacao()
         {
             Pedidos();
