@@ -75,6 +75,21 @@ namespace SOLNOREN.Tests.Credito
         }
 
         [Fact]
+        public void Devolucao_parcial_reduz_cada_lancamento_da_comissao()
+        {
+            var db = Dados();
+            // The commission of 2,50 in two instalments of 1,25.
+            db.Executar("UPDATE LANC_FIN SET VLRTITULO = 1.25");
+            db.Executar("INSERT INTO LANC_FIN (IDLANCFIN, IDLANCTELAS, IDREF, CODFORN, CODVENDEDOR, STATUS, VLRTITULO) VALUES (2, 'P', 100, 8, 3, 'AB', 1.25)");
+            var c = DoPedido(db);
+            c.AddProduto(Produto(db, 2));
+            using (new Telas())
+                Assert.True(c.Processar(42, out string barra));
+            // 10 of the 25 sold came back: each instalment loses 40%.
+            Assert.Equal("0.75|0.75", db.SQL("SELECT string_agg(CAST(VLRTITULO AS text), '|' ORDER BY IDLANCFIN) FROM LANC_FIN").ToString());
+        }
+
+        [Fact]
         public void Devolucao_acima_do_comprado_fica_no_comprado_e_a_seguinte_e_recusada()
         {
             var db = Dados();
