@@ -75,6 +75,30 @@ namespace SOLNOREN.Tests.Credito
         }
 
         [Fact]
+        public void Removido_o_ultimo_produto_a_origem_volta_a_se_escolher()
+        {
+            var db = Dados();
+            bool travada = false, liberada = false;
+            using (new Telas().Ao<frmCreditoDevolucao>(f =>
+            {
+                var origem = Telas.Controle<ComboBox>(f, "cbOrigem");
+                origem.SelectedIndex = 1;
+                Telas.Controle<kcmTextBox>(f, "txtCodigo").Text = "100";
+                Telas.Controle<kcmTextBox>(f, "txtCodBarra").Text = Acucar;
+                Telas.Controle<kcmTextBox>(f, "txtQtde").Text = "2";
+                Telas.Controle<Button>(f, "btnAdicionarProduto").PerformClick();
+                travada = !origem.Enabled;
+                Telas.Controle<ListView>(f, "lstProdutos").Items[0].Selected = true;
+                Telas.Controle<Button>(f, "btnExcluir").PerformClick();
+                liberada = origem.Enabled;
+                f.btnCancelar.PerformClick();
+            }))
+                frmCreditoDevolucao.Run(db, new dbUtils(db), new Parametros(db));
+            Assert.True(travada);
+            Assert.True(liberada);
+        }
+
+        [Fact]
         public void Devolucao_parcial_reduz_cada_lancamento_da_comissao()
         {
             var db = Dados();
