@@ -39,6 +39,32 @@ namespace SOLNOREN.Tests.Comanda
         }
 
         [Fact]
+        public void PedidoJaTransferidoNaoVaiDeNovo()
+        {
+            var db = Iniciar();
+            using (new Telas())
+                Assert.True(Global.bsPedidoComanda.transferirPedidoParaComanda(11, 5, out bool exibirMsg));
+            using (var t = new Telas())
+            {
+                Assert.False(Global.bsPedidoComanda.transferirPedidoParaComanda(11, 5, out bool exibirMsg));
+                Assert.False(exibirMsg);
+                Assert.Equal(new[] { "Este pedido já foi transferido e não pode ser transferido para a comanda 5!" }, t.Mensagens);
+            }
+            Assert.Equal(1, db.SQL("SELECT COUNT(*) FROM CMTCOMANDAVDA").ToInt());
+        }
+
+        [Fact]
+        public void ItemDeProdutoNaoCadastradoRecusaATransferencia()
+        {
+            var db = Iniciar();
+            db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, QTDE, PRECOVEND, TOTALITEM, CODVENDEDOR, STATUS) VALUES (4, 11, '9999', 1, 3, 3, 3, 'AB')");
+            using (new Telas())
+                Assert.False(Global.bsPedidoComanda.transferirPedidoParaComanda(11, 5, out bool exibirMsg));
+            Assert.Equal(0, db.SQL("SELECT COUNT(*) FROM CMTCOMANDAVDA").ToInt());
+            Assert.Equal("AB", db.SQL("SELECT STATUS FROM PEDIDO WHERE CODPEDIDO = 11").ToString());
+        }
+
+        [Fact]
         public void ComandaBloqueadaRecusadaSemGravar()
         {
             var db = Iniciar();
