@@ -167,6 +167,28 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Carne_com_impressora_que_nao_abre_avisa_e_fica_na_tela()
+        {
+            DatabaseConnection db = Dados();
+            db.Executar("UPDATE PARAM_VENDAS SET PEDIDOINTERIMPRNF = ''");
+            bool ficou = false;
+
+            using (var t = new Telas().Ao<frmCarne>(f =>
+            {
+                Telas.Controle<kcmTextBox>(f, "txtCodPedido").Text = "10";
+                f.btnConfirmar.PerformClick();
+                ficou = f.Visible;
+                if (f.Visible) f.btnCancelar.PerformClick();
+            }))
+            {
+                frmCarne.Run(db, Par(db));
+                Assert.Single(t.Mensagens);
+                Assert.DoesNotContain("Operação concluída!", t.Mensagens);
+            }
+            Assert.True(ficou);
+        }
+
+        [Fact]
         public void Romaneio_pelo_seu_relatorio()
         {
             DatabaseConnection db = Dados();
@@ -277,6 +299,25 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Comprovante_de_credito_sem_impressora_avisa()
+        {
+            DatabaseConnection db = Dados();
+            db.Executar("UPDATE PARAM_VENDAS SET PEDIDOINTERIMPRNF = ''");
+
+            using (var t = new Telas().Ao<frmImprimirCredito>(f =>
+            {
+                f.cbDual.Checked = true;
+                f.cbReport.Checked = false;
+                f.btnConfirmar.PerformClick();
+            }))
+            {
+                frmImprimirCredito.Run(db, new dbUtils(db), Par(db), Barra);
+                Assert.Equal(new[] { "Impressora não disponível. Favor verificar a configuração da impressora!" }, t.Mensagens);
+            }
+            Assert.Equal("", Impresso());
+        }
+
+        [Fact]
         public void Garantia_dos_itens_com_garantia()
         {
             DatabaseConnection db = Dados();
@@ -335,5 +376,6 @@ namespace SOLNOREN.Tests
             Assert.Contains("Total: 195,00", linhas);
             Assert.DoesNotContain(linhas, l => l.Contains("comentario"));
         }
+
     }
 }
