@@ -377,5 +377,16 @@ namespace SOLNOREN.Tests
             Assert.DoesNotContain(linhas, l => l.Contains("comentario"));
         }
 
+        [Fact]
+        public void Recibo_pelo_modelo_com_data_formatada()
+        {
+            DatabaseConnection db = Dados();
+            string modelo = Path.Combine(Path.GetTempPath(), "modelo-data-" + Banco.Nome + ".txt");
+            File.WriteAllLines(modelo, new[] { "Emitido em <DATA:dd/MM/yyyy>" });
+
+            dualReport.Imprimir(db, new dbUtils(db), 10, modelo);
+
+            Assert.Contains("Emitido em " + DateTime.Today.ToString("dd/MM/yyyy"), Impresso().Split(new[] { Environment.NewLine }, StringSplitOptions.None));
+        }
     }
 }
