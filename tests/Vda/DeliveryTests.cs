@@ -30,6 +30,8 @@ namespace SOLNOREN.Tests.Vda
             db.Executar("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO, CODOPERACAO, IDPLANOCONTASPEDVDA, IDCENTROCUSTOPEDVDA) VALUES (2, 'CHEQUE', 7, 8, 9)");
             db.Executar("INSERT INTO CDCONDPGTO (CODCOND, DESCRICAO, QTDPARC, VENC1, VENC2) VALUES (2, '30/60', 2, 30, 60)");
             db.Executar("UPDATE PARAM_VENDAS SET PEDIDOALTERAESTOQUE = 'S'");
+            // fnc keeps the stock mover of the first connection that moved stock: each test has a database of its own.
+            typeof(fnc).GetField("ae", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, null);
             return db;
         }
 
@@ -108,6 +110,47 @@ namespace SOLNOREN.Tests.Vda
             Assert.Equal(new object[] { 2, 2 }, new object[] {
                 db.SQL("SELECT COUNT(*) FROM LANC_FIN_RATEIOS WHERE IDCUSTO = 9 AND IDPLANOCONTAS = 8").ToInt(),
                 db.SQL("SELECT COUNT(*) FROM PEDIDOFORMAPGTO WHERE CODPEDIDO = " + codPedido).ToInt() });
+        }
+
+        [Fact]
+        public void ItemNaoGravadoFalhaAGravacaoENaoBaixaEstoque()
+        {
+            var db = Dados();
+            var dbu = new dbUtils(db);
+            var par = new Parametros(db);
+            par.Vendas.Open();
+            // The first item's notes run past what PEDIDOITEM.OBS holds, so it is not saved.
+            var longo = fnc.IncluirItemVda(db, dbu, "789", string.Join(" / ", Enumerable.Repeat("SEM CEBOLA", 20)), true, 2, true, out bool _, new stcTabPreco(), par, 0);
+            var curto = fnc.IncluirItemVda(db, dbu, "789", "", true, 1, true, out bool _, new stcTabPreco(), par, 0);
+            longo.CodVendedor = curto.CodVendedor = 5;
+            var pedido = new cls_PedidoProposta { CodCli = 1, CodForma = 2, CodCond = 2, VlrTotal = 90, Status = "AB", DtEmissao = new System.DateTime(2024, 3, 1) };
+
+            Assert.False(clsGravacaoDelivery.Gravar(db, dbu, pedido, new List<cls_PedidoPropostaItem> { longo, curto }, out int codPedido));
+            Assert.Equal(1, db.SQL("SELECT COUNT(*) FROM PEDIDOITEM WHERE CODPEDIDO = " + codPedido).ToInt());
+            Assert.Equal(9m, db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = '789'").ToDecimal());
+        }
+
+        [Fact]
+        public void NovoLancamentoComTituloPagoNaoDuplicaAsParcelas()
+        {
+            var db = Dados();
+            var dbu = new dbUtils(db);
+            var par = new Parametros(db);
+            par.Vendas.Open();
+            db.Executar("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO, CODOPERACAO) VALUES (3, 'BOLETO', 7)");
+            var item = fnc.IncluirItemVda(db, dbu, "789", "", true, 2, true, out bool _, new stcTabPreco(), par, 0);
+            item.CodVendedor = 5;
+            var itens = new List<cls_PedidoPropostaItem> { item };
+            var pedido = new cls_PedidoProposta { CodCli = 1, CodForma = 3, CodCond = 2, VlrTotal = 60, Status = "AB", DtEmissao = new System.DateTime(2024, 3, 1) };
+            Assert.True(clsGravacaoDelivery.Gravar(db, dbu, pedido, itens, out int codPedido));
+            clsGravacaoDelivery.LancamentoFinanceiro(db, dbu, par, pedido, itens, codPedido);
+            Assert.Equal(2, db.SQL("SELECT COUNT(*) FROM LANC_FIN WHERE IDREF = " + codPedido).ToInt());
+
+            // The first instalment is paid; posting the order again keeps its two titles.
+            db.Executar("UPDATE LANC_FIN SET STATUS = 'BT' WHERE NRSEQPARC = 1 AND IDREF = " + codPedido);
+            clsGravacaoDelivery.LancamentoFinanceiro(db, dbu, par, pedido, itens, codPedido);
+            Assert.Equal(60m, db.SQL("SELECT SUM(VLRTITULO) FROM LANC_FIN WHERE IDREF = " + codPedido).ToDecimal());
+            Assert.Equal(2, db.SQL("SELECT COUNT(*) FROM PEDIDOFORMAPGTO WHERE CODPEDIDO = " + codPedido).ToInt());
         }
 
         [Fact]
