@@ -154,6 +154,21 @@ namespace SOLNOREN.Tests.Vda
         }
 
         [Fact]
+        public void ObservacoesDoItemSemLinhaSelecionada()
+        {
+            var db = Banco.Novo();
+            db.Executar("INSERT INTO CDOBSERVACAOPROD (CODOBSPROD, DESCRICAO) VALUES (1, 'SEM CEBOLA'), (2, 'BEM PASSADA')");
+            using (var t = new Telas().Ao<frmPedObservacaoItem>(f =>
+            {
+                f.lstObservacoes.Items[1].Checked = true;
+                f.lstObservacoes.SelectedItems.Clear();
+                f.txtObs.Text = "BORDA FINA";
+                Telas.Controle<Button>(f, "btnConfirmar").PerformClick();
+            }))
+                Assert.Equal("SEM CEBOLA / BORDA FINA", fnc.getObservacaoItem(db));
+        }
+
+        [Fact]
         public void ObservacoesDoItemEscolhidas()
         {
             var db = Banco.Novo();
