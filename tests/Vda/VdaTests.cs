@@ -185,6 +185,19 @@ namespace SOLNOREN.Tests.Vda
         }
 
         [Fact]
+        public void DadosDoCelularReabertosSemPlanos()
+        {
+            var db = Dados();
+            using (new Telas().Ao<frmDados_Celular>(Confirmar))
+            using (var f = new frmDados_Celular(db, new dbUtils(db), "777", ""))
+            {
+                f.CarregaDados_Celular("11 99999-0000", "356938035643809", "8955", "777", 0);
+                Assert.True(f.Confirmed());
+                Assert.Equal(new object[] { "11 99999-0000", 0 }, new object[] { f.Retorno.Celular, f.Retorno.Plano });
+            }
+        }
+
+        [Fact]
         public void TotaisMascaraETruncamento()
         {
             var db = Dados();
