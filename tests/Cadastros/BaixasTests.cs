@@ -60,6 +60,30 @@ namespace SOLNOREN.Tests.Cadastros
             Assert.Equal(8, db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = '789'").ToDecimal());
         }
 
+        [Fact]
+        public void BaixaEmLoteNaoBaixaDeNovoOEstoqueDosItensJaBaixados()
+        {
+            var db = Iniciar();
+            db.Executar("INSERT INTO CDPRODUTOS (CODBARRA, DESCRICAO, ESTOATU) VALUES ('789', 'CANETA', 10)");
+            db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS, DTEMISSAO, VLRTOTAL, BAIXAR_ESTOQUE_BAIXA_PEDIDO) VALUES (10, 1, 'AB', '2026-12-10', 100, 1)");
+            db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, QTDE, STATUS) VALUES (1, 10, '789', 2, 'AB'), (2, 10, '789', 3, 'BT')");
+
+            using (Login(new Telas(), true).Ao<frmBaixaLotePedidoCorporativo>(Resposta.Depois<frmBaixaLotePedidoCorporativo>(f =>
+            {
+                var cliente = Telas.Controle<kcmTextBox>(f, "txtCodCli");
+                cliente.Select();
+                cliente.Text = "1";
+                Telas.Controle<Button>(f, "button1").Select();
+                Telas.Controle<Button>(f, "button1").PerformClick();
+                Telas.Controle<CheckBox>(f, "chkMarcartodos").Checked = true;
+                Telas.Controle<Button>(f, "btnConfirmar").PerformClick();
+            })))
+                new frmBaixaLotePedidoCorporativo().Confirmed();
+
+            Assert.Equal("BT BT", db.SQL("SELECT STRING_AGG(STATUS, ' ' ORDER BY CODPEDIDOITEM) FROM PEDIDOITEM").ToString());
+            Assert.Equal(8, db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = '789'").ToDecimal());
+        }
+
         static void Proposta(Form f, int codigo)
         {
             var txt = Telas.Controle<kcmTextBox>(f, "txtCodProposta");
