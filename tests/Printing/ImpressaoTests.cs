@@ -361,6 +361,40 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Impressora_da_estacao_sem_interpretador_pede_o_interpretador_ou_grava_com_o_layout_personalizado()
+        {
+            Global.Carrega_Config_XML();
+            string config = Path.Combine(Application.StartupPath, "Config.xml");
+            byte[] anterior = File.ReadAllBytes(config);
+            try
+            {
+                Global.Config.EditKey("UsaImpressoraLocal", false);
+                Global.Config.EditKey("ImpressaoDefault", true);
+                Global.Config.EditKey("ConfigCMTDefault", true);
+                using (var t = new Telas())
+                using (var f = new frmConfigImpressao())
+                {
+                    f.Show();
+                    Telas.Controle<CheckBox>(f, "chkUsaImpLocal").Checked = true;
+                    Telas.Controle<kcmTextBox>(f, "txtPorta").Text = "COM1";
+                    Telas.Controle<kcmTextBox>(f, "txtQtdeLInhas").Text = "2";
+                    f.btnConfirmar.PerformClick();
+                    Assert.Equal(new[] { "Falta Preencher:\n \nUm interpretador de impressão;" }, t.Mensagens);
+
+                    Telas.Controle<RadioButton>(f, "rdbPersonalizadoPedido").Checked = true;
+                    Telas.Controle<kcmTextBox>(f, "txtArquivoRelatorioPedido").Text = "pedido.awr";
+                    f.btnConfirmar.PerformClick();
+                }
+                Assert.Equal("COM1 pedido.awr", Global.Config.Key("PortaImpressao") + " " + Global.Config.Key("ArquivoPersonalizado"));
+            }
+            finally
+            {
+                File.WriteAllBytes(config, anterior);
+                Global.Carrega_Config_XML();
+            }
+        }
+
+        [Fact]
         public void Recibo_pelo_modelo_de_tags()
         {
             DatabaseConnection db = Dados();
