@@ -229,6 +229,17 @@ namespace SOLNOREN.Tests.PedidoNovo
         }
 
         [Fact]
+        public void AcrescimoDoPedidoArredondadoAosCentavos()
+        {
+            var db = Dados();
+            db.Executar("UPDATE PARAM_GERAL SET DIGITSPERCENTUAL = 4");
+            Global.Conectar(Banco.Argumentos);
+            var bs = new bsPEDIDO(Global.db, Global.sqlAst) { TotalBrutoItem = 300, TotalVlrAcresItem = 10 };
+            bs.calcularDescontoAcrescimoPedido();
+            Assert.Equal(new[] { 3.3333m, 10m, 310m }, new[] { bs.PercAcrescimoPedido, bs.ValorAcrescimoPedido, bs.TotalPedido });
+        }
+
+        [Fact]
         public void ClienteBloqueadoNaoEntraNoPedido()
         {
             Dados();
