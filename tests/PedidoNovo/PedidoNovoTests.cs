@@ -240,6 +240,35 @@ namespace SOLNOREN.Tests.PedidoNovo
         }
 
         [Fact]
+        public void ItemAlteradoAlemDoLimiteDoClienteEORemovido()
+        {
+            var db = Dados();
+            db.Executar("UPDATE PARAM_VENDAS SET CHECALIMITECLIENTE = 'S'");
+            db.Executar("UPDATE CDCLIENTES SET SALDO = 30 WHERE CODCLI = 1");
+            Global.Conectar(Banco.Argumentos);
+            var f = Tela();
+            string[] itens = null;
+            using (var t = new Telas()
+                .Ao<frmItens>(i =>
+                {
+                    if (i.StatusForm == enmStatusForm.Edit) i.txtQuantidade.AsDecimal = 10;
+                    i.btnConfirmar.PerformClick();
+                })
+                .Ao<frmPedeVendedor>(v => { v.txtCodVendedor.Text = "1"; v.btnConfirmar.PerformClick(); })
+                .Ao<LoginAdm>(l => l.DialogResult = DialogResult.Cancel))
+                Executar(f, t, p =>
+                {
+                    Chamar(p, "pesquisaCliente", 1, false);
+                    Item(p, "1001");
+                    Item(p, "1002");
+                    Telas.Controle<kcmListview>(p, "lstItensPedido").Items[0].Selected = true;
+                    Chamar(p, "AlterarItem");
+                    itens = Campo<bsPEDIDO>(p, "_bsPedido").PedidoItens.Select(i => i.Tab.CODBARRA).ToArray();
+                }, confirmar: false);
+            Assert.Equal(new[] { "1002" }, itens);
+        }
+
+        [Fact]
         public void ClienteBloqueadoNaoEntraNoPedido()
         {
             Dados();
