@@ -269,6 +269,28 @@ namespace SOLNOREN.Tests.PedidoNovo
         }
 
         [Fact]
+        public void InformacaoTecnicaAbertaSemCodigoEDeProdutoInativoSemADoAnterior()
+        {
+            var db = Dados();
+            db.Executar("UPDATE CDPRODUTOS SET DESCRICAO_TECNICA = 'TINTA AZUL', GARANTIA_QTDE = 3 WHERE CODBARRA = '1001'");
+            db.Executar("INSERT INTO CDPRODUTOS (CODBARRA, CODPROD, DESCRICAO, UNIDADE, INATIVO) VALUES ('1003', 3, 'LAPIS', 'UN', 'S')");
+            using (var t = new Telas())
+            using (var f = new frmInfoTecnica(1))
+            {
+                f.Show();
+                var codigo = Telas.Controle<kcmTextBox>(f, "txtCodBarra");
+                foreach (string c in new[] { "1001", "1003" })
+                {
+                    codigo.Text = c;
+                    Chamar(f, "txtCodBarra_KeyDown", codigo, new KeyEventArgs(Keys.Enter));
+                }
+                Assert.Equal(new object[] { "LAPIS", 0, "" }, new object[] { Telas.Controle<LinkLabel>(f, "lblDescricao").Text,
+                    Telas.Controle<kcmListview>(f, "lstTecnica").Items.Count, Telas.Controle<kcmTextBox>(f, "txtDescricaoTecnica").Text });
+                Assert.Empty(t.Mensagens);
+            }
+        }
+
+        [Fact]
         public void ClienteBloqueadoNaoEntraNoPedido()
         {
             Dados();
