@@ -156,6 +156,64 @@ namespace SOLNOREN.Tests
             Assert.Equal("201 45.0000 22.50, 202 30.0000 15.00", string.Join(", ", db.AsDataset("SELECT CODBARRA || ' ' || PRECOVEND || ' ' || TOTALITEM FROM PEDIDOITEM ORDER BY CODBARRA").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
         }
 
+        [Theory]
+        [InlineData(1, 0, "202 0.500 17.50, 203 0.500 17.50")]
+        [InlineData(2, 1, "201 0.500 17.50, 203 0.500 17.50")]
+        public void Montagem_pelo_maior_ou_menor_preco_sem_a_parte_que_o_dava_cobra_o_das_que_ficam(int tipoMontagem, int removida, string itens)
+        {
+            DatabaseConnection db = Dados();
+            db.Executar("INSERT INTO CDPRODUTOS (CODBARRA, CODPROD, DESCRICAO, DESCRNF, UNIDADE, PRECOVEND, ESTOATU) VALUES ('203', 203, 'PIZZA PORTUGUESA', 'PIZZA PORTUGUESA', 'PZ', 35, 10)");
+            db.Executar("UPDATE PARAM_VENDAS SET PEDIDOTIPOMONTAGEMITEM = " + tipoMontagem);
+            Global.Conectar(Banco.Argumentos);
+            using (var t = Pagamento(new Telas(), "").Ao<frmMontagemItem>(m =>
+            {
+                Digitar(m, "txtCodBarra", "201");
+                Digitar(m, "txtCodBarra", "202");
+                Digitar(m, "txtCodBarra", "203");
+                C<kcmListview>(m, "lstItens").Items[removida].Selected = true;
+                C<Button>(m, "btnExcluir").PerformClick();
+                m.btnConfirmar.PerformClick();
+            }))
+            NaTela(f =>
+            {
+                PedidoMontado(f);
+                f.btnConfirmar.PerformClick();
+            });
+
+            Assert.Equal(itens, string.Join(", ", db.AsDataset("SELECT CODBARRA || ' ' || QTDE || ' ' || TOTALITEM FROM PEDIDOITEM ORDER BY CODBARRA").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+        }
+
+        [Fact]
+        public void Montagem_alterada_com_uma_parte_nao_e_confirmada_e_o_pedido_a_mantem()
+        {
+            Dados();
+            int montagens = 0;
+            using (var t = new Telas().Ao<frmMontagemItem>(m =>
+            {
+                if (++montagens == 1)
+                {
+                    Digitar(m, "txtCodBarra", "201");
+                    Digitar(m, "txtCodBarra", "202");
+                    m.btnConfirmar.PerformClick();
+                    return;
+                }
+                C<kcmListview>(m, "lstItens").Items[0].Selected = true;
+                C<Button>(m, "btnExcluir").PerformClick();
+                m.btnConfirmar.PerformClick();
+                // The user who still sees the assembly leaves it as it was.
+                if (m.DialogResult == DialogResult.None) m.btnCancelar.PerformClick();
+            }))
+            NaTela(f =>
+            {
+                PedidoMontado(f);
+                C<kcmListview>(f, "lstItens").Items[0].Selected = true;
+                C<Button>(f, "btnObservacao").PerformClick();
+
+                Assert.Contains("É necessário adicionar pelo menos 2 itens para a montagem!", t.Mensagens);
+                Assert.Equal("201 202", string.Join(" ", C<kcmListview>(f, "lstItens").Items.Cast<ListViewItem>().Select(i => i.Text)));
+            });
+        }
+
         [Fact]
         public void Pedido_cancelado_na_aba_de_pedidos_devolve_o_estoque()
         {
