@@ -215,6 +215,28 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Observacao_de_item_de_preco_modificado_mantem_os_complementos_dele()
+        {
+            DatabaseConnection db = Dados();
+            db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS, DTEMISSAO, HREMISSAO, VLRTOTAL, CODTPENTR) VALUES (7, 1, 'AB', CURRENT_DATE, '10:00', 45, 1)");
+            db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, DESCRICAO, UNIDADE, QTDE, PRECOVEND, PRECOVENDORIG, PRECOVENDMODIFICADO, TOTALITEM, STATUS) VALUES (1, 7, '201', 'PIZZA CALABRESA', 'PZ', 1, 45, 40, 'S', 45, 'AB')");
+            db.Executar("INSERT INTO PEDIDOITEMCOMPLEMENTO (CODPEDIDOITEMCOMPLEMENTO, CODPEDIDOITEM, CODBARRA, DESCRICAO, QUANTIDADE, PRECO, PRECOTOTAL) VALUES (1, 1, '401', 'BORDA CATUPIRY', 1, 5, 5)");
+            using (var t = new Telas().Ao<frmObservacaoItem>(o => o.btnConfirmar.PerformClick()))
+            NaTela(f =>
+            {
+                Digitar(f, "txtCodVendedor", "1");
+                Login(t);
+                C<TabControl>(f, "tcEdit").SelectedIndex = 1;
+                C<kcmListview>(f, "lstPedidos").Items[0].Selected = true;
+                C<Button>(f, "btnEditarPedido").PerformClick();
+                C<kcmListview>(f, "lstItens").Items[0].Selected = true;
+                C<Button>(f, "btnObservacao").PerformClick();
+
+                Assert.Equal("45,00", C<kcmListview>(f, "lstItens").Items[0].SubItems[9].Text);
+            });
+        }
+
+        [Fact]
         public void Pedido_cancelado_na_aba_de_pedidos_devolve_o_estoque()
         {
             DatabaseConnection db = Dados();
