@@ -133,6 +133,32 @@ namespace SOLNOREN.Tests.Pedidos
         }
 
         [Fact]
+        public void PropostaBaixadaQuandoOPedidoLevaMaisQueEla()
+        {
+            var db = Dados();
+            db.Executar("INSERT INTO PROPOSTA (CODPROPOSTA, CODCLI, STATUS, DTEMISSAO, DTVALIDADE, VLRTOTAL) VALUES (7, 1, 'AB', CURRENT_DATE, CURRENT_DATE + 30, 12.50)");
+            db.Executar("INSERT INTO PROPOSTAITEM (CODPROPOSTAITEM, CODPROPOSTA, CODBARRA, DESCRICAO, UNIDADE, QTDE, PRECOVEND, TOTALITEM, CODVENDEDOR, BAIXADO) VALUES "
+                      + "(1, 7, '7890001', 'PARAFUSO', 'UN', 10, 1.25, 12.50, 1, 'N')");
+            using (var t = Itens("2").Ao<mdfImportarProposta>(Depois<mdfImportarProposta>(i =>
+            {
+                Telas.Controle<Button>(i, "btnAdicionarItens").PerformClick();
+                Confirmar(i);
+            })).Ao<mdfCadPedido>(Depois<mdfCadPedido>(f =>
+            {
+                Preencher(f);
+                f.ImportarProposta(f, null);
+                f.txtCodBarra.Text = "7890001";
+                f.PesquisaBarra();
+                f.ToConfirm();
+            })))
+                Assert.Equal(1, Cadastro.Run(new mdfCadPedido(1)));
+
+            Assert.Equal("12,000", Linhas(db, "SELECT SUM(QTDE) FROM PEDIDOITEM"));
+            Assert.Equal("12,000 S", Linhas(db, "SELECT QTDERECEBIDA, BAIXADO FROM PROPOSTAITEM"));
+            Assert.Equal("BT", Linhas(db, "SELECT STATUS FROM PROPOSTA"));
+        }
+
+        [Fact]
         public void ItensDeUmPedidoAnterior()
         {
             var db = Dados();
