@@ -181,6 +181,32 @@ namespace SOLNOREN.Tests.Pedidos
         }
 
         [Fact]
+        public void ItensDeMesmoCodigoDeUmPedidoAnterior()
+        {
+            var db = Dados();
+            db.Executar("INSERT INTO PEDIDO (CODPEDIDO, CODCLI, STATUS, DTEMISSAO, VLRTOTAL) VALUES (5, 1, 'AB', CURRENT_DATE, 22.50)");
+            db.Executar("INSERT INTO PEDIDOITEM (CODPEDIDOITEM, CODPEDIDO, CODBARRA, DESCRICAO, UNIDADE, QTDE, PRECOVEND, TOTALITEM, CODVENDEDOR) VALUES "
+                      + "(1, 5, '7890001', 'PARAFUSO', 'UN', 4, 1.25, 5, 1), (2, 5, '7890001', 'PARAFUSO', 'UN', 6, 1.25, 7.50, 1), (3, 5, '7890001', 'PARAFUSO', 'UN', 8, 1.25, 10, 1)");
+            // The first row is unticked: the second and third rows are copied.
+            using (var t = Itens().Ao<mdfImportarItensCliente>(Depois<mdfImportarItensCliente>(i =>
+            {
+                Telas.Controle<kcmListview>(i, "lstItens").Items[0].Checked = false;
+                Confirmar(i);
+            })).Ao<mdfCadPedido>(Depois<mdfCadPedido>(f =>
+            {
+                Preencher(f);
+                var anteriores = Telas.Controle<kcmListview>(f, "lstUltimosPedidos");
+                anteriores.Items[0].Selected = true;
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(anteriores, new object[] { System.EventArgs.Empty });
+                f.ToConfirm();
+            })))
+                Assert.Equal(6, Cadastro.Run(new mdfCadPedido(1)));
+
+            Assert.Equal("6,000 7,50 | 8,000 10,00", Linhas(db, "SELECT QTDE, TOTALITEM FROM PEDIDOITEM WHERE CODPEDIDO = 6 ORDER BY CODPEDIDOITEM"));
+            Assert.Equal(17.50m, db.SQL("SELECT VLRTOTAL FROM PEDIDO WHERE CODPEDIDO = 6").ToDecimal());
+        }
+
+        [Fact]
         public void PedidoModeloCopiado()
         {
             var db = Dados();
