@@ -264,6 +264,28 @@ namespace SOLNOREN.Tests.Pedidos
         }
 
         [Fact]
+        public void SaldoDoClienteBaixaComOValorDoPedido()
+        {
+            Dados("UPDATE CDCLIENTES SET SALDO = 40");
+            const string aviso = "Consulte a gerência: Código n. 05";
+            int avisosNoPrimeiro = -1;
+            // 32,90 leaves 7,10 of the balance; the 12,50 after it goes beyond.
+            using (var t = Itens("1", "10"))
+            {
+                t.Ao<mdfCadPedido>(Depois<mdfCadPedido>(f =>
+                {
+                    Preencher(f, "7890002");
+                    avisosNoPrimeiro = t.Mensagens.Count(m => m == aviso);
+                    f.txtCodBarra.Text = "7890001";
+                    f.PesquisaBarra();
+                    f.ToConfirm();
+                }));
+                Assert.Equal(1, Cadastro.Run(new mdfCadPedido(1)));
+                Assert.Equal(new[] { 0, 1 }, new[] { avisosNoPrimeiro, t.Mensagens.Count(m => m == aviso) });
+            }
+        }
+
+        [Fact]
         public void PedidoSemItensRecusado()
         {
             var db = Dados();
