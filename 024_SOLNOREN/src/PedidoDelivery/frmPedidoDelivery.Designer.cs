@@ -1,7 +1,7 @@
 namespace SOLNOREN.PedidoDelivery
 {
     // The designer part of the delivery order screen: its controls (declared in frmPedidoDelivery.cs) and the
-    // handlers of frmPedidoDelivery.7.cs. The original part is not in the tree; the layout is plain.
+    // handlers of frmPedidoDelivery.Eventos.cs. The original part is not in the tree; the layout is plain.
     partial class frmPedidoDelivery
     {
         #region Windows Form Designer generated code
