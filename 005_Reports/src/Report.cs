@@ -584,16 +584,16 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Page1.Name = "Page1";
 			this.Page1.PageHeight = 29.7D;
 			this.Page1.PageWidth = 21D;
-			this.Page1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 2D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Page1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Page1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 2D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Page1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			// 
 			// PageFooterBand1
 			// 
 			this.PageFooterBand1 = new Stimulsoft.Report.Components.StiPageFooterBand();
 			this.PageFooterBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 26.9D, 19D, 0.8D);
 			this.PageFooterBand1.Name = "PageFooterBand1";
-			this.PageFooterBand1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.PageFooterBand1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.PageFooterBand1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.PageFooterBand1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			// 
 			// Text6
 			// 
@@ -604,13 +604,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text6.Name = "Text6";
 			this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text6__GetValue);
 			this.Text6.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text6.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text6.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text6.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text6.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text6.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text6.Guid = null;
 			this.Text6.Interaction = null;
 			this.Text6.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text6.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text6.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text6.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text7
@@ -622,13 +622,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text7.Name = "Text7";
 			this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text7__GetValue);
 			this.Text7.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text7.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text7.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text7.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text7.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text7.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text7.Guid = null;
 			this.Text7.Interaction = null;
 			this.Text7.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text7.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text7.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text7.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			this.PageFooterBand1.Guid = null;
 			this.PageFooterBand1.Interaction = null;
@@ -638,8 +638,8 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.ReportTitleBand1 = new Stimulsoft.Report.Components.StiReportTitleBand();
 			this.ReportTitleBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 0.4D, 19D, 1.6D);
 			this.ReportTitleBand1.Name = "ReportTitleBand1";
-			this.ReportTitleBand1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.ReportTitleBand1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.ReportTitleBand1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.ReportTitleBand1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			// 
 			// Text13
 			// 
@@ -648,13 +648,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text13.HorAlignment = ((Stimulsoft.Base.Drawing.StiTextHorAlignment)(StiTextHorAlignment.Right));
 			this.Text13.Name = "Text13";
 			this.Text13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text13__GetValue);
-			this.Text13.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text13.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text13.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text13.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text13.Font = new System.Drawing.Font("Arial", 8F);
 			this.Text13.Guid = null;
 			this.Text13.Interaction = null;
 			this.Text13.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text13.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text13.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text13.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text5
@@ -665,13 +665,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text5__GetValue);
 			this.Text5.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text5.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text5.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text5.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text5.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text5.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text5.Font = new System.Drawing.Font("Arial", 18F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text5.Guid = null;
 			this.Text5.Interaction = null;
 			this.Text5.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text5.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text5.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text5.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text9
@@ -680,13 +680,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text9.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 1D, 12D, 0.4D);
 			this.Text9.Name = "Text9";
 			this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
-			this.Text9.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text9.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text9.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text9.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text9.Font = new System.Drawing.Font("Arial", 8F);
 			this.Text9.Guid = null;
 			this.Text9.Interaction = null;
 			this.Text9.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text9.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text9.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text9.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			this.ReportTitleBand1.Guid = null;
 			this.ReportTitleBand1.Interaction = null;
@@ -697,8 +697,8 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.GroupHeaderBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 2.8D, 19D, 1.6D);
 			this.GroupHeaderBand1.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeaderBand1__GetValue);
 			this.GroupHeaderBand1.Name = "GroupHeaderBand1";
-			this.GroupHeaderBand1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.None, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.GroupHeaderBand1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new Stimulsoft.Base.Drawing.StiEmptyBrush()));
+			this.GroupHeaderBand1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.None, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.GroupHeaderBand1.Brush = new Stimulsoft.Base.Drawing.StiEmptyBrush();
 			// 
 			// Text36
 			// 
@@ -707,13 +707,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text36.Name = "Text36";
 			this.Text36.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text36__GetValue);
 			this.Text36.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
-			this.Text36.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text36.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text36.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text36.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text36.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text36.Guid = null;
 			this.Text36.Interaction = null;
 			this.Text36.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text36.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text36.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text36.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text37
@@ -723,13 +723,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text37.Name = "Text37";
 			this.Text37.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text37__GetValue);
 			this.Text37.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.DataColumn));
-			this.Text37.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text37.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text37.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text37.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text37.Font = new System.Drawing.Font("Arial", 9F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text37.Guid = null;
 			this.Text37.Interaction = null;
 			this.Text37.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text37.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text37.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text37.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			this.GroupHeaderBand1.Guid = null;
 			this.GroupHeaderBand1.Interaction = null;
@@ -740,8 +740,8 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.GroupHeader1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 5.2D, 19D, 2.6D);
 			this.GroupHeader1.GetValue += new Stimulsoft.Report.Events.StiValueEventHandler(this.GroupHeader1__GetValue);
 			this.GroupHeader1.Name = "GroupHeader1";
-			this.GroupHeader1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Top, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Dot, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.GroupHeader1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Gainsboro)));
+			this.GroupHeader1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Top, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Dot, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.GroupHeader1.Brush = new StiSolidBrush(System.Drawing.Color.Gainsboro);
 			// 
 			// Text32
 			// 
@@ -750,13 +750,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text32.Name = "Text32";
 			this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
 			this.Text32.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
-			this.Text32.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text32.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text32.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text32.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text32.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text32.Guid = null;
 			this.Text32.Interaction = null;
 			this.Text32.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text32.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text32.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text32.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text14
@@ -766,13 +766,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text14.Name = "Text14";
 			this.Text14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text14__GetValue);
 			this.Text14.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text14.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text14.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text14.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text14.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text14.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text14.Guid = null;
 			this.Text14.Interaction = null;
 			this.Text14.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text14.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text14.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text14.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text4
@@ -783,12 +783,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text4.Name = "Text4";
 			this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text4__GetValue);
 			this.Text4.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text4.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text4.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text4.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text4.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text4.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text4.Interaction = null;
 			this.Text4.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text4.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text4.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text4.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text10
@@ -801,12 +801,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
 			this.Text10.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text10.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text10.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text10.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text10.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text10.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text10.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text10.Interaction = null;
 			this.Text10.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text10.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text10.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text10.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text11
@@ -817,12 +817,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text11.Name = "Text11";
 			this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
 			this.Text11.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text11.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text11.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text11.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text11.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text11.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text11.Interaction = null;
 			this.Text11.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text11.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text11.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text11.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text11.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -834,12 +834,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text8.Name = "Text8";
 			this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
 			this.Text8.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text8.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text8.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text8.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text8.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text8.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text8.Interaction = null;
 			this.Text8.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text8.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text8.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text8.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiCustomFormatService("00000");
 			this.Text8.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -851,12 +851,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text1.Name = "Text1";
 			this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
 			this.Text1.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text1.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text1.Interaction = null;
 			this.Text1.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text1.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text1.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text1.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text1.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -868,12 +868,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text2.Name = "Text2";
 			this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text2__GetValue);
 			this.Text2.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text2.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text2.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text2.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text2.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text2.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text2.Interaction = null;
 			this.Text2.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text2.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text2.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text2.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text2.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -885,12 +885,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text3.Name = "Text3";
 			this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text3__GetValue);
 			this.Text3.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text3.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text3.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text3.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text3.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text3.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text3.Interaction = null;
 			this.Text3.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text3.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text3.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text3.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text3.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -904,12 +904,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
 			this.Text21.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text21.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text21.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text21.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text21.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text21.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text21.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text21.Interaction = null;
 			this.Text21.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text21.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text21.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text21.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text22
@@ -922,12 +922,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text22.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text22__GetValue);
 			this.Text22.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text22.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text22.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text22.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text22.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text22.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text22.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text22.Interaction = null;
 			this.Text22.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text22.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text22.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text22.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			this.GroupHeader1.Guid = null;
 			this.GroupHeader1.Interaction = null;
@@ -942,8 +942,8 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.DataBand1.Sort = new string[] {
                     "ASC",
                     "DESCRICAO"};
-			this.DataBand1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.DataBand1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.DataBand1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.DataBand1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			// 
 			// Text15
 			// 
@@ -952,13 +952,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text15.Name = "Text15";
 			this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
 			this.Text15.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text15.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text15.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text15.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text15.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text15.Font = new System.Drawing.Font("Arial", 8F);
 			this.Text15.Guid = null;
 			this.Text15.Interaction = null;
 			this.Text15.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text15.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text15.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text15.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text15.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -969,13 +969,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text18.Name = "Text18";
 			this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
 			this.Text18.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text18.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text18.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text18.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text18.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text18.Font = new System.Drawing.Font("Arial", 8F);
 			this.Text18.Guid = null;
 			this.Text18.Interaction = null;
 			this.Text18.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text18.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text18.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text18.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text18.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -987,12 +987,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text17.Name = "Text17";
 			this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
 			this.Text17.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text17.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text17.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text17.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text17.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text17.Font = new System.Drawing.Font("Arial", 8F);
 			this.Text17.Interaction = null;
 			this.Text17.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text17.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text17.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text17.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text19
@@ -1004,12 +1004,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text19.Name = "Text19";
 			this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
 			this.Text19.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text19.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text19.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text19.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text19.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text19.Font = new System.Drawing.Font("Arial", 8F);
 			this.Text19.Interaction = null;
 			this.Text19.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text19.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text19.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text19.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text19.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -1023,12 +1023,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
 			this.Text20.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.DataColumn));
 			this.Text20.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text20.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text20.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text20.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text20.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text20.Font = new System.Drawing.Font("Arial", 8F);
 			this.Text20.Interaction = null;
 			this.Text20.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text20.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text20.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text20.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text20.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -1041,12 +1041,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text23.Name = "Text23";
 			this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
 			this.Text23.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text23.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text23.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text23.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text23.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text23.Font = new System.Drawing.Font("Arial", 8F);
 			this.Text23.Interaction = null;
 			this.Text23.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text23.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text23.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text23.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text23.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			this.DataBand1.DataRelationName = null;
@@ -1059,8 +1059,8 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.GroupFooter1 = new Stimulsoft.Report.Components.StiGroupFooterBand();
 			this.GroupFooter1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 9.8D, 19D, 1.2D);
 			this.GroupFooter1.Name = "GroupFooter1";
-			this.GroupFooter1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Dot, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.GroupFooter1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.GroupFooter1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Dot, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.GroupFooter1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			// 
 			// Text12
 			// 
@@ -1069,13 +1069,13 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text12.Name = "Text12";
 			this.Text12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text12__GetValue);
 			this.Text12.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Center));
-			this.Text12.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text12.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text12.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text12.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text12.Font = new System.Drawing.Font("Arial", 8F);
 			this.Text12.Guid = null;
 			this.Text12.Interaction = null;
 			this.Text12.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text12.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text12.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text12.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
 			// Text16
@@ -1088,12 +1088,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
 			this.Text16.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text16.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text16.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text16.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text16.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text16.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text16.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text16.Interaction = null;
 			this.Text16.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text16.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text16.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text16.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text16.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -1106,12 +1106,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text24__GetValue);
 			this.Text24.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text24.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text24.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text24.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text24.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text24.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text24.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text24.Interaction = null;
 			this.Text24.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text24.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text24.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text24.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text24.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -1125,12 +1125,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
 			this.Text25.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text25.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text25.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text25.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text25.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text25.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text25.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text25.Interaction = null;
 			this.Text25.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text25.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text25.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text25.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text25.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -1144,12 +1144,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
 			this.Text29.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text29.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text29.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text29.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text29.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text29.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text29.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text29.Interaction = null;
 			this.Text29.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text29.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text29.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text29.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text29.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			this.GroupFooter1.Guid = null;
@@ -1160,8 +1160,8 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.GroupFooterBand1 = new Stimulsoft.Report.Components.StiGroupFooterBand();
 			this.GroupFooterBand1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 11.8D, 19D, 0.8D);
 			this.GroupFooterBand1.Name = "GroupFooterBand1";
-			this.GroupFooterBand1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.GroupFooterBand1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.GroupFooterBand1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.GroupFooterBand1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.GroupFooterBand1.Guid = null;
 			this.GroupFooterBand1.Interaction = null;
 			// 
@@ -1170,8 +1170,8 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Footer1 = new Stimulsoft.Report.Components.StiFooterBand();
 			this.Footer1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0D, 13.4D, 19D, 0.8D);
 			this.Footer1.Name = "Footer1";
-			this.Footer1.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Footer1.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Footer1.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Footer1.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			// 
 			// Text26
 			// 
@@ -1183,12 +1183,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
 			this.Text26.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text26.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text26.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text26.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text26.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text26.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text26.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text26.Interaction = null;
 			this.Text26.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text26.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text26.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text26.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text26.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -1202,12 +1202,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text27.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text27__GetValue);
 			this.Text27.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text27.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text27.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text27.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text27.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text27.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text27.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text27.Interaction = null;
 			this.Text27.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text27.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text27.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text27.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text27.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -1220,12 +1220,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text28.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text28__GetValue);
 			this.Text28.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text28.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text28.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text28.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text28.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text28.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text28.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text28.Interaction = null;
 			this.Text28.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text28.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text28.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text28.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text28.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			// 
@@ -1239,12 +1239,12 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Text30.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text30__GetValue);
 			this.Text30.Type = ((Stimulsoft.Report.Components.StiSystemTextType)(StiSystemTextType.Expression));
 			this.Text30.VertAlignment = ((Stimulsoft.Base.Drawing.StiVertAlignment)(StiVertAlignment.Bottom));
-			this.Text30.Border = ((Stimulsoft.Base.Drawing.StiBorder)(new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black))))));
-			this.Text30.Brush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Transparent)));
+			this.Text30.Border = new StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 1D, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new StiSolidBrush(System.Drawing.Color.Black));
+			this.Text30.Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
 			this.Text30.Font = new System.Drawing.Font("Arial", 8F, ((System.Drawing.FontStyle)(System.Drawing.FontStyle.Bold)));
 			this.Text30.Interaction = null;
 			this.Text30.Margins = new Stimulsoft.Report.Components.StiMargins(0D, 0D, 0D, 0D);
-			this.Text30.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.Black)));
+			this.Text30.TextBrush = new StiSolidBrush(System.Drawing.Color.Black);
 			this.Text30.TextFormat = new Stimulsoft.Report.Components.TextFormats.StiNumberFormatService(1, ".", 2, ",", 3, true, true, " ");
 			this.Text30.TextOptions = new Stimulsoft.Base.Drawing.StiTextOptions(false, false, false, 0F, System.Drawing.Text.HotkeyPrefix.None, System.Drawing.StringTrimming.None);
 			this.Footer1.Guid = null;
@@ -1258,7 +1258,7 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 			this.Page1_Watermark = new Stimulsoft.Report.Components.StiWatermark();
 			this.Page1_Watermark.Font = new System.Drawing.Font("Arial", 100F);
 			this.Page1_Watermark.Image = null;
-			this.Page1_Watermark.TextBrush = ((Stimulsoft.Base.Drawing.StiBrush)(new StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))))));
+			this.Page1_Watermark.TextBrush = new StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
 			// 
 			// Form1
 			// 
