@@ -14,7 +14,7 @@ namespace Reports
             // Reads the running sum of VLRLIQUIDO that DataBand2 built up and formats it with
             // Text4's format. It only has a meaningful value once DataBand2 has finished
             // rendering, which is why DataBand2__EndRender attaches it.
-            return this.Text4.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text4_Sum).GetValue(), typeof(decimal), true)));
+            return this.Text4.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text4_Sum.GetValue(), typeof(decimal), true)));
         }
 
         #region Event handlers
@@ -37,7 +37,7 @@ namespace Reports
         /// </summary>
         public string Text5_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return this.Text5.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text5_Sum).GetValue(), typeof(decimal), true)));
+            return this.Text5.TextFormat.Format(this.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(this.Text5_Sum.GetValue(), typeof(decimal), true)));
         }
 
         /// <summary>
@@ -112,18 +112,18 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand2__BeginRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text88_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text88).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text89_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text89).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text91_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text91).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text92_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text92).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text93_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text93).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text94_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text94).TextValue = "";
+            this.Text88_Sum.Init();
+            this.Text88.TextValue = "";
+            this.Text89_Sum.Init();
+            this.Text89.TextValue = "";
+            this.Text91_Sum.Init();
+            this.Text91.TextValue = "";
+            this.Text92_Sum.Init();
+            this.Text92.TextValue = "";
+            this.Text93_Sum.Init();
+            this.Text93.TextValue = "";
+            this.Text94_Sum.Init();
+            this.Text94.TextValue = "";
         }
 
         /// <summary>
@@ -132,12 +132,12 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand2__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text88).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text88_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text89).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text89_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text91).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text91_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text92).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text92_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text93).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text93_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text94).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text94_GetValue_End));
+            this.Text88.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text88_GetValue_End));
+            this.Text89.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text89_GetValue_End));
+            this.Text91.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text91_GetValue_End));
+            this.Text92.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text92_GetValue_End));
+            this.Text93.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text93_GetValue_End));
+            this.Text94.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text94_GetValue_End));
         }
 
         /// <summary>
@@ -145,14 +145,14 @@ namespace Reports
         /// </summary>
         public void DataBand3__BeginRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text95_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text95).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text97_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text97).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text98_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text98).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text99_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text99).TextValue = "";
+            this.Text95_Sum.Init();
+            this.Text95.TextValue = "";
+            this.Text97_Sum.Init();
+            this.Text97.TextValue = "";
+            this.Text98_Sum.Init();
+            this.Text98.TextValue = "";
+            this.Text99_Sum.Init();
+            this.Text99.TextValue = "";
         }
 
         /// <summary>
@@ -160,10 +160,10 @@ namespace Reports
         /// </summary>
         public void DataBand3__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text95).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text95_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text97).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text97_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text98).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text98_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text99).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text99_GetValue_End));
+            this.Text95.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text95_GetValue_End));
+            this.Text97.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text97_GetValue_End));
+            this.Text98.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text98_GetValue_End));
+            this.Text99.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text99_GetValue_End));
         }
 
         /// <summary>
@@ -172,16 +172,16 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand1__BeginRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text60_Count).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text60).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text50_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text50).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text51_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text51).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text52_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text52).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text53_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text53).TextValue = "";
+            this.Text60_Count.Init();
+            this.Text60.TextValue = "";
+            this.Text50_Sum.Init();
+            this.Text50.TextValue = "";
+            this.Text51_Sum.Init();
+            this.Text51.TextValue = "";
+            this.Text52_Sum.Init();
+            this.Text52.TextValue = "";
+            this.Text53_Sum.Init();
+            this.Text53.TextValue = "";
         }
 
         /// <summary>
@@ -189,11 +189,11 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand1__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text60).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text60_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text50).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text50_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text51).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text51_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text52).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text52_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text53).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text53_GetValue_End));
+            this.Text60.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text60_GetValue_End));
+            this.Text50.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text50_GetValue_End));
+            this.Text51.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text51_GetValue_End));
+            this.Text52.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text52_GetValue_End));
+            this.Text53.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text53_GetValue_End));
         }
 
         /// <summary>
@@ -201,14 +201,14 @@ namespace Reports
         /// </summary>
         public void DataBand2__BeginRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text2_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text2).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text3_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text3).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text4_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text4).TextValue = "";
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text5_Sum).Init();
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text5).TextValue = "";
+            this.Text2_Sum.Init();
+            this.Text2.TextValue = "";
+            this.Text3_Sum.Init();
+            this.Text3.TextValue = "";
+            this.Text4_Sum.Init();
+            this.Text4.TextValue = "";
+            this.Text5_Sum.Init();
+            this.Text5.TextValue = "";
         }
 
         /// <summary>
@@ -216,10 +216,10 @@ namespace Reports
         /// </summary>
         public void DataBand2__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text2).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text2_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text3).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text3_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text4).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text4_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text5).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text5_GetValue_End));
+            this.Text2.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text2_GetValue_End));
+            this.Text3.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text3_GetValue_End));
+            this.Text4.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text4_GetValue_End));
+            this.Text5.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text5_GetValue_End));
         }
 
         /// <summary>
@@ -228,12 +228,12 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand2__Rendering(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text88_Sum).CalcItem(this.Formas.VLRBRUTO);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text89_Sum).CalcItem(this.Formas.TOTACRES);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text91_Sum).CalcItem(this.Formas.VLRLIQUIDO);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text92_Sum).CalcItem(this.Formas.TOTDESC);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text93_Sum).CalcItem(this.Formas.VLRLIQUIDO);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text94_Sum).CalcItem(this.Formas.VLRBRUTO);
+            this.Text88_Sum.CalcItem(this.Formas.VLRBRUTO);
+            this.Text89_Sum.CalcItem(this.Formas.TOTACRES);
+            this.Text91_Sum.CalcItem(this.Formas.VLRLIQUIDO);
+            this.Text92_Sum.CalcItem(this.Formas.TOTDESC);
+            this.Text93_Sum.CalcItem(this.Formas.VLRLIQUIDO);
+            this.Text94_Sum.CalcItem(this.Formas.VLRBRUTO);
         }
 
         /// <summary>
@@ -241,10 +241,10 @@ namespace Reports
         /// </summary>
         public void DataBand3__Rendering(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text95_Sum).CalcItem(this.Formas.VLRBRUTO);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text97_Sum).CalcItem(this.Formas.TOTACRES);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text98_Sum).CalcItem(this.Formas.VLRLIQUIDO);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text99_Sum).CalcItem(this.Formas.TOTDESC);
+            this.Text95_Sum.CalcItem(this.Formas.VLRBRUTO);
+            this.Text97_Sum.CalcItem(this.Formas.TOTACRES);
+            this.Text98_Sum.CalcItem(this.Formas.VLRLIQUIDO);
+            this.Text99_Sum.CalcItem(this.Formas.TOTDESC);
         }
 
         /// <summary>
@@ -253,11 +253,11 @@ namespace Reports
         /// </summary>
         public void GroupHeaderBand1__Rendering(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text60_Count).CalcItem(null);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text50_Sum).CalcItem(this.Formas.VLRBRUTO);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text51_Sum).CalcItem(this.Formas.TOTACRES);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text52_Sum).CalcItem(this.Formas.VLRLIQUIDO);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text53_Sum).CalcItem(this.Formas.TOTDESC);
+            this.Text60_Count.CalcItem(null);
+            this.Text50_Sum.CalcItem(this.Formas.VLRBRUTO);
+            this.Text51_Sum.CalcItem(this.Formas.TOTACRES);
+            this.Text52_Sum.CalcItem(this.Formas.VLRLIQUIDO);
+            this.Text53_Sum.CalcItem(this.Formas.TOTDESC);
         }
 
         /// <summary>
@@ -265,10 +265,10 @@ namespace Reports
         /// </summary>
         public void DataBand2__Rendering(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text2_Sum).CalcItem(this.Formas.VLRBRUTO);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text3_Sum).CalcItem(this.Formas.TOTACRES);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text4_Sum).CalcItem(this.Formas.VLRLIQUIDO);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)this.Text5_Sum).CalcItem(this.Formas.TOTDESC);
+            this.Text2_Sum.CalcItem(this.Formas.VLRBRUTO);
+            this.Text3_Sum.CalcItem(this.Formas.TOTACRES);
+            this.Text4_Sum.CalcItem(this.Formas.VLRLIQUIDO);
+            this.Text5_Sum.CalcItem(this.Formas.TOTDESC);
         }
 
         /// <summary>
@@ -277,8 +277,8 @@ namespace Reports
         /// </summary>
         public void ReportWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text69).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text69_GetValue_End));
-            ((Stimulsoft.Report.Components.StiSimpleText)this.Text38).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text38_GetValue_End));
+            this.Text69.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text69_GetValue_End));
+            this.Text38.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text38_GetValue_End));
         }
 
         #endregion Event handlers
