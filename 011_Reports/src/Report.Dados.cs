@@ -102,123 +102,123 @@ Empresa.SqlCommand = @"select fantasia, razaosocial, cnpj, ie, fone, endereco, c
 			}
 			public virtual int CODPEDIDO 
 			{
-					get { return ((int)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODPEDIDO"], typeof(int), true))); }
+					get { return ((int)(StiReport.ChangeType(this["CODPEDIDO"], typeof(int), true))); }
 			}
 			
 			public virtual System.DateTime DTEMISSAO 
 			{
-					get { return ((System.DateTime)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["DTEMISSAO"], typeof(System.DateTime), true))); }
+					get { return ((System.DateTime)(StiReport.ChangeType(this["DTEMISSAO"], typeof(System.DateTime), true))); }
 			}
 			
 			public virtual System.Nullable<System.TimeSpan> HREMISSAO 
 			{
-					get { return ((System.Nullable<System.TimeSpan>)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["HREMISSAO"], typeof(System.Nullable<System.TimeSpan>), true))); }
+					get { return ((System.Nullable<System.TimeSpan>)(StiReport.ChangeType(this["HREMISSAO"], typeof(System.Nullable<System.TimeSpan>), true))); }
 			}
 			
 			public virtual int CODCLI 
 			{
-					get { return ((int)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODCLI"], typeof(int), true))); }
+					get { return ((int)(StiReport.ChangeType(this["CODCLI"], typeof(int), true))); }
 			}
 					
 			public virtual int CODFORMA 
 			{
-					get { return ((int)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODFORMA"], typeof(int), true))); }
+					get { return ((int)(StiReport.ChangeType(this["CODFORMA"], typeof(int), true))); }
 			}
 			
 			public virtual int CODCOND 
 			{
-					get { return ((int)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODCOND"], typeof(int), true))); }
+					get { return ((int)(StiReport.ChangeType(this["CODCOND"], typeof(int), true))); }
 			}
 			
 			public virtual decimal VLRTOTAL 
 			{
-					get { return ((decimal)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["VLRTOTAL"], typeof(decimal), true))); }
+					get { return ((decimal)(StiReport.ChangeType(this["VLRTOTAL"], typeof(decimal), true))); }
 			}
 			
 			public virtual string OBS 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["OBS"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["OBS"], typeof(string), true))); }
 			}
 			
 
 			public virtual string RAZAOSOCIAL 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["RAZAOSOCIAL"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["RAZAOSOCIAL"], typeof(string), true))); }
 			}
 			
 			public virtual string FANTASIA 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["FANTASIA"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["FANTASIA"], typeof(string), true))); }
 			}
 			
 			public virtual string TIPOJURFIS 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["TIPOJURFIS"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["TIPOJURFIS"], typeof(string), true))); }
 			}
 			
 			public virtual string CNPJ 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CNPJ"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["CNPJ"], typeof(string), true))); }
 			}
 			
 			public virtual string IE 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["IE"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["IE"], typeof(string), true))); }
 			}
 			
 			public virtual string CPF 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CPF"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["CPF"], typeof(string), true))); }
 			}
 			
 			public virtual string RG 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["RG"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["RG"], typeof(string), true))); }
 			}
 			
 			public virtual string ENDENTRG 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["ENDENTRG"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["ENDENTRG"], typeof(string), true))); }
 			}
 			
 			public virtual string BAIRROENTRG 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["BAIRROENTRG"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["BAIRROENTRG"], typeof(string), true))); }
 			}
 			
 			public virtual string CIDADEENTRG 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CIDADEENTRG"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["CIDADEENTRG"], typeof(string), true))); }
 			}
 			
 			public virtual string CEPENTRG 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CEPENTRG"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["CEPENTRG"], typeof(string), true))); }
 			}
 			
 			public virtual string ESTADOENTRG 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["ESTADOENTRG"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["ESTADOENTRG"], typeof(string), true))); }
 			}
 			
 			public virtual string CONTATO 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CONTATO"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["CONTATO"], typeof(string), true))); }
 			}
 			
 			public virtual string FONE 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["FONE"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["FONE"], typeof(string), true))); }
 			}
 			
 			public virtual string FONE2 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["FONE2"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["FONE2"], typeof(string), true))); }
 			}
 			
 			public virtual string NRCASAENTR 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["NRCASAENTR"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["NRCASAENTR"], typeof(string), true))); }
 			}
 		}
 		#endregion PedidoDataSource
@@ -240,22 +240,22 @@ Empresa.SqlCommand = @"select fantasia, razaosocial, cnpj, ie, fone, endereco, c
 					
 			public virtual int CODPEDIDO 
 			{
-					get { return ((int)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODPEDIDO"], typeof(int), true))); }
+					get { return ((int)(StiReport.ChangeType(this["CODPEDIDO"], typeof(int), true))); }
 			}
 			
 			public virtual string CODBARRA 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODBARRA"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["CODBARRA"], typeof(string), true))); }
 			}
 			
 			public virtual int CODPROD 
 			{
-					get { return ((int)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODPROD"], typeof(int), true))); }
+					get { return ((int)(StiReport.ChangeType(this["CODPROD"], typeof(int), true))); }
 			}
 			
 			public virtual string DESCRICAO 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["DESCRICAO"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["DESCRICAO"], typeof(string), true))); }
 			}
 			
 			/// <summary>
@@ -263,17 +263,17 @@ Empresa.SqlCommand = @"select fantasia, razaosocial, cnpj, ie, fone, endereco, c
 			/// </summary>
 			public virtual decimal QTDE 
 			{
-					get { return ((decimal)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["QTDE"], typeof(decimal), true))); }
+					get { return ((decimal)(StiReport.ChangeType(this["QTDE"], typeof(decimal), true))); }
 			}
 			
 			public virtual string UNIDADE 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["UNIDADE"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["UNIDADE"], typeof(string), true))); }
 			}
 			
 			public virtual decimal PRECOVENDBRUTO 
 			{
-					get { return ((decimal)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["PRECOVENDBRUTO"], typeof(decimal), true))); }
+					get { return ((decimal)(StiReport.ChangeType(this["PRECOVENDBRUTO"], typeof(decimal), true))); }
 			}
 			
 			/// <summary>
@@ -282,22 +282,22 @@ Empresa.SqlCommand = @"select fantasia, razaosocial, cnpj, ie, fone, endereco, c
 			/// </summary>
 			public virtual decimal TOTALITEM 
 			{
-					get { return ((decimal)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["TOTALITEM"], typeof(decimal), true))); }
+					get { return ((decimal)(StiReport.ChangeType(this["TOTALITEM"], typeof(decimal), true))); }
 			}
 			
 			public virtual decimal VLRDESC 
 			{
-					get { return ((decimal)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["VLRDESC"], typeof(decimal), true))); }
+					get { return ((decimal)(StiReport.ChangeType(this["VLRDESC"], typeof(decimal), true))); }
 			}
 			
 			public virtual decimal VLRACRES 
 			{
-					get { return ((decimal)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["VLRACRES"], typeof(decimal), true))); }
+					get { return ((decimal)(StiReport.ChangeType(this["VLRACRES"], typeof(decimal), true))); }
 			}
 			
 			public virtual string NOME 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["NOME"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["NOME"], typeof(string), true))); }
 			}
 		}
 		#endregion PedidoItemDataSource
@@ -315,32 +315,32 @@ Empresa.SqlCommand = @"select fantasia, razaosocial, cnpj, ie, fone, endereco, c
 			}
 			public virtual int CODPEDIDO 
 			{
-					get { return ((int)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODPEDIDO"], typeof(int), true))); }
+					get { return ((int)(StiReport.ChangeType(this["CODPEDIDO"], typeof(int), true))); }
 			}
 			
 			public virtual int CODFORMA 
 			{
-					get { return ((int)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODFORMA"], typeof(int), true))); }
+					get { return ((int)(StiReport.ChangeType(this["CODFORMA"], typeof(int), true))); }
 			}
 			
 			public virtual int CODCOND 
 			{
-					get { return ((int)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CODCOND"], typeof(int), true))); }
+					get { return ((int)(StiReport.ChangeType(this["CODCOND"], typeof(int), true))); }
 			}
 			
 			public virtual decimal VLRFORMAPGTO 
 			{
-					get { return ((decimal)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["VLRFORMAPGTO"], typeof(decimal), true))); }
+					get { return ((decimal)(StiReport.ChangeType(this["VLRFORMAPGTO"], typeof(decimal), true))); }
 			}
 			
 			public virtual string DESCRICAO 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["DESCRICAO"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["DESCRICAO"], typeof(string), true))); }
 			}
 			
 			public virtual string NRTITULO 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["NRTITULO"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["NRTITULO"], typeof(string), true))); }
 			}
 		}
 		#endregion PedidoFormaPgtoDataSource
@@ -359,62 +359,62 @@ Empresa.SqlCommand = @"select fantasia, razaosocial, cnpj, ie, fone, endereco, c
 				
 			public virtual string FANTASIA 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["FANTASIA"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["FANTASIA"], typeof(string), true))); }
 			}
 			
 			public virtual string RAZAOSOCIAL 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["RAZAOSOCIAL"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["RAZAOSOCIAL"], typeof(string), true))); }
 			}
 			
 			public virtual string CNPJ 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CNPJ"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["CNPJ"], typeof(string), true))); }
 			}
 			
 			public virtual string IE 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["IE"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["IE"], typeof(string), true))); }
 			}
 			
 			public virtual string FONE 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["FONE"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["FONE"], typeof(string), true))); }
 			}
 			
 			public virtual string ENDERECO 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["ENDERECO"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["ENDERECO"], typeof(string), true))); }
 			}
 			
 			public virtual string CIDADE 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["CIDADE"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["CIDADE"], typeof(string), true))); }
 			}
 			
 			public virtual string BAIRRO 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["BAIRRO"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["BAIRRO"], typeof(string), true))); }
 			}
 			
 			public virtual string ESTADO 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["ESTADO"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["ESTADO"], typeof(string), true))); }
 			}
 			
 			public virtual string EMAIL 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["EMAIL"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["EMAIL"], typeof(string), true))); }
 			}
 			
 			public virtual string IM 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["IM"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["IM"], typeof(string), true))); }
 			}
 			
 			public virtual string NRCASA 
 			{
-					get { return ((string)(StiReport.ChangeType(((Stimulsoft.Report.Dictionary.StiDataSource)(this))["NRCASA"], typeof(string), true))); }
+					get { return ((string)(StiReport.ChangeType(this["NRCASA"], typeof(string), true))); }
 			}
 		}
 		#endregion EmpresaDataSource

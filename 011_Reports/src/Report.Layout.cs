@@ -395,7 +395,7 @@ namespace Reports
 			// 
 			Text14.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(3.6, 0.6, 11.4, 2.2);
 			Text14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(Text14__GetValue);
-			Text14.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Bottom | Stimulsoft.Base.Drawing.StiBorderSides.Right)), System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
+			Text14.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Bottom | Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			Text14.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 			Text14.Font = new System.Drawing.Font("Times New Roman", 9);
 			Text14.Guid = null;
@@ -415,8 +415,8 @@ namespace Reports
 			// 
 			Text5.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15, 0, 4, 1.2);
 			Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(Text5__GetValue);
-			Text5.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides)(((Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right) 
-				| Stimulsoft.Base.Drawing.StiBorderSides.Left)), System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
+			Text5.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right) 
+				| Stimulsoft.Base.Drawing.StiBorderSides.Left, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			Text5.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 			Text5.Font = new System.Drawing.Font("Times New Roman", 10, System.Drawing.FontStyle.Bold);
 			Text5.Guid = null;
@@ -457,7 +457,7 @@ namespace Reports
 			// 
 			Text32.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(2.4, 0, 12.6, 0.6);
 			Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(Text32__GetValue);
-			Text32.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right)), System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
+			Text32.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			Text32.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 			Text32.Font = new System.Drawing.Font("Times New Roman", 9, System.Drawing.FontStyle.Bold);
 			Text32.Guid = null;
@@ -478,8 +478,8 @@ namespace Reports
 			Image1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 3.6, 2.8);
 			Image1.File = "c:\\dados\\img\\logo.jpg";
 			Image1.Stretch = true;
-			Image1.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides)(((Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Bottom) 
-				| Stimulsoft.Base.Drawing.StiBorderSides.Top)), System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
+			Image1.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Bottom) 
+				| Stimulsoft.Base.Drawing.StiBorderSides.Top, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			Image1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 			Image1.Guid = null;
 			Image1.Image = null;
@@ -493,7 +493,7 @@ namespace Reports
 			// 
 			Text37.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(15, 2.2, 1.4, 0.6);
 			Text37.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(Text37__GetValue);
-			Text37.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Bottom | Stimulsoft.Base.Drawing.StiBorderSides.Left)), System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
+			Text37.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Bottom | Stimulsoft.Base.Drawing.StiBorderSides.Left, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			Text37.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 			Text37.Font = new System.Drawing.Font("Times New Roman", 9);
 			Text37.Guid = "ce9e7132d9b447e397b300126382af1e";
@@ -511,7 +511,7 @@ namespace Reports
 			// 
 			Text36.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(16.4, 2.2, 2.6, 0.6);
 			Text36.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(Text36__GetValue);
-			Text36.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides)((Stimulsoft.Base.Drawing.StiBorderSides.Bottom | Stimulsoft.Base.Drawing.StiBorderSides.Right)), System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
+			Text36.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.Bottom | Stimulsoft.Base.Drawing.StiBorderSides.Right, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			Text36.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 			Text36.Font = new System.Drawing.Font("Times New Roman", 9);
 			Text36.Guid = "1e7a081246d14256bc08c63102e9e098";
@@ -850,8 +850,8 @@ namespace Reports
 			Text66.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0, 19, 0.4);
 			Text66.Guid = "3e9f1fea9ac14bedac65d4503a2a6da7";
 			Text66.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(Text66__GetValue);
-			Text66.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides)(((Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right) 
-				| Stimulsoft.Base.Drawing.StiBorderSides.Left)), System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
+			Text66.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right) 
+				| Stimulsoft.Base.Drawing.StiBorderSides.Left, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			Text66.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 			Text66.Font = new System.Drawing.Font("Times New Roman", 9, System.Drawing.FontStyle.Bold);
 			Text66.Interaction = null;
@@ -870,8 +870,8 @@ namespace Reports
 			Text71.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.4, 19, 1.2);
 			Text71.Guid = "c6967bab2e39459f9c8a4aa59cd3bc83";
 			Text71.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(Text71__GetValue);
-			Text71.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides)(((Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Right) 
-				| Stimulsoft.Base.Drawing.StiBorderSides.Bottom)), System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
+			Text71.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides.Left | Stimulsoft.Base.Drawing.StiBorderSides.Right) 
+				| Stimulsoft.Base.Drawing.StiBorderSides.Bottom, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			Text71.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 			Text71.Font = new System.Drawing.Font("Times New Roman", 7);
 			Text71.Interaction = null;
@@ -1179,8 +1179,8 @@ namespace Reports
 			// 
 			Text50.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 0.4, 19, 0.4);
 			Text50.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(Text50__GetValue);
-			Text50.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides)(((Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right) 
-				| Stimulsoft.Base.Drawing.StiBorderSides.Left)), System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
+			Text50.Border = new Stimulsoft.Base.Drawing.StiBorder((Stimulsoft.Base.Drawing.StiBorderSides.Top | Stimulsoft.Base.Drawing.StiBorderSides.Right) 
+				| Stimulsoft.Base.Drawing.StiBorderSides.Left, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black));
 			Text50.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
 			Text50.Font = new System.Drawing.Font("Arial", 8);
 			Text50.Guid = null;
