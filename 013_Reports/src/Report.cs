@@ -548,7 +548,7 @@ Report Version 1.1";
 		/// </summary>
 		public void ReportWordsToEnd__EndRender(object sender, System.EventArgs e)
 		{
-				((Stimulsoft.Report.Components.StiSimpleText)this.Text34).SetText(new Stimulsoft.Report.Components.StiGetValue(Text34_GetValue_End));
+				this.Text34.SetText(new Stimulsoft.Report.Components.StiGetValue(Text34_GetValue_End));
 			}
 		#endregion Event StiReport.EndRender
 		#endregion Events
