@@ -444,12 +444,12 @@ namespace Reports
 			// Resets the running sum for each pass of the item band, so one order's items are not
 			// carried into the next order's subtotal.
 			this.Text60_Sum.Init();
-			((StiSimpleText)this.Text60).TextValue = @"";
+			this.Text60.TextValue = @"";
 		}
 
 		public void DataBand1__EndRender(object sender, System.EventArgs e)
 		{
-			((StiSimpleText)this.Text60).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text60_GetValue_End));
+			this.Text60.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text60_GetValue_End));
 		}
 
 		public void DataBand1__Rendering(object sender, System.EventArgs e)
@@ -461,7 +461,7 @@ namespace Reports
 
 		public void ReportWordsToEnd__EndRender(object sender, System.EventArgs e)
 		{
-			((StiSimpleText)this.Text50).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text50_GetValue_End));
+			this.Text50.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text50_GetValue_End));
 		}
 		#endregion
 	}
