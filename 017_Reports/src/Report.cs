@@ -498,7 +498,7 @@ namespace Reports
         /// </summary>
         public void ReportWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text34).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text34_GetValue_End));
+            Text34.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text34_GetValue_End));
         }
         #endregion
     }
