@@ -453,7 +453,7 @@ namespace Reports
         /// </summary>
         public void ReportWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)Text50).SetText(new Stimulsoft.Report.Components.StiGetValue(Text50_GetValue_End));
+            Text50.SetText(new Stimulsoft.Report.Components.StiGetValue(Text50_GetValue_End));
         }
         #endregion
     }
