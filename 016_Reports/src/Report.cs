@@ -252,7 +252,7 @@ namespace Reports
             // goes through CheckExcelValue and the component's own TextFormat, so the display
             // format is set on Text2, not here. "\r\n" splits the text into an address line and a
             // district line.
-            e.Value = Text2.TextFormat.Format((object)CheckExcelValue(sender, "Endereço Entrega : " + this.Pedido.RelationClientes.ENDENTRG + ", " + this.Pedido.RelationClientes.NRCASAENTR + "\r\nBairro.....: " + this.Pedido.RelationClientes.BAIRROENTRG + "  -  Cep: " + this.Pedido.RelationClientes.CEPENTRG));
+            e.Value = Text2.TextFormat.Format(CheckExcelValue(sender, "Endereço Entrega : " + this.Pedido.RelationClientes.ENDENTRG + ", " + this.Pedido.RelationClientes.NRCASAENTR + "\r\nBairro.....: " + this.Pedido.RelationClientes.BAIRROENTRG + "  -  Cep: " + this.Pedido.RelationClientes.CEPENTRG));
         }
 
         public void Text35__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -319,7 +319,7 @@ namespace Reports
             // The client's company name and trade name are joined with a fixed "  -  Fantasia: "
             // separator. That separator prints even when either name is empty, and the text box's
             // TextFormat is applied to the result.
-            e.Value = Text30.TextFormat.Format((object)CheckExcelValue(sender, this.Pedido.RelationClientes.RAZAOSOCIAL + "  -  Fantasia: " + this.Pedido.RelationClientes.FANTASIA));
+            e.Value = Text30.TextFormat.Format(CheckExcelValue(sender, this.Pedido.RelationClientes.RAZAOSOCIAL + "  -  Fantasia: " + this.Pedido.RelationClientes.FANTASIA));
         }
         public void Text14__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -356,11 +356,11 @@ namespace Reports
         {
             // Date and time of issue are separate fields in separate boxes. Each takes its display
             // format from its own component's TextFormat.
-            e.Value = Text36.TextFormat.Format((object)CheckExcelValue(sender, this.Pedido.DTEMISSAO));
+            e.Value = Text36.TextFormat.Format(CheckExcelValue(sender, this.Pedido.DTEMISSAO));
         }
         public void Text38__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text38.TextFormat.Format((object)CheckExcelValue(sender, this.Pedido.HREMISSAO));
+            e.Value = Text38.TextFormat.Format(CheckExcelValue(sender, this.Pedido.HREMISSAO));
         }
         public void Text11__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -370,35 +370,35 @@ namespace Reports
         }
         public void Text16__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text16.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.DESCRICAO));
+            e.Value = Text16.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.DESCRICAO));
         }
         public void Text17__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text17.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.UNIDADE));
+            e.Value = Text17.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.UNIDADE));
         }
         public void Text19__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // The line total is printed from TOTALITEM as stored. The report does not work it out
             // from unit price, quantity, discount and surcharge.
-            e.Value = Text19.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.TOTALITEM));
+            e.Value = Text19.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.TOTALITEM));
         }
         public void Text10__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             // Quantity, unit price, discount and surcharge each use the TextFormat of their own
             // text box, so decimals and currency are set on the components.
-            e.Value = Text10.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.QTDE));
+            e.Value = Text10.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.QTDE));
         }
         public void Text7__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text7.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.PRECOVENDBRUTO));
+            e.Value = Text7.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.PRECOVENDBRUTO));
         }
         public void Text15__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text15.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.VLRDESC));
+            e.Value = Text15.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.VLRDESC));
         }
         public void Text18__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text18.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.VLRACRES));
+            e.Value = Text18.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.VLRACRES));
         }
         /// <summary>
         /// This is the first copy's seller signature line with a fixed caption. Text87 in the
@@ -440,7 +440,7 @@ namespace Reports
         {
             // The order total comes from Pedido.VLRTOTAL as stored and is not a sum of the printed
             // item lines.
-            e.Value = Text3.TextFormat.Format((object)CheckExcelValue(sender, this.Pedido.VLRTOTAL));
+            e.Value = Text3.TextFormat.Format(CheckExcelValue(sender, this.Pedido.VLRTOTAL));
         }
         public void Text20__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -521,7 +521,7 @@ namespace Reports
 
         public void Text57__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text57.TextFormat.Format((object)CheckExcelValue(sender, "Endereço Entrega : " + this.Pedido.RelationClientes.ENDENTRG + ", " + this.Pedido.RelationClientes.NRCASAENTR + "\r\nBairro.....: " + this.Pedido.RelationClientes.BAIRROENTRG + "  -  Cep: " + this.Pedido.RelationClientes.CEPENTRG));
+            e.Value = Text57.TextFormat.Format(CheckExcelValue(sender, "Endereço Entrega : " + this.Pedido.RelationClientes.ENDENTRG + ", " + this.Pedido.RelationClientes.NRCASAENTR + "\r\nBairro.....: " + this.Pedido.RelationClientes.BAIRROENTRG + "  -  Cep: " + this.Pedido.RelationClientes.CEPENTRG));
         }
 
         public void Text58__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -575,7 +575,7 @@ namespace Reports
         }
         public void Text70__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text70.TextFormat.Format((object)CheckExcelValue(sender, this.Pedido.RelationClientes.RAZAOSOCIAL + "  -  Fantasia: " + this.Pedido.RelationClientes.FANTASIA));
+            e.Value = Text70.TextFormat.Format(CheckExcelValue(sender, this.Pedido.RelationClientes.RAZAOSOCIAL + "  -  Fantasia: " + this.Pedido.RelationClientes.FANTASIA));
         }
         public void Text71__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -603,11 +603,11 @@ namespace Reports
         }
         public void Text77__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text77.TextFormat.Format((object)CheckExcelValue(sender, this.Pedido.DTEMISSAO));
+            e.Value = Text77.TextFormat.Format(CheckExcelValue(sender, this.Pedido.DTEMISSAO));
         }
         public void Text78__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text78.TextFormat.Format((object)CheckExcelValue(sender, this.Pedido.HREMISSAO));
+            e.Value = Text78.TextFormat.Format(CheckExcelValue(sender, this.Pedido.HREMISSAO));
         }
         public void Text79__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -615,31 +615,31 @@ namespace Reports
         }
         public void Text80__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text80.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.DESCRICAO));
+            e.Value = Text80.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.DESCRICAO));
         }
         public void Text81__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text81.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.UNIDADE));
+            e.Value = Text81.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.UNIDADE));
         }
         public void Text82__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text82.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.TOTALITEM));
+            e.Value = Text82.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.TOTALITEM));
         }
         public void Text83__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text83.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.QTDE));
+            e.Value = Text83.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.QTDE));
         }
         public void Text84__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text84.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.PRECOVENDBRUTO));
+            e.Value = Text84.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.PRECOVENDBRUTO));
         }
         public void Text85__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text85.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.VLRDESC));
+            e.Value = Text85.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.VLRDESC));
         }
         public void Text86__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text86.TextFormat.Format((object)CheckExcelValue(sender, this.PedidoItem.VLRACRES));
+            e.Value = Text86.TextFormat.Format(CheckExcelValue(sender, this.PedidoItem.VLRACRES));
         }
         /// <summary>
         /// Here the copies differ on purpose. The first copy prints fixed captions under its
@@ -680,7 +680,7 @@ namespace Reports
         }
         public void Text94__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
-            e.Value = Text94.TextFormat.Format((object)CheckExcelValue(sender, this.Pedido.VLRTOTAL));
+            e.Value = Text94.TextFormat.Format(CheckExcelValue(sender, this.Pedido.VLRTOTAL));
         }
         public void Text95__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
