@@ -30,7 +30,7 @@ namespace Reports
         /// </summary>
         public string Text118_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return (string)Text118.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text118_Sum.GetValue(), typeof(decimal), true)));
+            return Text118.TextFormat.Format(base.CheckExcelValue(sender, (decimal)Stimulsoft.Report.StiReport.ChangeType(Text118_Sum.GetValue(), typeof(decimal), true)));
         }
         
         /// <summary>
@@ -47,7 +47,7 @@ namespace Reports
         /// </summary>
         public string Text45_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return (string)Text45.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text45_Sum.GetValue(), typeof(decimal), true)));
+            return Text45.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text45_Sum.GetValue(), typeof(decimal), true)));
         }
         
         /// <summary>
@@ -64,7 +64,7 @@ namespace Reports
         /// </summary>
         public string Text46_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return (string)Text46.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text46_Sum.GetValue(), typeof(decimal), true)));
+            return Text46.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text46_Sum.GetValue(), typeof(decimal), true)));
         }
         
         /// <summary>
@@ -105,7 +105,7 @@ namespace Reports
         /// </summary>
         public string Text101_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return (string)Text101.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text101_Sum.GetValue(), typeof(decimal), true)));
+            return Text101.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text101_Sum.GetValue(), typeof(decimal), true)));
         }
         
         /// <summary>
@@ -130,7 +130,7 @@ namespace Reports
         /// </summary>
         public string Text103_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return (string)Text103.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text103_Sum.GetValue(), typeof(decimal), true)));
+            return Text103.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text103_Sum.GetValue(), typeof(decimal), true)));
         }
         
         /// <summary>

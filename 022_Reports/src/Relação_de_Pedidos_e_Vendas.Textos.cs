@@ -77,7 +77,7 @@ namespace Reports
 
         public string Text61_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return (string)Text61.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text61_Sum.GetValue(), typeof(decimal), true)));
+            return Text61.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text61_Sum.GetValue(), typeof(decimal), true)));
         }
 
         public void Text62__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
@@ -88,7 +88,7 @@ namespace Reports
 
         public string Text62_GetValue_End(Stimulsoft.Report.Components.StiComponent sender)
         {
-            return (string)Text62.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text62_Sum.GetValue(), typeof(decimal), true)));
+            return Text62.TextFormat.Format(base.CheckExcelValue(sender, " " + (decimal)Stimulsoft.Report.StiReport.ChangeType(Text62_Sum.GetValue(), typeof(decimal), true)));
         }
 
         public void Text63__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)

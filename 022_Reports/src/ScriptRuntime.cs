@@ -24,44 +24,44 @@ namespace Reports
         /// </summary>
         public void GroupHeader1__Rendering(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text9_Sum)).CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRDESC, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text22_Sum)).CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRACRES, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text41_Sum)).CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRTOTAL, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text60_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "AB")), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text61_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "BT")), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text62_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "CA")), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text65_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRDESC, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text66_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRACRES, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text67_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRTOTAL, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text68_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRDESC, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text69_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRACRES, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text70_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRTOTAL, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text71_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRDESC, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text72_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRACRES, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text73_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRTOTAL, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text75_Sum)).CalcItem(IIF(((Equals(Vendas.STATUS, "AB")) 
+            Text9_Sum.CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRDESC, 0));
+            Text22_Sum.CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRACRES, 0));
+            Text41_Sum.CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRTOTAL, 0));
+            Text60_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "AB")), 1, 0));
+            Text61_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "BT")), 1, 0));
+            Text62_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "CA")), 1, 0));
+            Text65_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRDESC, 0));
+            Text66_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRACRES, 0));
+            Text67_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRTOTAL, 0));
+            Text68_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRDESC, 0));
+            Text69_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRACRES, 0));
+            Text70_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRTOTAL, 0));
+            Text71_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRDESC, 0));
+            Text72_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRACRES, 0));
+            Text73_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRTOTAL, 0));
+            Text75_Sum.CalcItem(IIF(((Equals(Vendas.STATUS, "AB")) 
                         || (Equals(Vendas.STATUS, "BT"))), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text77_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text77_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text79_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text82_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text83_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text79_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), 1, 0));
+            Text82_Sum.CalcItem(IIF((Vendas.CODPDV > 0), 1, 0));
+            Text83_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), Vendas.VLRCOMPRA, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text84_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRCOMPRA, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text85_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRCOMPRA, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text86_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text84_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRCOMPRA, 0));
+            Text85_Sum.CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRCOMPRA, 0));
+            Text86_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), Vendas.VLRDESC1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text87_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRDESC1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text88_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRDESC1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text89_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text87_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRDESC1, 0));
+            Text88_Sum.CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRDESC1, 0));
+            Text89_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), Vendas.VLRACRES1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text90_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRACRES1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text91_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRACRES1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text92_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text90_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRACRES1, 0));
+            Text91_Sum.CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRACRES1, 0));
+            Text92_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), Vendas.VLRPAGO, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text93_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRPAGO, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text94_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRPAGO, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text127_Count)).CalcItem(null);
+            Text93_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRPAGO, 0));
+            Text94_Sum.CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRPAGO, 0));
+            Text127_Count.CalcItem(null);
         }
         
         /// <summary>
@@ -77,44 +77,44 @@ namespace Reports
         /// </summary>
         public void DataBand1__Rendering(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text26_Count)).CalcItem(null);
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text28_Sum)).CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRDESC, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text42_Sum)).CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRACRES, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text43_Sum)).CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRTOTAL, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text44_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "AB")), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text50_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRDESC, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text51_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRACRES, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text52_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRTOTAL, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text53_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRDESC, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text54_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRACRES, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text56_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRTOTAL, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text95_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRDESC, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text96_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRACRES, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text97_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRTOTAL, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text99_Sum)).CalcItem(IIF(((Equals(Vendas.STATUS, "AB")) 
+            Text26_Count.CalcItem(null);
+            Text28_Sum.CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRDESC, 0));
+            Text42_Sum.CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRACRES, 0));
+            Text43_Sum.CalcItem(IIF((!Equals(Vendas.STATUS, "CA")), Vendas.VLRTOTAL, 0));
+            Text44_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "AB")), 1, 0));
+            Text50_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRDESC, 0));
+            Text51_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRACRES, 0));
+            Text52_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "AB")), Vendas.VLRTOTAL, 0));
+            Text53_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRDESC, 0));
+            Text54_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRACRES, 0));
+            Text56_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "BT")), Vendas.VLRTOTAL, 0));
+            Text95_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRDESC, 0));
+            Text96_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRACRES, 0));
+            Text97_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "CA")), Vendas.VLRTOTAL, 0));
+            Text99_Sum.CalcItem(IIF(((Equals(Vendas.STATUS, "AB")) 
                         || (Equals(Vendas.STATUS, "BT"))), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text106_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text107_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text106_Sum.CalcItem(IIF((Vendas.CODPDV > 0), 1, 0));
+            Text107_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), Vendas.VLRCOMPRA, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text108_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRCOMPRA, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text109_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRCOMPRA, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text110_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text108_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRCOMPRA, 0));
+            Text109_Sum.CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRCOMPRA, 0));
+            Text110_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), Vendas.VLRDESC1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text111_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRDESC1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text112_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRDESC1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text113_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text111_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRDESC1, 0));
+            Text112_Sum.CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRDESC1, 0));
+            Text113_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), Vendas.VLRACRES1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text114_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRACRES1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text115_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRACRES1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text116_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text114_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRACRES1, 0));
+            Text115_Sum.CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRACRES1, 0));
+            Text116_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), Vendas.VLRPAGO, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text117_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRPAGO, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text118_Sum)).CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRPAGO, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text45_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "BT")), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text46_Sum)).CalcItem(IIF((Equals(Vendas.STATUS, "CA")), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text101_Sum)).CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
+            Text117_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), Vendas.VLRPAGO, 0));
+            Text118_Sum.CalcItem(IIF((Vendas.CODPDV > 0), Vendas.VLRPAGO, 0));
+            Text45_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "BT")), 1, 0));
+            Text46_Sum.CalcItem(IIF((Equals(Vendas.STATUS, "CA")), 1, 0));
+            Text101_Sum.CalcItem(IIF(((!Equals(Vendas.CANCELADO, "S")) 
                         && (Vendas.CODPDV > 0)), 1, 0));
-            ((Stimulsoft.Report.Dictionary.StiAggregateFunctionService)(Text103_Sum)).CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), 1, 0));
+            Text103_Sum.CalcItem(IIF((Equals(Vendas.CANCELADO, "S")), 1, 0));
         }
         
         /// <summary>
@@ -124,7 +124,7 @@ namespace Reports
         /// </summary>
         public void Relação_de_Pedidos_e_VendasWordsToEnd__EndRender(object sender, System.EventArgs e)
         {
-            ((Stimulsoft.Report.Components.StiSimpleText)(Text29)).SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text29_GetValue_End));
+            Text29.SetText(new Stimulsoft.Report.Components.StiGetValue(this.Text29_GetValue_End));
         }
     }
 }
