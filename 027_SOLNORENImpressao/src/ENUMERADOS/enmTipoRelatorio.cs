@@ -5,8 +5,7 @@ namespace SOLNOREN.Impressao.ENUMERADOS
     /// </summary>
     public enum enmTipoRelatorio 
     { 
-        IXVENEX, 
-        AWR,
-        STILMUSOFT = IXVENEX
+        STILMUSOFT, 
+        AWR
     };
 }
