@@ -187,7 +187,7 @@ namespace SOLNOREN
                         txtNomeCliente.Text = ConvertValue.ToString("RAZAOSOCIAL", retClientes);
                         bool controlFin = false;
 
-                        #region Alterações feitas com este procedimento devido ao cancelamento do item 0007 do Chamado 3590
+                        #region Produtor rural: mudança no cliente zera desconto e acréscimo
 
                         // On load, the rural flag comes from the stored customer. Any change in
                         // that flag is checked only against the customer saved in codCliControle.
