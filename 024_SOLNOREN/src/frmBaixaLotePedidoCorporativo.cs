@@ -91,13 +91,13 @@ namespace SOLNOREN
             }
             else
             {
-                DataSet dataSet = Global.db.AsDataset("SELECT CODCLI,RAZAOSOCIAL,FANTASIA FROM CDCLIENTES WHERE CODCLI = " + codCli.ToString());
-                if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
+                DataSet dsCliente = Global.db.AsDataset("SELECT CODCLI,RAZAOSOCIAL,FANTASIA FROM CDCLIENTES WHERE CODCLI = " + codCli.ToString());
+                if (dsCliente.Tables.Count > 0 && dsCliente.Tables[0].Rows.Count > 0)
                 {
                     // Writes back the code as stored, so the field and the label always describe
                     // the same client.
-                    this.txtCodCli.AsInt = ConvertValue.ToInt("CODCLI", dataSet);
-                    this.lblExibiRazaoSocial.Text = ConvertValue.ToString("RAZAOSOCIAL", dataSet);
+                    this.txtCodCli.AsInt = ConvertValue.ToInt("CODCLI", dsCliente);
+                    this.lblExibiRazaoSocial.Text = ConvertValue.ToString("RAZAOSOCIAL", dsCliente);
                     return;
                 }
                 Msg.Warning("Cliente inexistente!");
@@ -110,11 +110,11 @@ namespace SOLNOREN
         /// </summary>
         private void preencheGrid(frmBaixaLotePedidoCorporativo.tipoConsulta FiltrodeConsulta)
         {
-            string text = "";
+            string sql = "";
             switch (FiltrodeConsulta)
             {
                 case frmBaixaLotePedidoCorporativo.tipoConsulta.porCliente:
-                    text = " SELECT P.CODPEDIDO,P.CODCLI,C.RAZAOSOCIAL,P.DTEMISSAO,P.VLRTOTAL FROM PEDIDO P "
+                    sql = " SELECT P.CODPEDIDO,P.CODCLI,C.RAZAOSOCIAL,P.DTEMISSAO,P.VLRTOTAL FROM PEDIDO P "
 + " INNER JOIN CDCLIENTES C "
 + " ON P.CODCLI = C.CODCLI "
 + " WHERE P.STATUS = 'AB' AND P.CODCLI  = " + this.txtCodCli.AsInt.ToString();
@@ -122,27 +122,27 @@ namespace SOLNOREN
                 case frmBaixaLotePedidoCorporativo.tipoConsulta.porData:
                     // BETWEEN includes both ends, and both dates are cut to day precision, so
                     // picking the same day in both pickers lists that day's orders.
-                    text = " SELECT P.CODPEDIDO,P.CODCLI,C.RAZAOSOCIAL,P.DTEMISSAO,P.VLRTOTAL FROM PEDIDO P "
+                    sql = " SELECT P.CODPEDIDO,P.CODCLI,C.RAZAOSOCIAL,P.DTEMISSAO,P.VLRTOTAL FROM PEDIDO P "
 + " INNER JOIN CDCLIENTES C "
 + " ON P.CODCLI = C.CODCLI "
 + " WHERE P.STATUS = 'AB' AND P.DTEMISSAO BETWEEN '" + Global.db.getDbDateValue(enmTypeDateField.OnlyDate, this.dtEmissaoDe.Value) + "' AND '" + Global.db.getDbDateValue(enmTypeDateField.OnlyDate, this.dtEmissaoAte.Value) + "'";
                     break;
             }
-            DataSet dataSet = Global.db.AsDataset(text);
-            if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
+            DataSet dsPedidos = Global.db.AsDataset(sql);
+            if (dsPedidos.Tables.Count > 0 && dsPedidos.Tables[0].Rows.Count > 0)
             {
                 this.lstPedidos.Items.Clear();
-                for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
+                for (int i = 0; i < dsPedidos.Tables[0].Rows.Count; i++)
                 {
-                    string[] value = new string[]
+                    string[] linha = new string[]
 					{
-						ConvertValue.ToString("CODPEDIDO", i, dataSet),
-						ConvertValue.ToString("CODCLI", i, dataSet),
-						ConvertValue.ToString("RAZAOSOCIAL", i, dataSet),
-						ConvertValue.ToString("DTEMISSAO", i, dataSet),
-						ConvertValue.ToString("VLRTOTAL", i, dataSet)
+						ConvertValue.ToString("CODPEDIDO", i, dsPedidos),
+						ConvertValue.ToString("CODCLI", i, dsPedidos),
+						ConvertValue.ToString("RAZAOSOCIAL", i, dsPedidos),
+						ConvertValue.ToString("DTEMISSAO", i, dsPedidos),
+						ConvertValue.ToString("VLRTOTAL", i, dsPedidos)
 					};
-                    this.lstPedidos.AddItems(value);
+                    this.lstPedidos.AddItems(linha);
                 }
                 this.chkMarcartodos.Enabled = true;
             }
@@ -176,11 +176,11 @@ namespace SOLNOREN
         {
             LoginAdm loginAdm = new LoginAdm(Global.db, Global.dbu);
             bool result = false;
-            string text = "Para confirmar é necessário que haja itens selecionados na lista de Pedidos!";
-            string text2 = "SELECT CODPEDIDO,STATUS,VLRTOTAL, CODCLI, BAIXAR_ESTOQUE_BAIXA_PEDIDO FROM PEDIDO WHERE CODPEDIDO = ";
-            string str = "UPDATE PEDIDO SET STATUS = 'BT', CODUSUARIO = " + Global.loginUser.CodUsuario.ToString() + " WHERE CODPEDIDO = ";
-            string text3 = "Voce tem certeza que deseja baixar o(s) seguinte(s) pedido(s) ?\n";
-            string text4 = "";
+            string msgSemSelecao = "Para confirmar é necessário que haja itens selecionados na lista de Pedidos!";
+            string sqlPedido = "SELECT CODPEDIDO,STATUS,VLRTOTAL, CODCLI, BAIXAR_ESTOQUE_BAIXA_PEDIDO FROM PEDIDO WHERE CODPEDIDO = ";
+            string sqlBaixaPedido = "UPDATE PEDIDO SET STATUS = 'BT', CODUSUARIO = " + Global.loginUser.CodUsuario.ToString() + " WHERE CODPEDIDO = ";
+            string msgConfirmacao = "Voce tem certeza que deseja baixar o(s) seguinte(s) pedido(s) ?\n";
+            string codigosPedidos = "";
             bool result2;
             if (this.lstPedidos.CheckedItems.Count > 0)
             {
@@ -188,28 +188,28 @@ namespace SOLNOREN
                 // order codes that the loop below will process.
                 for (int i = 0; i < this.lstPedidos.CheckedIndices.Count; i++)
                 {
-                    text4 = text4 + "-  " + this.lstPedidos.getField("CODPEDIDO", this.lstPedidos.CheckedIndices[i]).ToString() + "\r\n";
+                    codigosPedidos = codigosPedidos + "-  " + this.lstPedidos.getField("CODPEDIDO", this.lstPedidos.CheckedIndices[i]).ToString() + "\r\n";
                 }
                 // Nothing is written unless the user confirms the list and an administrator login
                 // succeeds. Declining either returns the current result, which is still false.
-                if (Msg.Question(text3 + text4) && loginAdm.Show())
+                if (Msg.Question(msgConfirmacao + codigosPedidos) && loginAdm.Show())
                 {
                     // Uses CheckedItems for the count and CheckedIndices for the position. Both
                     // hold the same checked rows, so each iteration maps to one ticked order.
                     for (int j = 0; j < this.lstPedidos.CheckedItems.Count; j++)
                     {
-                        int num = this.lstPedidos.getField("CODPEDIDO", this.lstPedidos.CheckedIndices[j]).ToInt();
+                        int codPedido = this.lstPedidos.getField("CODPEDIDO", this.lstPedidos.CheckedIndices[j]).ToInt();
                         // Re-reads the order before writing. An order that no longer exists is
                         // skipped silently and leaves the result unchanged.
-                        DataSet dataSet = Global.db.AsDataset(text2 + num.ToString());
-                        if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
+                        DataSet dsPedido = Global.db.AsDataset(sqlPedido + codPedido.ToString());
+                        if (dsPedido.Tables.Count > 0 && dsPedido.Tables[0].Rows.Count > 0)
                         {
                             // The header is marked 'BT' and stamped with the logged-in user, not
                             // the administrator who authorised the batch.
-                            result = Global.db.ToModify(str + num.ToString());
+                            result = Global.db.ToModify(sqlBaixaPedido + codPedido.ToString());
                             if (!result)
                             {
-                                Msg.Error("Não foi possível baixar o pedido número " + num.ToString());
+                                Msg.Error("Não foi possível baixar o pedido número " + codPedido.ToString());
                             }
                             else
                             {
@@ -221,33 +221,33 @@ namespace SOLNOREN
                                 try
                                 {
                                     //Se True, baixar estoque na baixa do pedido corporativo
-                                    if (ConvertValue.ToBool("BAIXAR_ESTOQUE_BAIXA_PEDIDO", dataSet))
+                                    if (ConvertValue.ToBool("BAIXAR_ESTOQUE_BAIXA_PEDIDO", dsPedido))
                                     {
                                         // The stock query reads only the items still open, before
                                         // the item status update runs.
-                                        string sql2 = "select codbarra, qtde from pedidoitem where status = 'AB' and codpedido = ";
-                                        DataSet dataSet2 = Global.db.AsDataset(sql2 + num.ToString());
+                                        string sqlItensAbertos = "select codbarra, qtde from pedidoitem where status = 'AB' and codpedido = ";
+                                        DataSet dsItensAbertos = Global.db.AsDataset(sqlItensAbertos + codPedido.ToString());
                                         bsPEDIDO bsPEDIDO = new bsPEDIDO(Global.db, Global.sqlAst);
-                                        for (int k = 0; k < dataSet2.Tables[0].Rows.Count; k++)
+                                        for (int k = 0; k < dsItensAbertos.Tables[0].Rows.Count; k++)
                                         {
                                             // CODCLI comes from the order row read above. Each
                                             // item lowers stock by its own quantity, for example
                                             // qtde 3 on one barcode gives a single call with 3.
-                                            bsPEDIDO.alterarEstoque(ConvertValue.ToString("codbarra", k, dataSet2), ConvertValue.ToDecimal("qtde", k, dataSet2), num, ConvertValue.ToString("CODCLI", dataSet));
+                                            bsPEDIDO.alterarEstoque(ConvertValue.ToString("codbarra", k, dsItensAbertos), ConvertValue.ToDecimal("qtde", k, dsItensAbertos), codPedido, ConvertValue.ToString("CODCLI", dsPedido));
                                         }
                                     }
                                 }
                                 catch
                                 {
-                                    Msg.Error("Erro ao baixar o estoque dos itens do pedido número " + num.ToString());
+                                    Msg.Error("Erro ao baixar o estoque dos itens do pedido número " + codPedido.ToString());
                                 }
 
                                 // This result belongs to the item update. A failure here is
                                 // reported after the stock step has already run.
-                                result = Global.db.ToModify(sql + num.ToString());
+                                result = Global.db.ToModify(sql + codPedido.ToString());
                                 if (!result)
                                 {
-                                    Msg.Error("Não foi possível baixar os itens do pedido número " + num.ToString());
+                                    Msg.Error("Não foi possível baixar os itens do pedido número " + codPedido.ToString());
                                 }
                             }
                         }
@@ -258,7 +258,7 @@ namespace SOLNOREN
                 result2 = result;
                 return result2;
             }
-            Msg.Warning(text);
+            Msg.Warning(msgSemSelecao);
             result = false;
             result2 = result;
             return result2;
