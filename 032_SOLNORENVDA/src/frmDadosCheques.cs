@@ -210,17 +210,17 @@ namespace SOLNOREN.VDA
             string ctaCorrente = "";
             string nrCheque = "";
             decimal valorAtual = 0M;
-            int selectedIndices = -1;
+            int posicao = -1;
             if (this.lstItens.SelectedIndices.Count == 0)
             {
                 return;
             }
             foreach (SOLNOREN_Parcelas_Cheque cheques in this.Cheques)
             {
-                selectedIndices++;
+                posicao++;
                 // SelectedIndices[0] throws when no row is selected, so this handler returns
                 // early above when there is no selection.
-                if (selectedIndices == this.lstItens.SelectedIndices[0])
+                if (posicao == this.lstItens.SelectedIndices[0])
                 {
                     codBanco = cheques.CodBanco;
                     agencia = cheques.Agencia;
@@ -231,59 +231,59 @@ namespace SOLNOREN.VDA
                 }
             }
             // Still -1 only when Cheques is empty, since the loop stops at the selected position.
-            if (selectedIndices >= 0)
+            if (posicao >= 0)
             {
-                using (frmEdicaoCheque que = new frmEdicaoCheque(this.db, this.dbu))
+                using (frmEdicaoCheque frmEdicao = new frmEdicaoCheque(this.db, this.dbu))
                 {
-                    que.CodBanco = codBanco;
-                    que.CodAgencia = agencia;
-                    que.CodConta = ctaCorrente;
-                    que.NrCheque = nrCheque;
-                    que.ValorAtual = valorAtual;
-                    que.ValorTotal = this.dcmValorTotal;
-                    if (que.Confirmed())
+                    frmEdicao.CodBanco = codBanco;
+                    frmEdicao.CodAgencia = agencia;
+                    frmEdicao.CodConta = ctaCorrente;
+                    frmEdicao.NrCheque = nrCheque;
+                    frmEdicao.ValorAtual = valorAtual;
+                    frmEdicao.ValorTotal = this.dcmValorTotal;
+                    if (frmEdicao.Confirmed())
                     {
                         // Repaints the list area behind the closed editor before the rows are
                         // rebuilt.
                         base.Update();
-                        int num2 = -1;
+                        int posicaoAtual = -1;
                         // The typed number's length sets the zero padding for later cheques, e.g.
                         // "000123" gives "000124", "000125".
-                        int length = que.NrCheque.Length;
-                        int num4 = 0;
+                        int length = frmEdicao.NrCheque.Length;
+                        int ultimoNrCheque = 0;
                         try
                         {
-                            num4 = ConvertValue.ToInt(que.NrCheque);
+                            ultimoNrCheque = ConvertValue.ToInt(frmEdicao.NrCheque);
                         }
                         catch
                         {
                             // A non-numeric cheque number leaves 0, and later cheques then get
                             // bank data but no number.
-                            num4 = 0;
+                            ultimoNrCheque = 0;
                         }
-                        foreach (cls_Parcelas_Cheques cheques2 in this.Cheques)
+                        foreach (cls_Parcelas_Cheques cheque in this.Cheques)
                         {
-                            num2++;
-                            if (num2 < selectedIndices)
+                            posicaoAtual++;
+                            if (posicaoAtual < posicao)
                             {
                                 continue;
                             }
-                            if (num2 == selectedIndices)
+                            if (posicaoAtual == posicao)
                             {
-                                cheques2.CodBanco = que.CodBanco;
-                                cheques2.Agencia = que.CodAgencia;
-                                cheques2.CtaCorrente = que.CodConta;
-                                cheques2.NrCheque = que.NrCheque;
+                                cheque.CodBanco = frmEdicao.CodBanco;
+                                cheque.Agencia = frmEdicao.CodAgencia;
+                                cheque.CtaCorrente = frmEdicao.CodConta;
+                                cheque.NrCheque = frmEdicao.NrCheque;
                             }
-                            else if (cheques2.CodBanco == "")
+                            else if (cheque.CodBanco == "")
                             {
-                                cheques2.CodBanco = que.CodBanco;
-                                cheques2.Agencia = que.CodAgencia;
-                                cheques2.CtaCorrente = que.CodConta;
-                                if (num4 != 0)
+                                cheque.CodBanco = frmEdicao.CodBanco;
+                                cheque.Agencia = frmEdicao.CodAgencia;
+                                cheque.CtaCorrente = frmEdicao.CodConta;
+                                if (ultimoNrCheque != 0)
                                 {
-                                    num4++;
-                                    cheques2.NrCheque = num4.ToString().PadLeft(length, '0');
+                                    ultimoNrCheque++;
+                                    cheque.NrCheque = ultimoNrCheque.ToString().PadLeft(length, '0');
                                 }
                             }
                         }
@@ -293,20 +293,20 @@ namespace SOLNOREN.VDA
                 // After editing, focus moves to the first incomplete cheque, or to Confirm when
                 // all are filled, so Enter keeps walking the list.
                 this.lstItens.Select();
-                bool flag = false;
-                selectedIndices = -1;
-                foreach (cls_Parcelas_Cheques cheques3 in this.Cheques)
+                bool achouIncompleto = false;
+                posicao = -1;
+                foreach (cls_Parcelas_Cheques cheque in this.Cheques)
                 {
-                    selectedIndices++;
-                    if (((cheques3.Agencia == "") || (cheques3.CodBanco == "")) || ((cheques3.CtaCorrente == "") || (cheques3.NrCheque == "")))
+                    posicao++;
+                    if (((cheque.Agencia == "") || (cheque.CodBanco == "")) || ((cheque.CtaCorrente == "") || (cheque.NrCheque == "")))
                     {
-                        this.lstItens.Items[selectedIndices].Focused = true;
-                        this.lstItens.Items[selectedIndices].Selected = true;
-                        flag = true;
+                        this.lstItens.Items[posicao].Focused = true;
+                        this.lstItens.Items[posicao].Selected = true;
+                        achouIncompleto = true;
                         break;
                     }
                 }
-                if (!flag)
+                if (!achouIncompleto)
                 {
                     this.btnConfirmar.Select();
                 }
@@ -332,16 +332,16 @@ namespace SOLNOREN.VDA
         private bool PodeFechar(out string aMsg)
         {
             aMsg = "Há valores em branco nos dados dos cheques. Favor verificar!";
-            bool flag = true;
+            bool todosPreenchidos = true;
             foreach (cls_Parcelas_Cheques cheques in this.Cheques)
             {
                 if (((cheques.Agencia.Trim() == string.Empty) || (cheques.CodBanco.Trim() == string.Empty)) || ((cheques.CtaCorrente.Trim() == string.Empty) || (cheques.NrCheque.Trim() == string.Empty)))
                 {
-                    flag = false;
+                    todosPreenchidos = false;
                     break;
                 }
             }
-            return flag;
+            return todosPreenchidos;
         }
 
         private void timer1_Tick(object sender, EventArgs e)
