@@ -102,36 +102,36 @@ namespace SOLNOREN.VDA
         /// </summary>
         private bool FaltaPreencher()
         {
-            string text = "";
+            string faltando = "";
             if (this.txtCelular.Text == "")
             {
-                if (text == "")
+                if (faltando == "")
                 {
                     this.txtCelular.Select();
                 }
-                text = text + " - Número GSM \n";
+                faltando = faltando + " - Número GSM \n";
             }
             if (this.txtImei.Text == "")
             {
-                if (text == "")
+                if (faltando == "")
                 {
                     this.txtImei.Select();
                 }
-                text = text + " - Número Imei \n";
+                faltando = faltando + " - Número Imei \n";
             }
             if (this.txtIccid.Text == "")
             {
-                if (text == "")
+                if (faltando == "")
                 {
                     this.txtIccid.Select();
                 }
-                text = text + " - Número ICCID \n";
+                faltando = faltando + " - Número ICCID \n";
             }
-            if (text != "")
+            if (faltando != "")
             {
-                Msg.Warning("Falta preencher : \n" + text);
+                Msg.Warning("Falta preencher : \n" + faltando);
             }
-            return (text != "");
+            return (faltando != "");
         }
 
         private void frmDados_Celular_Load(object sender, EventArgs e)
@@ -282,20 +282,20 @@ namespace SOLNOREN.VDA
         /// </summary>
         private void PesquisaPlano(int codigo)
         {
-            string text = this.db.SQL("SELECT DESCRICAO FROM CDPACOTESVENDAS WHERE CODPACOTESVENDAS = " + codigo.ToString()).ToString();
-            int num = 0;
+            string descricao = this.db.SQL("SELECT DESCRICAO FROM CDPACOTESVENDAS WHERE CODPACOTESVENDAS = " + codigo.ToString()).ToString();
+            int indice = 0;
             for (int i = 0; i <= (this.cbPlano.Items.Count - 1); i++)
             {
-                clsPlano plano2 = (clsPlano) this.cbPlano.Items[i];
-                if ((plano2.Codigo == codigo) && (plano2.Descricao == text))
+                clsPlano plano = (clsPlano) this.cbPlano.Items[i];
+                if ((plano.Codigo == codigo) && (plano.Descricao == descricao))
                 {
-                    num = i;
+                    indice = i;
                     break;
                 }
             }
-            if (num < this.cbPlano.Items.Count)
+            if (indice < this.cbPlano.Items.Count)
             {
-                this.cbPlano.SelectedIndex = num;
+                this.cbPlano.SelectedIndex = indice;
             }
         }
 
