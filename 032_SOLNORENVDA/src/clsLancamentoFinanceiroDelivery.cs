@@ -354,8 +354,8 @@ namespace SOLNOREN.VDA {
                     f.ShowDialog();
 
                     if(f.Cheques.Count > 0) {
-                        foreach(SOLNOREN_Parcelas_Cheque que in f.Cheques) {
-                            this.Parcelas_Cheques.Add(que);
+                        foreach(SOLNOREN_Parcelas_Cheque cheque in f.Cheques) {
+                            this.Parcelas_Cheques.Add(cheque);
                         }
                     }
                 }
@@ -567,13 +567,13 @@ namespace SOLNOREN.VDA {
             par.Geral.Open();
 
             aPedidoProposta.VlrTotal = Math.Round(aPedidoProposta.VlrTotal, par.Geral.DigitsPrecoVenda);
-            clsLancamentoFinanceiroDelivery obj = new clsLancamentoFinanceiroDelivery(aDatabase, aDbUtils, aPedidoProposta, aCodVendedor);
+            clsLancamentoFinanceiroDelivery lancamento = new clsLancamentoFinanceiroDelivery(aDatabase, aDbUtils, aPedidoProposta, aCodVendedor);
             
             if (clsGravacaoDelivery.LancamentoOk) {
-                if (obj.Parcelas.Count > 0) {
-                    obj.PreencheCheques();
-                    obj.PreencheRateios();
-                    List<SOLNOREN_cls_Parcelas> listaParcelas = obj.GravarLancamento();
+                if (lancamento.Parcelas.Count > 0) {
+                    lancamento.PreencheCheques();
+                    lancamento.PreencheRateios();
+                    List<SOLNOREN_cls_Parcelas> listaParcelas = lancamento.GravarLancamento();
 
                     // One order payment row is written per instalment in the list, including
                     // instalments that were skipped or failed to record.
