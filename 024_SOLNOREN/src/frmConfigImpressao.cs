@@ -17,7 +17,7 @@ namespace SOLNOREN
         /// This single instance serves both name lookups and the conversion from display name back
         /// to the enum.
         /// </summary>
-        IT_OBJNF.IT_OBJNF obj = new IT_OBJNF.IT_OBJNF();
+        IT_OBJNF.IT_OBJNF impressoraNF = new IT_OBJNF.IT_OBJNF();
 
         public frmConfigImpressao()
         {
@@ -89,7 +89,7 @@ namespace SOLNOREN
             if (chkUsaImpLocal.Checked)
             {
                 txtPorta.Text = Global.Config.Key("PortaImpressao").ToString();
-                cmbInterpretadores.SelectedItem = obj.getNomeImpressora(Global.Config.Key("ItImpressao").ToString());
+                cmbInterpretadores.SelectedItem = impressoraNF.getNomeImpressora(Global.Config.Key("ItImpressao").ToString());
                 txtQtdeLInhas.AsInt = Global.Config.Key("QtdeLinhasImp").ToInt();
                 chkGuilhotinaInstalada.Checked = Global.Config.Key("GuilhotinaInstalada").ToBool();
 
@@ -240,7 +240,7 @@ namespace SOLNOREN
                 // The combo shows display names, so the selection is converted back to the
                 // enmImpDual value, and that value's name is what gets stored. Line 324 reverses
                 // this when the form loads.
-                IT_ABS.enmImpDual i = obj.getImpressora(Convert.ToString(cmbInterpretadores.SelectedItem));
+                IT_ABS.enmImpDual i = impressoraNF.getImpressora(Convert.ToString(cmbInterpretadores.SelectedItem));
                 Global.Config.EditKey("ItImpressao", i.ToString());
                 Global.Config.EditKey("QtdeLinhasImp", txtQtdeLInhas.AsInt);
                 Global.Config.EditKey("GuilhotinaInstalada", chkGuilhotinaInstalada.Checked);
@@ -306,7 +306,7 @@ namespace SOLNOREN
                 {
                     if (s != "NULL")
                     {
-                        string strInterpr = obj.getNomeImpressora(s);
+                        string strInterpr = impressoraNF.getNomeImpressora(s);
                         ListaInterpretadores.Add(strInterpr);
                     }
                 }
@@ -364,7 +364,7 @@ namespace SOLNOREN
                 txtPorta.Text = Global.Config.Key("PortaImpressao").ToString();
                 // ItImpressao holds the enum name written at save time. It is mapped back to its
                 // display name here so that it matches an item loaded into the combo.
-                cmbInterpretadores.SelectedItem = obj.getNomeImpressora(Global.Config.Key("ItImpressao").ToString());
+                cmbInterpretadores.SelectedItem = impressoraNF.getNomeImpressora(Global.Config.Key("ItImpressao").ToString());
                 txtQtdeLInhas.Text = Global.Config.Key("QtdeLinhasImp").ToString();
                 chkGuilhotinaInstalada.Checked = Global.Config.Key("GuilhotinaInstalada").ToBool();
             }
