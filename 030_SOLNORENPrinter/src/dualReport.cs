@@ -270,7 +270,7 @@ namespace SOLNOREN.Printer
             }
 
             // Arrumar os campos dos produtos
-            int x1 = 0;
+            int nrItem = 0;
             string resultado = "";
             for (int i = 0; i <= _Itens.Count - 1; i++)
             {
@@ -280,7 +280,7 @@ namespace SOLNOREN.Printer
                     {
                         // The number column gets no leading space. Every other column is preceded
                         // by one space.
-                        resultado += (++x1).ToString().PadLeft(camposprodutos[x].Size, '0');
+                        resultado += (++nrItem).ToString().PadLeft(camposprodutos[x].Size, '0');
                         continue;
                     }
 
@@ -667,10 +667,10 @@ namespace SOLNOREN.Printer
             // Imprimir arquivo            
             DLL_NF.DualTimer = 100;
             DLL_NF.DualQtdeLinVenda = _par.Vendas.DualQtdeLinha;
-            IT_OBJNF.IT_OBJNF x1 = new IT_OBJNF.IT_OBJNF();
-            x1.CarregarImpressoraNF(_par.Vendas.PedidoInterImprNF);
-            x1.IT_NF.AbrirPorta(_par.Vendas.PedidoItPorta);
-            x1.IT_NF.LinhaAberta(_Arq.ToString());
+            IT_OBJNF.IT_OBJNF impressora = new IT_OBJNF.IT_OBJNF();
+            impressora.CarregarImpressoraNF(_par.Vendas.PedidoInterImprNF);
+            impressora.IT_NF.AbrirPorta(_par.Vendas.PedidoItPorta);
+            impressora.IT_NF.LinhaAberta(_Arq.ToString());
         }
 
         /// <summary>
