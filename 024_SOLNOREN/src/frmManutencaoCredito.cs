@@ -309,33 +309,33 @@ namespace SOLNOREN
                         for (int i = 0; i < Creditos.Count; i++)
                         {
                             bool alterou = false;
-                            bsCreditoCli branco = new bsCreditoCli(Global.db, Global.sqlAst);
+                            bsCreditoCli credito = new bsCreditoCli(Global.db, Global.sqlAst);
                             // This queries all of the customer's credits, whatever their status,
                             // so a loaded credit that was later marked "BT" is still found and
                             // updated rather than inserted.
-                            DataSet conta = Global.db.AsDataset("SELECT IDCREDITOCLI FROM CREDITO_CLI where CODCLI=" + txtCodCliente.AsInt.ToString());
-                            if (conta.Tables.Count != 0 && conta.Tables[0].Rows.Count != 0)
-                                for (int j = 0; j < conta.Tables[0].Rows.Count; j++)
+                            DataSet dsCreditos = Global.db.AsDataset("SELECT IDCREDITOCLI FROM CREDITO_CLI where CODCLI=" + txtCodCliente.AsInt.ToString());
+                            if (dsCreditos.Tables.Count != 0 && dsCreditos.Tables[0].Rows.Count != 0)
+                                for (int j = 0; j < dsCreditos.Tables[0].Rows.Count; j++)
                                 {
-                                    int branco2 = Draberix.Class.ConvertValue.ToInt("IDCREDITOCLI", j, conta);
-                                    if (Creditos[i].Tab.IDCREDITOCLI == branco2)
+                                    int idCredito = Draberix.Class.ConvertValue.ToInt("IDCREDITOCLI", j, dsCreditos);
+                                    if (Creditos[i].Tab.IDCREDITOCLI == idCredito)
                                     {
-                                        branco = Creditos[i];                                        
-                                        alterou = branco.Save(enmCrud.Update);
+                                        credito = Creditos[i];                                        
+                                        alterou = credito.Save(enmCrud.Update);
                                         break;
                                     }
                                 }
                             if (!alterou)
                             {
-                                branco = Creditos[i];
+                                credito = Creditos[i];
                                 if (Creditos[i].Tab.STATUS == "AB")
                                 {
                                     // The insert comes first because the barcode is built from
                                     // IDCREDITOCLI, which is only known after the row exists. A
                                     // second save then writes the barcode.
-                                    branco.Save(enmCrud.Insert);
-                                    branco.Tab.BARRACREDITO = GerarBarraCredito(branco.Tab.IDCREDITOCLI);
-                                    branco.Save(enmCrud.Update);
+                                    credito.Save(enmCrud.Insert);
+                                    credito.Tab.BARRACREDITO = GerarBarraCredito(credito.Tab.IDCREDITOCLI);
+                                    credito.Save(enmCrud.Update);
                                 }
                             }
                         }
