@@ -181,7 +181,6 @@ namespace SOLNOREN
             string sqlBaixaPedido = "UPDATE PEDIDO SET STATUS = 'BT', CODUSUARIO = " + Global.loginUser.CodUsuario.ToString() + " WHERE CODPEDIDO = ";
             string msgConfirmacao = "Voce tem certeza que deseja baixar o(s) seguinte(s) pedido(s) ?\n";
             string codigosPedidos = "";
-            bool result2;
             if (this.lstPedidos.CheckedItems.Count > 0)
             {
                 // Builds the confirmation text from the checked rows, so the user sees exactly the
@@ -252,16 +251,13 @@ namespace SOLNOREN
                             }
                         }
                     }
-                    result2 = result;
-                    return result2;
+                    return result;
                 }
-                result2 = result;
-                return result2;
+                return result;
             }
             Msg.Warning(msgSemSelecao);
             result = false;
-            result2 = result;
-            return result2;
+            return result;
         }
         /// <summary>
         /// Undoes the radio click that the user just declined, putting back the filter that matches
