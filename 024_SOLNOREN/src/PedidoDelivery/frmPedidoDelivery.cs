@@ -535,18 +535,18 @@ namespace SOLNOREN.PedidoDelivery
                                             // cheques are added without a cheque.
                                             if (i < objPagamento.ListaCheques.Count)
                                             {
-                                                _lancamentoFinaceiro.addForma((int)bsPgto.Tab.CODFORMA, (int)bsPgto.Tab.CODCOND, ((ConvertValue)bsPgto.Tab.CODADMINISTRADORA).ToInt(), bsPgto.Tab.VLRFORMAPGTO, bsPgto.Tab.VLRUSUARIO, 0
+                                                _lancamentoFinaceiro.addForma(bsPgto.Tab.CODFORMA, bsPgto.Tab.CODCOND, ((ConvertValue)bsPgto.Tab.CODADMINISTRADORA).ToInt(), bsPgto.Tab.VLRFORMAPGTO, bsPgto.Tab.VLRUSUARIO, 0
                                                                                     , objPagamento.ListaCheques[i], out msgErro);
                                             }
                                             else
                                             {
-                                                _lancamentoFinaceiro.addForma((int)bsPgto.Tab.CODFORMA, (int)bsPgto.Tab.CODCOND, ((ConvertValue)bsPgto.Tab.CODADMINISTRADORA).ToInt(), bsPgto.Tab.VLRFORMAPGTO, bsPgto.Tab.VLRUSUARIO, 0
+                                                _lancamentoFinaceiro.addForma(bsPgto.Tab.CODFORMA, bsPgto.Tab.CODCOND, ((ConvertValue)bsPgto.Tab.CODADMINISTRADORA).ToInt(), bsPgto.Tab.VLRFORMAPGTO, bsPgto.Tab.VLRUSUARIO, 0
                                                                                     , out msgErro);
                                             }
                                         }
                                         else
                                         {
-                                            _lancamentoFinaceiro.addForma((int)bsPgto.Tab.CODFORMA, (int)bsPgto.Tab.CODCOND, ((ConvertValue)bsPgto.Tab.CODADMINISTRADORA).ToInt(), bsPgto.Tab.VLRFORMAPGTO, bsPgto.Tab.VLRUSUARIO, 0
+                                            _lancamentoFinaceiro.addForma(bsPgto.Tab.CODFORMA, bsPgto.Tab.CODCOND, ((ConvertValue)bsPgto.Tab.CODADMINISTRADORA).ToInt(), bsPgto.Tab.VLRFORMAPGTO, bsPgto.Tab.VLRUSUARIO, 0
                                                                                     , out msgErro);
                                         }
 
@@ -554,7 +554,7 @@ namespace SOLNOREN.PedidoDelivery
                                     else
                                     {
 
-                                        _lancamentoFinaceiro.addForma((int)bsPgto.Tab.CODFORMA, (int)bsPgto.Tab.CODCOND, ((ConvertValue)bsPgto.Tab.CODADMINISTRADORA).ToInt(), bsPgto.Tab.VLRFORMAPGTO, bsPgto.Tab.VLRUSUARIO, 0
+                                        _lancamentoFinaceiro.addForma(bsPgto.Tab.CODFORMA, bsPgto.Tab.CODCOND, ((ConvertValue)bsPgto.Tab.CODADMINISTRADORA).ToInt(), bsPgto.Tab.VLRFORMAPGTO, bsPgto.Tab.VLRUSUARIO, 0
                                                                                     , out msgErro);
 
 
