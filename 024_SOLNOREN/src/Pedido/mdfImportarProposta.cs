@@ -304,11 +304,11 @@ namespace SOLNOREN.Pedido
         {
             // Enter moves focus from proposals to proposal items, and from there to imported
             // items. The imported list has no next list, so focus goes to the confirm button.
-            if (sender == (object)lstPropostas)
+            if (sender == lstPropostas)
                 return lstItensPropostas;
-            else if (sender == (object)lstItensPropostas)
+            else if (sender == lstItensPropostas)
                 return lstItensImportados;
-            else if(sender == (object)lstItensImportados)
+            else if(sender == lstItensImportados)
                 return null;
             else
                 return null;
