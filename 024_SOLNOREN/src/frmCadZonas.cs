@@ -43,7 +43,7 @@ namespace SOLNOREN
             zona.Tab.VLR_TXENTREGA = Draberix.Class.ConvertValue.ToDecimal(txtTaxaEntrega.Text);
             zona.Tab.INATIVO = this.chkInativo.Checked;
             zona.Save(crudTipo);
-            base.ID.CentralObject = (object)zona.Tab.CODZONA;
+            base.ID.CentralObject = zona.Tab.CODZONA;
         }
 
         private void CarregaDados()
