@@ -81,7 +81,7 @@ namespace SOLNOREN
 
                 bool lr = bsEntregadores.Save(this.crudTipo);
 
-                base.ID.CentralObject =  (object) bsEntregadores.Tab.IDENTREGADOR;
+                base.ID.CentralObject = bsEntregadores.Tab.IDENTREGADOR;
                 if (lr)
                     base.ToConfirm();
                 else
