@@ -299,7 +299,7 @@ namespace SOLNOREN.VDA {
                 Cond.Venc10 = ConvertValue.ToInt("VENC10", dset);
                 Cond.Venc11 = ConvertValue.ToInt("VENC11", dset);
                 Cond.Venc12 = ConvertValue.ToInt("VENC12", dset);
-                Cond.PerAcresc = (decimal)ConvertValue.ToInt("PERACRESC", dset);
+                Cond.PerAcresc = ConvertValue.ToInt("PERACRESC", dset);
             } else {
                 Cond.CodCond = 0;
                 Cond.Descricao = "";
