@@ -130,7 +130,7 @@ namespace SOLNOREN.Impressao
                     oIT_NF.CarregarImpressoraNF(dadosImpCarne.param.Vendas.PedidoInterImprNF);
                     oIT_NF.IT_NF.AbrirPorta(dadosImpCarne.param.Vendas.PedidoItPorta);
 
-                    DLL_NF.DualTimer = ConvertValue.ToInt((object)100);
+                    DLL_NF.DualTimer = ConvertValue.ToInt(100);
 
                     // Store header is optional; if there is no row for the store the header block
                     // is skipped.
