@@ -82,7 +82,7 @@ namespace SOLNOREN.Impressao
                     oITNF = new IT_OBJNF.IT_OBJNF();
                     oITNF.CarregarImpressoraNF(DadosImp.par.Vendas.PedidoInterImprNF);
                     oITNF.IT_NF.AbrirPorta(DadosImp.par.Vendas.PedidoItPorta);
-                    IT_ABS.DLL_NF.DualTimer = ConvertValue.ToInt((object)100);
+                    IT_ABS.DLL_NF.DualTimer = ConvertValue.ToInt(100);
 
                     oITNF.IT_NF.CabecalhoNF(DadosImp.db.SQL("SELECT RAZAOSOCIAL FROM EMPRESA").ToString());
 
