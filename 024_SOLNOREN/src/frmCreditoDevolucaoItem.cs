@@ -183,7 +183,7 @@ namespace SOLNOREN
             {
                 // When fractions are not allowed, decimal-separator keys (numeric keypad and main
                 // keyboard) are swallowed so only whole quantities can be typed.
-                if (e.KeyValue == 110 || e.KeyValue == 194 || e.KeyValue == 188 || e.KeyValue == 190)
+                if (e.KeyValue == (int)Keys.Decimal || e.KeyValue == 194 || e.KeyValue == (int)Keys.Oemcomma || e.KeyValue == (int)Keys.OemPeriod)
                     e.SuppressKeyPress = true;
             }
         }
