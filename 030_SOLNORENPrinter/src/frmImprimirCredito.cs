@@ -180,9 +180,9 @@ namespace SOLNOREN.Printer
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // 122 is the Win32 virtual-key code for F11, matching the "Imprimir F11" caption, and
-            // it is tested on WParam so F11 confirms wherever focus is.
-            if (msg.WParam.ToInt32() == 122)
+            // F11 matches the "Imprimir F11" caption, and it is tested on WParam so F11 confirms
+            // wherever focus is.
+            if (msg.WParam.ToInt32() == (int)Keys.F11)
             {
                 btnConfirmar_Click(this, new EventArgs());
                 return true;
