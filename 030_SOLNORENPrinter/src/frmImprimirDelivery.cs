@@ -194,8 +194,8 @@ namespace SOLNOREN.Printer
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            // 122 is the Win32 virtual-key code for F11, the key shown on the confirm caption.
-            if (msg.WParam.ToInt32() == 122)
+            // F11 is the key shown on the confirm caption.
+            if (msg.WParam.ToInt32() == (int)Keys.F11)
             {
                 btnConfirmar_Click(this, new EventArgs());
                 return true;
