@@ -1,4 +1,4 @@
-// Stand-in for the print layout library (LayoutImpressao), written from its caller (024 frmImpressaoDtEntrega): the
+// Stand-in for the print layout library (LayoutImpressao), written from its caller (SOLNOREN frmImpressaoDtEntrega): the
 // production ticket of an order's print packet on the receipt printer, as the layout describes it.
 using System;
 using System.Collections.Generic;

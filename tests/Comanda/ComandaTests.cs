@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SOLNOREN.Tests.Comanda
 {
-    /// <summary>Transferring an order to a customer's tab (029 bsPedidoComanda) through the start's Global.bsPedidoComanda.</summary>
+    /// <summary>Transferring an order to a customer's tab (SOLNOREN bsPedidoComanda) through the start's Global.bsPedidoComanda.</summary>
     public class ComandaTests
     {
         /// <summary>Order 10 of two items: 2 pens and 2 boxes, a package of 3 notebooks and 1 ruler each.</summary>

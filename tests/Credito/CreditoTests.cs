@@ -10,7 +10,7 @@ using Xunit;
 
 namespace SOLNOREN.Tests.Credito
 {
-    /// <summary>025: products that a customer returns from a sale become a credit with a barcode, which gives its value.</summary>
+    /// <summary>SOLNOREN.Credito: products that a customer returns from a sale become a credit with a barcode, which gives its value.</summary>
     public class CreditoTests
     {
         const string Acucar = "7891000200200";

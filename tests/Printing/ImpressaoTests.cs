@@ -16,7 +16,7 @@ using Xunit;
 namespace SOLNOREN.Tests
 {
     /// <summary>
-    /// The printouts of 003, 027 and 030, started as the main window and the order screens start them. What goes to
+    /// The printouts of Carne, SOLNOREN.Impressao and SOLNOREN.Printer, started as the main window and the order screens start them. What goes to
     /// the receipt printer is read from its file (Dual-TESTE.txt), a report from its preview.
     /// </summary>
     public class ImpressaoTests
@@ -79,7 +79,7 @@ namespace SOLNOREN.Tests
             return texto;
         }
 
-        /// <summary>027's output dialog: the parameter typed and the receipt printer only, then "Imprimir".</summary>
+        /// <summary>SOLNOREN.Impressao's output dialog: the parameter typed and the receipt printer only, then "Imprimir".</summary>
         static void SoDual(SOLNOREN.Impressao.frmBaseImpressao f, string parametro)
         {
             f.txtParametros.Text = parametro;
@@ -116,7 +116,7 @@ namespace SOLNOREN.Tests
                 Assert.True(CreditoDevolucao(db, "999"));
             Assert.Equal("", Impresso());
 
-            // 030's reprint screen warns, and its port was opened for nothing.
+            // SOLNOREN.Printer's reprint screen warns, and its port was opened for nothing.
             using (var t = new Telas().Ao<frmImprimirCredito>(f =>
             {
                 f.txtCodPedido.Text = "999";

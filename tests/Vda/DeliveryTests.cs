@@ -11,7 +11,7 @@ using Xunit;
 
 namespace SOLNOREN.Tests.Vda
 {
-    /// <summary>032 order items and their lookups, the delivery save and its finance posting with cheques, item notes.</summary>
+    /// <summary>SOLNOREN.VDA order items and their lookups, the delivery save and its finance posting with cheques, item notes.</summary>
     public class DeliveryTests
     {
         static DatabaseConnection Dados()

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SOLNOREN.Tests.Vda
 {
-    /// <summary>026 clsDesconto: an item's discount and totals.</summary>
+    /// <summary>SOLNOREN.Desconto clsDesconto: an item's discount and totals.</summary>
     public class DescontoTests
     {
         [Fact]

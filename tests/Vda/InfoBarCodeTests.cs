@@ -3,7 +3,7 @@ using Xunit;
 
 namespace SOLNOREN.Tests.Vda
 {
-    /// <summary>028 BarCodeInfo: typed or scanned input gives code, quantity and notes.</summary>
+    /// <summary>SOLNOREN.InfoBarCode BarCodeInfo: typed or scanned input gives code, quantity and notes.</summary>
     public class InfoBarCodeTests
     {
         static Draberix.Database.DatabaseConnection Dados()

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SOLNOREN.Tests.Vda
 {
-    /// <summary>031 searches: each finds rows by what is typed, or opens its search list and returns the row chosen.</summary>
+    /// <summary>SOLNOREN.Research searches: each finds rows by what is typed, or opens its search list and returns the row chosen.</summary>
     public class PesquisaTests
     {
         /// <summary>Types the text in the search list, searches and chooses the first row.</summary>

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace SOLNOREN.Tests.Vda
 {
-    /// <summary>032 fnc and the dialogs it opens: customer checks, admin release, price, price tables, salesperson,
+    /// <summary>SOLNOREN.VDA fnc and the dialogs it opens: customer checks, admin release, price, price tables, salesperson,
     /// mobile-line data, totals and credits.</summary>
     public class VdaTests
     {

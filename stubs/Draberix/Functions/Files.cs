@@ -1,4 +1,4 @@
-// Stand-in for the framework's text file helper (Draberix.Functions.Files), written from its caller (030 dualReport).
+// Stand-in for the framework's text file helper (Draberix.Functions.Files), written from its caller (SOLNOREN.Printer dualReport).
 using System.Collections.Generic;
 using System.IO;
 

@@ -1,4 +1,4 @@
-// Stand-in for the framework's serializer (Draberix.Serialization.Srl), written from its caller (030 clsImprimirDelivery):
+// Stand-in for the framework's serializer (Draberix.Serialization.Srl), written from its caller (SOLNOREN.Printer clsImprimirDelivery):
 // an object saved as XML to a file, as the print packets of the remote printing are.
 using System.IO;
 using System.Runtime.Serialization;

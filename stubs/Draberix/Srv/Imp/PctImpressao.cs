@@ -1,4 +1,4 @@
-// Stand-in for the framework's print-server packets (Draberix.Srv.Imp), written from their caller (030 clsImprimirDelivery):
+// Stand-in for the framework's print-server packets (Draberix.Srv.Imp), written from their caller (SOLNOREN.Printer clsImprimirDelivery):
 // what a station sends to the remote printing, saved as a file in the spool folder (Draberix.Serialization.Srl).
 using System;
 using System.Collections.Generic;
