@@ -183,7 +183,7 @@ namespace Reports
             System.Object objText2Value = Pedido.ENDENTRG + ", " + Pedido.NRCASAENTR;
             // CheckExcelValue runs before the component's own TextFormat, so the cell's configured
             // format decides the final text.
-            e.Value = Text2.TextFormat.Format((System.Object)CheckExcelValue(sender,objText2Value));
+            e.Value = Text2.TextFormat.Format(CheckExcelValue(sender,objText2Value));
         }
         public void Text35__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -224,7 +224,7 @@ namespace Reports
             // The "/ " separator is always added, so a customer without a trade name still shows
             // the slash after the legal name.
             System.Object objText30Value = Pedido.RAZAOSOCIAL + "/ " + Pedido.FANTASIA;
-            e.Value = Text30.TextFormat.Format((System.Object)CheckExcelValue(sender,objText30Value));
+            e.Value = Text30.TextFormat.Format(CheckExcelValue(sender,objText30Value));
         }
         public void Text14__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -259,7 +259,7 @@ namespace Reports
         {
             System.Object objText36Value = Pedido.DTEMISSAO;
             // The printed date layout comes from Text36's TextFormat, not from this code.
-            e.Value = Text36.TextFormat.Format((System.Object)CheckExcelValue(sender,objText36Value));
+            e.Value = Text36.TextFormat.Format(CheckExcelValue(sender,objText36Value));
         }
         public void Text9__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -273,7 +273,7 @@ namespace Reports
         {
             // The trailing space is part of the value sent to the cell's formatter.
             System.Object objText13Value = Pedido.BAIRROENTRG + " ";
-            e.Value = Text13.TextFormat.Format((System.Object)CheckExcelValue(sender,objText13Value));
+            e.Value = Text13.TextFormat.Format(CheckExcelValue(sender,objText13Value));
         }
         public void Text20__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -282,7 +282,7 @@ namespace Reports
         public void Text21__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             System.Object objText21Value = Pedido.CEPENTRG;
-            e.Value = Text21.TextFormat.Format((System.Object)CheckExcelValue(sender,objText21Value));
+            e.Value = Text21.TextFormat.Format(CheckExcelValue(sender,objText21Value));
         }
         public void Text23__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -391,19 +391,19 @@ namespace Reports
             System.Object objText43Value = PedidoItem.QTDE;
             // Quantity, unit price and item total each use their own cell's TextFormat, so number
             // layout is changed in the component settings.
-            e.Value = Text43.TextFormat.Format((System.Object)CheckExcelValue(sender,objText43Value));
+            e.Value = Text43.TextFormat.Format(CheckExcelValue(sender,objText43Value));
         }
         public void Text44__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             System.Object objText44Value = PedidoItem.PRECOVENDBRUTO;
-            e.Value = Text44.TextFormat.Format((System.Object)CheckExcelValue(sender,objText44Value));
+            e.Value = Text44.TextFormat.Format(CheckExcelValue(sender,objText44Value));
         }
         public void Text45__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
             System.Object objText45Value = PedidoItem.TOTALITEM;
             // TOTALITEM is read from the data source as it is, not computed here from quantity
             // times unit price.
-            e.Value = Text45.TextFormat.Format((System.Object)CheckExcelValue(sender,objText45Value));
+            e.Value = Text45.TextFormat.Format(CheckExcelValue(sender,objText45Value));
         }
         public void Text3__GetValue(object sender, Stimulsoft.Report.Events.StiGetValueEventArgs e)
         {
@@ -469,7 +469,7 @@ namespace Reports
             System.Object objText53Value = Pedido.VLRTOTAL;
             // The invoice total comes straight from Pedido.VLRTOTAL. It is not summed from the
             // item rows, so it can differ from the sum of the lines if the stored data disagrees.
-            e.Value = Text53.TextFormat.Format((System.Object)CheckExcelValue(sender,objText53Value));
+            e.Value = Text53.TextFormat.Format(CheckExcelValue(sender,objText53Value));
         }
 
         public void ButtonControl1_Click(object sender, System.EventArgs e)
