@@ -1218,8 +1218,6 @@ namespace SOLNOREN
             // VerificaSaldo compares the order value from the previous refresh with the sum from the
             // loop below, which rounds or truncates each item first, so the balance changes by how
             // much the order grew or shrank.
-            decimal dcmValorRedondo = Math.Round(dcmValorTotal, Global.par.Geral.DigitsValor);
-
             decimal dcmSomaDcmValorItem = 0;
             decimal dcmValorItem = 0;
             int intQtdeRodutos = 0;
