@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Draberix.Database;
 using SOLNOREN.PedidoDelivery;
@@ -19,11 +18,6 @@ namespace SOLNOREN.Tests
             return db;
         }
 
-        static void Tecla(Control c, Keys k)
-        {
-            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(k) });
-        }
-
         [Fact]
         public void Enter_sem_cliente_escolhido_avisa_e_a_lista_fica_aberta()
         {
@@ -32,10 +26,10 @@ namespace SOLNOREN.Tests
             using (var t = new Telas().Ao<frmEscolherNumeroCli>(f =>
             {
                 var lista = Telas.Controle<ListView>(f, "lstEscolhaCli");
-                Tecla(lista, Keys.Enter);
+                PedidoDeliveryTests.Tecla(lista, Keys.Enter);
                 semEscolha = f.DialogResult;
                 lista.Items.Cast<ListViewItem>().First(i => i.Text == "JOSE SOUZA").Selected = true;
-                Tecla(lista, Keys.Enter);
+                PedidoDeliveryTests.Tecla(lista, Keys.Enter);
             }))
             {
                 var escolha = new frmEscolherNumeroCli { DsCli = Global.db.AsDataset("SELECT * FROM VW_FONESCLIENTES WHERE FONE = '1133334444'") };

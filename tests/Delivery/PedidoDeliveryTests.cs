@@ -69,7 +69,7 @@ namespace SOLNOREN.Tests
         static T C<T>(Form f, string nome) where T : Control { return Telas.Controle<T>(f, nome); }
 
         /// <summary>A key pressed in a control.</summary>
-        static void Tecla(Control c, Keys k)
+        internal static void Tecla(Control c, Keys k)
         {
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { new KeyEventArgs(k) });
         }
