@@ -834,7 +834,7 @@ namespace Reports
                     new Stimulsoft.Report.Dictionary.StiDataColumn("CEP", "CEP", "CEP", typeof(string)),
                     new Stimulsoft.Report.Dictionary.StiDataColumn("NRCASA", "NRCASA", "NRCASA", typeof(string))});
             this.DataSources.Add(this.DBSolus);
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;Integrated Security=True", false));
             this.DBSolus.Connecting += new System.EventHandler(this.GetDBSolus_SqlCommand);
         }
         

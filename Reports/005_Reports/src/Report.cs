@@ -1842,7 +1842,7 @@ return string.Format("{0:00000}", Pedidos.CODCLI);
 				new Stimulsoft.Report.Dictionary.StiDataColumn("COUNT", "COUNT", "COUNT", typeof(System.Int32)),
 				new Stimulsoft.Report.Dictionary.StiDataColumn("CIDADE", "CIDADE", "CIDADE", typeof(System.String))});
 			this.Dictionary.DataSources.Add(this.LstCidades);
-			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection","","Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=<user>;Password=<password>",false));
+			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection","","Data Source=192.168.1.213;Initial Catalog=DbSolus;Integrated Security=True",false));
 			// Each data source builds its SQL only when it connects, not at construction time.
 			this.Pedidos.Connecting += new System.EventHandler(this.GetPedidos_SqlCommand);
 			this.LstProdutos.Connecting += new System.EventHandler(this.GetLstProdutos_SqlCommand);

@@ -1240,7 +1240,7 @@ namespace Reports
         new Stimulsoft.Report.Dictionary.StiDataColumn("NRPEDIDOS", "NRPEDIDOS", "NRPEDIDOS", typeof(int)),
         new Stimulsoft.Report.Dictionary.StiDataColumn("TOTALPEDIDOS", "TOTALPEDIDOS", "TOTALPEDIDOS", typeof(decimal))});
             this.DataSources.Add(this.Pedidos);
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=localhost;Initial Catalog=DbSolus_lannefen;User ID=draberix;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=localhost;Initial Catalog=DbSolus_lannefen;Integrated Security=True", false));
             this.Pedidos.Connecting += new System.EventHandler(this.GetPedidos_SqlCommand);
 		}
 		#endregion StiReport Designer generated code - do not modify

@@ -463,8 +463,7 @@ namespace Reports {
             new Stimulsoft.Report.Dictionary.StiDataColumn("TITULO", "TITULO", "TITULO", typeof(string)),
             new Stimulsoft.Report.Dictionary.StiDataColumn("CABECALHO", "CABECALHO", "CABECALHO", typeof(string))});
             this.DataSources.Add(this.DBBeldelin);
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBBeldelinConnection", "DBBeldelinConnection", "Data Source=(local)\\sqlexpress;Initial Catalog=DbBeldelin_draberix;User ID=<user>;Password=" +
-                    "<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBBeldelinConnection", "DBBeldelinConnection", "Data Source=(local)\\sqlexpress;Initial Catalog=DbBeldelin_draberix;Integrated Security=True", false));
             this.AggregateFunctions = new object[] {
             this.txtTotal_Sum};
             this.DBBeldelin.Connecting += new System.EventHandler(this.GetDBBeldelin_SqlCommand);

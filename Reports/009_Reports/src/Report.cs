@@ -1064,7 +1064,7 @@ namespace Reports
             this.Pages.AddRange(new StiPage[] { this.Page1, this.Form1 });
             this.Produtos.Columns.AddRange(new StiDataColumn[] { new StiDataColumn("CODBARRA", "CODBARRA", "CODBARRA", typeof(string)), new StiDataColumn("TOTALCUSTO", "TOTALCUSTO", "TOTALCUSTO", typeof(decimal)), new StiDataColumn("TOTALVENDA", "TOTALVENDA", "TOTALVENDA", typeof(decimal)), new StiDataColumn("TOTALQTDE", "TOTALQTDE", "TOTALQTDE", typeof(decimal)), new StiDataColumn("LUCRATIVIDADE", "LUCRATIVIDADE", "LUCRATIVIDADE", typeof(decimal)), new StiDataColumn("PRODUTO", "PRODUTO", "PRODUTO", typeof(string)), new StiDataColumn("UNIDADE", "UNIDADE", "UNIDADE", typeof(string)) });
             base.DataSources.Add(this.Produtos);
-            base.Dictionary.Databases.Add(new StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=YOUR_PASSWORD", false));
+            base.Dictionary.Databases.Add(new StiSqlDatabase("DBSolusConnection", "", "Data Source=192.168.1.213;Initial Catalog=DbSolus;Integrated Security=True", false));
             this.Produtos.Connecting += new EventHandler(this.GetProdutos_SqlCommand);
         }
 

@@ -580,7 +580,7 @@ namespace Reports
             this.DataSources.Add(Empresa);
             // Every data source queries through this one database entry. Changing its name breaks
             // any source that refers to it by that name.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=(LOCAL);Initial Catalog=DbSolus_CERVEJA2;User ID=draberix;Password=YOUR_PASSWORD", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=(LOCAL);Initial Catalog=DbSolus_CERVEJA2;Integrated Security=True", false));
             // Connecting fires as each source opens, before its rows are read. The handlers run
             // there, so they can still shape the query for the order number typed in the dialog.
             Pedido.Connecting += new System.EventHandler(GetPedido_SqlCommand);

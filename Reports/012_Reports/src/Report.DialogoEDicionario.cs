@@ -665,8 +665,8 @@ namespace Reports
             // The data sources reach this database through its name. Renaming "DBSolusConnection"
             // here without renaming it where the sources refer to it leaves them with no
             // connection.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", @"User ID=<db-user>;Data Source=(LOCAL)\SQLEXPRESS;Initial Catalog=DBSOLUS_TORDENIX;Integrated " +
-                        "Security=False;Password=<db-password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", @"Data Source=(LOCAL)\SQLEXPRESS;Initial Catalog=DBSOLUS_TORDENIX;Integrated " +
+                        "Security=True", false));
             // The Connecting handlers run each time a source is about to connect, not once at
             // setup. This lets each query be built at render time, after Form1 has been answered,
             // so it can depend on what the user typed into CodPedido.

@@ -676,7 +676,7 @@ namespace Reports
             // The first argument is the database name that the SQL data sources look up, so
             // renaming it here breaks every query. The connection string is stored inline in the
             // report dictionary.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", @"Data Source=(LOCAL)\SQLEXPRESS;Initial Catalog=DbSolus_draberix;User ID=draberix;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", @"Data Source=(LOCAL)\SQLEXPRESS;Initial Catalog=DbSolus_draberix;Integrated Security=True", false));
             // Connecting fires before each source opens its connection. These handlers are where
             // each source's SQL command is prepared, for example with the order number typed into
             // the dialog.

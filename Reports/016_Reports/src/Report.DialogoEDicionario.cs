@@ -364,7 +364,7 @@ namespace Reports
 																							   new Stimulsoft.Report.Dictionary.StiDataColumn("EMAIL", "EMAIL", "EMAIL", typeof(string))});
 			this.DataSources.Add(this.Empresa);
 			// All the data sources run their queries through this connection.
-			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=(LOCAL)\\SQLEXPRESS;Initial Catalog=DBSOLUS_DALRARIA;User ID=<db-user>;Password=<db-password>", false));
+			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=(LOCAL)\\SQLEXPRESS;Initial Catalog=DBSOLUS_DALRARIA;Integrated Security=True", false));
 			// Each data source gets its SQL text only when it connects. Because of this, the
 			// queries that use GetCodigoSql read the order code after the form has been filled in,
 			// not when the report is built.

@@ -469,7 +469,7 @@ namespace Reports
             this.DataSources.Add(this.Empresa);
             // The database entry is looked up by its name, DBSolusConnection, and the data sources
             // refer to that name. Renaming it here breaks their link to the connection.
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=(LOCAL)\\SQLEXPRESS;Initial Catalog=DbSolus_DRABERIX;User ID=draberix;Password=<password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "", "Data Source=(LOCAL)\\SQLEXPRESS;Initial Catalog=DbSolus_DRABERIX;Integrated Security=True", false));
             // Each data source builds its SQL command in its Connecting handler. The handler runs
             // when the data source opens its connection, so a query can use values that are only
             // known at run time, such as the order number typed into CodPedido. If one of these

@@ -803,7 +803,7 @@ namespace Reports
             // Database
             // 
             this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DBSolusConnection", "",
-                @"Data Source=(LOCAL)\SQLEXPRESS;Initial Catalog=DbSolus_DRABERIX;User ID=draberix;Password=YOUR_PASSWORD"
+                @"Data Source=(LOCAL)\SQLEXPRESS;Initial Catalog=DbSolus_DRABERIX;Integrated Security=True"
  , false));
 
             // Each data source builds its SQL command on Connecting, just before the query runs

@@ -487,7 +487,7 @@ namespace Reports
 			new Stimulsoft.Report.Dictionary.StiDataColumn("CODOPER", "CODOPER", "CODOPER", typeof(int)),
 			new Stimulsoft.Report.Dictionary.StiDataColumn("NOME", "NOME", "NOME", typeof(string))});
             this.DataSources.Add(this.Operadores);
-            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DbSolusConnection", "DbSolusConnection", "Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=<db-user>;Password=<db-password>", false));
+            this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DbSolusConnection", "DbSolusConnection", "Data Source=192.168.1.213;Initial Catalog=DbSolus;Integrated Security=True", false));
             // These handlers set each command when the source connects, so Vendas picks up the
             // dialog's dates and order numbers as they stand at that moment.
             this.Empresa.Connecting += new System.EventHandler(this.GetEmpresa_SqlCommand);

@@ -1041,7 +1041,7 @@ namespace Reports
 																	 new Stimulsoft.Report.Dictionary.StiDataColumn("CODLOJA", "CODLOJA", "CODLOJA", typeof(string)),
 																	 new Stimulsoft.Report.Dictionary.StiDataColumn("FANTASIA", "FANTASIA", "FANTASIA", typeof(string))});
 			this.DataSources.Add(Empresa);
-			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DbSolusConnection", "DbSolusConnection", @"Data Source=192.168.1.213;Initial Catalog=DbSolus;User ID=draberix;Password=<password>", false));
+			this.Dictionary.Databases.Add(new Stimulsoft.Report.Dictionary.StiSqlDatabase("DbSolusConnection", "DbSolusConnection", @"Data Source=192.168.1.213;Initial Catalog=DbSolus;Integrated Security=True", false));
 			// Each data source builds its SQL in its Connecting handler, which runs just before it
 			// connects. This is where the dialog's dates, manifest range and sort choices can
 			// reach the query.
