@@ -40,5 +40,20 @@ namespace SOLNOREN.Tests
             Assert.Equal(DialogResult.None, comInexistente);
             Assert.Equal(1, cod);
         }
+
+        [Fact]
+        public void Vendedor_ja_informado_abre_preenchido()
+        {
+            Dados();
+            int cod = 1;
+            using (new Telas().Ao<frmPedeVendedor>(f =>
+            {
+                f.btnConfirmar.PerformClick();
+                if (f.DialogResult == DialogResult.None) f.btnCancelar.PerformClick();
+            }))
+                FNC.retornaVendedor(ref cod);
+
+            Assert.Equal(1, cod);
+        }
     }
 }

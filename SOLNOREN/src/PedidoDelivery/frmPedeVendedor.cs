@@ -299,8 +299,7 @@ namespace SOLNOREN.PedidoDelivery
                 pesquisaVendedor(this.cod);
 
             }
-                    // This runs after any preloaded lookup, and the resulting TextChanged also
-                    // blanks the name label, so the dialog always opens with an empty field.
+            else
                     this.txtCodVendedor.Text = "";
 
                     this.txtCodVendedor.Select();
