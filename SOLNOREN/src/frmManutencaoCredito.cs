@@ -95,11 +95,11 @@ namespace SOLNOREN
 
         /// <summary>
         /// A credit can only be added after the customer's credits have been loaded. Loading
-        /// disables btnPesquisar, and that disabled button is what this check tests.
+        /// disables txtCodCliente until the search restarts, and that disabled box is what this check tests.
         /// </summary>
         private void AdicionarCredito()
         {
-            if (txtCodCliente.Text != "" && !btnPesquisar.Enabled)
+            if (txtCodCliente.Text != "" && !txtCodCliente.Enabled)
             {
                 frmAdicionarCredito form = new frmAdicionarCredito();
                 form.codigoCliente = txtCodCliente.AsInt;

@@ -55,6 +55,21 @@ namespace SOLNOREN.Tests.Cadastros
         }
 
         [Fact]
+        public void CreditoSoEIncluidoComOsCreditosDoClienteCarregados()
+        {
+            Iniciar();
+            bool abriu = false;
+            using (new Telas().Ao<frmManutencaoCredito>(Resposta.Depois<frmManutencaoCredito>(f =>
+            {
+                Telas.Controle<kcmTextBox>(f, "txtCodCliente").Text = "1";
+                Resposta.Menu(f, "adicionarF9ToolStripMenuItem");
+                Telas.Controle<Button>(f, "btnCancelar").PerformClick();
+            })).Ao<frmAdicionarCredito>(f => { abriu = true; f.Close(); }))
+                new frmManutencaoCredito().Confirmed();
+            Assert.False(abriu);
+        }
+
+        [Fact]
         public void CreditoRemovidoFicaBaixado()
         {
             var db = Iniciar();
