@@ -65,7 +65,7 @@ namespace SOLNOREN.PedidoDelivery
         private bool MudaStatusPedido()
         {
             // ToModify returns false when the update fails. CancelarPedido stops at that point,
-            // but the financial entries have already been removed by then.
+            // before the financial entries are removed.
             return Global.db.ToModify(("UPDATE PEDIDO SET STATUS = 'CA' WHERE CODPEDIDO = " + CodigoPedido.ToString()));
         }
 
@@ -115,8 +115,8 @@ namespace SOLNOREN.PedidoDelivery
 
         /// <summary>
         /// Only open (AB) or MD orders are cancelled. The steps run in a fixed order: the payment
-        /// check, then admin release, then removing financial entries, then the status change to
-        /// CA, and finally the stock return.
+        /// check, then admin release, then the status change to CA, then removing financial
+        /// entries, and finally the stock return.
         /// </summary>
         public bool CancelarPedido()
         {
@@ -131,9 +131,6 @@ namespace SOLNOREN.PedidoDelivery
                         //verifica se é necessário informar uma senha de autorização
                         if (fnc.AdmLiberou(Global.db, Global.dbu))
                         {
-                            //Removo os lançamentos anteriores
-                            RemoveLancamentosAnteriores();
-
                             //Muda o status do pedido para cancelado
                             if (!MudaStatusPedido())
                             {
@@ -141,6 +138,9 @@ namespace SOLNOREN.PedidoDelivery
                                     Global.le.Save("Não foi possivel cancelar o pedido n. " + CodigoPedido.ToString());
                                 return false;
                             }
+
+                            //Removo os lançamentos anteriores
+                            RemoveLancamentosAnteriores();
 
                             // Devolve ao estoque os itens do pedido
                             VoltaEstoquePedido();
