@@ -58,8 +58,8 @@ namespace SOLNOREN
         public decimal QtdDevolvida {get;set;}
         
         /// <summary>
-        /// Adds to Itens without clearing it, so calling Open twice duplicates entries. Only the
-        /// item read through ConvertValue from ds1 is added, once per call.
+        /// Adds to Itens without clearing it, so calling Open twice duplicates entries. Every item
+        /// row of the credit in ds1 is added, once per call.
         /// </summary>
         public override void Open(int id)
         {
@@ -75,14 +75,14 @@ namespace SOLNOREN
                 _Tab.STATUS = Draberix.Class.ConvertValue.ToString("STATUS", ds);
                 _Tab.BARRACREDITO = Draberix.Class.ConvertValue.ToString("BARRACREDITO", ds);
                 System.Data.DataSet ds1 = base.db.AsDataset("SELECT * FROM CREDITO_CLI_ITEM WHERE IDCREDITOCLI = " + Tab.IDCREDITOCLI.ToString());
-                if ((ds1.Tables.Count > 0) && (ds1.Tables[0].Rows.Count > 0))
+                for (int i = 0; (ds1.Tables.Count > 0) && (i < ds1.Tables[0].Rows.Count); i++)
                 {
                     bsCREDITO_CLI_ITEM cci = new bsCREDITO_CLI_ITEM(base.db, base.sa);
-                    cci.Tab.CODBARRA = Draberix.Class.ConvertValue.ToString("CODBARRA", ds1);
-                    cci.Tab.IDCREDITOCLI = Draberix.Class.ConvertValue.ToInt("IDCREDITOCLI", ds1);
-                    cci.Tab.IDCREDITOCLI_ITEM = Draberix.Class.ConvertValue.ToInt("IDCREDITOCLI_ITEM", ds1);
-                    cci.Tab.QTDE = Draberix.Class.ConvertValue.ToDecimal("QTDE", ds1);
-                    cci.Tab.VALOR = Draberix.Class.ConvertValue.ToDecimal("VALOR", ds1);
+                    cci.Tab.CODBARRA = Draberix.Class.ConvertValue.ToString("CODBARRA", i, ds1);
+                    cci.Tab.IDCREDITOCLI = Draberix.Class.ConvertValue.ToInt("IDCREDITOCLI", i, ds1);
+                    cci.Tab.IDCREDITOCLI_ITEM = Draberix.Class.ConvertValue.ToInt("IDCREDITOCLI_ITEM", i, ds1);
+                    cci.Tab.QTDE = Draberix.Class.ConvertValue.ToDecimal("QTDE", i, ds1);
+                    cci.Tab.VALOR = Draberix.Class.ConvertValue.ToDecimal("VALOR", i, ds1);
                     this.Itens.Add(cci);
                 }
             }
@@ -126,10 +126,10 @@ namespace SOLNOREN
                         base.sa.AddField("IDCREDITOCLI", Tab.IDCREDITOCLI);
                         base.sa.AddField("QTDE", _Itens[i].Tab.QTDE);
                         base.sa.AddField("VALOR", _Itens[i].Tab.VALOR);
-                        // Item results go into result, which is never returned. The method reports
-                        // only the header insert.
+                        // An item that is not written makes the save fail, as the header does.
                         result &= base.sa.Insert(out n, "IDCREDITOCLI_ITEM");
                     }
+                    resp = result;
                 }
             }
             else

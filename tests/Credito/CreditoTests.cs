@@ -209,5 +209,28 @@ namespace SOLNOREN.Tests.Credito
             c.AddProduto(Produto(db, 2));
             Assert.Equal(12, c.Itens[0].VlrCredito);
         }
+
+        [Fact]
+        public void Credito_do_cliente_abre_todos_os_seus_itens_e_sem_eles_nao_se_grava()
+        {
+            var db = Dados();
+            Global.Conectar(Banco.Argumentos);
+            Func<bsCreditoCli> credito = () =>
+            {
+                var c = new bsCreditoCli(Global.db, Global.sqlAst) { Tab = { CODCLI = 42, STATUS = "AB", VLRCREDITO = 15 } };
+                foreach (decimal qtde in new[] { 1m, 2m })
+                    c.Itens.Add(new bsCREDITO_CLI_ITEM(Global.db, Global.sqlAst) { Tab = { CODBARRA = Acucar, QTDE = qtde, VALOR = 5 * qtde } });
+                return c;
+            };
+            var gravado = credito();
+            Assert.True(gravado.Save(Draberix.Sql_Assistant.enmCrud.Insert));
+            var aberto = new bsCreditoCli(Global.db, Global.sqlAst);
+            aberto.Open(gravado.Tab.IDCREDITOCLI);
+            Assert.Equal(new[] { 1m, 2m }, aberto.Itens.ConvertAll(i => i.Tab.QTDE));
+
+            // The database refuses the items: the credit is not reported as saved.
+            db.Executar("REVOKE INSERT ON CREDITO_CLI_ITEM FROM solnoren");
+            Assert.False(credito().Save(Draberix.Sql_Assistant.enmCrud.Insert));
+        }
     }
 }
