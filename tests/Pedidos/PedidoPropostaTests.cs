@@ -112,6 +112,23 @@ namespace SOLNOREN.Tests.Pedidos
         }
 
         [Fact]
+        public void PropostaCujosItensNaoSeGravamNaoSeConfirma()
+        {
+            var db = Dados("REVOKE INSERT ON PROPOSTAITEM FROM solnoren");
+            using (var t = Itens("10").Ao<mdfCadProposta>(Depois<mdfCadProposta>(f =>
+            {
+                Telas.Controle<kcmTextBox>(f, "txtDtValidade").Text = "31/12/2099";
+                Preencher(f, "7890001");
+                f.ToConfirm();
+                f.ToCancel();
+            })))
+            {
+                Assert.Equal(0, Cadastro.Run(new mdfCadProposta(1)));
+                Assert.Contains("Não foi possível gravar os itens da proposta!", t.Mensagens);
+            }
+        }
+
+        [Fact]
         public void PropostaImportadaNoPedidoEBaixada()
         {
             var db = Dados();

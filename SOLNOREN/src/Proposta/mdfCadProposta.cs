@@ -225,7 +225,7 @@ namespace SOLNOREN.Proposta
             return true;
         }
 
-        private void GravarItens()
+        private bool GravarItens()
         {
             int i = 0;
 
@@ -234,8 +234,7 @@ namespace SOLNOREN.Proposta
                 i = 0;
 
                 // Each item gets at most 101 attempts, because i is tested at 0 through 100 before
-                // it is incremented. When all attempts fail, the loop moves on to the next item
-                // without reporting it.
+                // it is incremented. When all attempts fail, i ends at 102 and the save stops there.
                 while (i++ <= 100)
                 {
                     // New items take a fresh generator value on every attempt, so a retried insert
@@ -302,7 +301,9 @@ namespace SOLNOREN.Proposta
                     if (blnRetorno)
                         break;
                 }
+                if (i > 101) return false;
             }
+            return true;
         }
 
         protected override bool VerificaDataValidade()
@@ -371,10 +372,12 @@ namespace SOLNOREN.Proposta
                     // code is passed to the items before GravarItens runs, and new items store it
                     // as CODPROPOSTA.
                     AtualizaCodCapa_Itens(codProposta);
-                    GravarItens();
 
-                    // Runs only when the header write succeeded.
-                    base.ToConfirm();
+                    // Runs only when the header and item writes succeeded.
+                    if (GravarItens())
+                        base.ToConfirm();
+                    else
+                        Draberix.Dialog.Msg.Warning("Não foi possível gravar os itens da proposta!");
                 }
                 else
                 {
