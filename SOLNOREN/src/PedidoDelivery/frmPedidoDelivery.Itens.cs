@@ -149,7 +149,7 @@ namespace SOLNOREN.PedidoDelivery
                 bs.PedidoItens[indiceAtual].Tab.TOTALITEM = ConvertValue.ToDecimal(bs.PedidoItens[indiceAtual].Tab.TOTALITEM, enmCalcType.Round, 2);
                 decimal totalItemTratado = FNC.tratarDigitos(bs.PedidoItens[indiceAtual].Tab.QTDE * bs.PedidoItens[indiceAtual].Tab.PRECOVEND, Global.par.Geral.DigitsValor);
                 // The division by QTDE only happens when VLRDESC is positive. A zero quantity on a
-                // discounted item throws, and the outer catch swallows it, so the row is never
+                // discounted item throws, and the outer catch reports it, so the row is never
                 // drawn.
                 decimal descontoItem = bs.PedidoItens[indiceAtual].Tab.VLRDESC > 0 ? bs.PedidoItens[indiceAtual].Tab.VLRDESC / bs.PedidoItens[indiceAtual].Tab.QTDE : 0;
                 decimal acrescItem = bs.PedidoItens[indiceAtual].Tab.VLRACRES > 0 ? bs.PedidoItens[indiceAtual].Tab.VLRACRES / bs.PedidoItens[indiceAtual].Tab.QTDE : 0;
@@ -201,8 +201,10 @@ namespace SOLNOREN.PedidoDelivery
                 if (MudouStatusPedido)
                     MudouStatusPedido = false;
             }
-            catch
+            catch (Exception ex)
             {
+                Msg.Error("Ocorreu um erro ao tentar adicionar este item!\nUm log de erro foi gerado!");
+                Global.le.Save("Ocorreu uma falha ao tentar adicionar o item!\nSrc: " + ex.Source, ex);
             }
         }
 
