@@ -219,7 +219,8 @@ namespace SOLNOREN.PedidoDelivery
                     }
                     catch (Exception Ex)
                     {
-                        string teste = Ex.Message;
+                        Msg.Error("Ocorreu um erro ao tentar alterar a observação / complemento deste item!\nUm log de erro foi gerado!");
+                        Global.le.Save("Ocorreu uma falha ao tentar alterar a observação / complemento do item!\nSrc: " + Ex.Source, Ex);
                     }
                 }
             }
@@ -303,8 +304,9 @@ namespace SOLNOREN.PedidoDelivery
         }
 
         /// <summary>
-        /// Returns false only when the price is over the allowed limit and the admin login is
-        /// refused. A DescontoMaximoPermitido of zero or less means no discount is allowed.
+        /// Returns false only when the price is below the product's price less the allowed discount
+        /// and the admin login is refused. A DescontoMaximoPermitido of zero or less means no
+        /// discount is allowed.
         /// </summary>
         private bool CalculaDescontoMaximo(decimal precoVenda)
         {
@@ -505,8 +507,8 @@ namespace SOLNOREN.PedidoDelivery
                 if (preco.Length == 2)
                 {
                     precoVenda = preco[0].ToDecimal();
-                    // A quantity of 1 or less keeps the typed price as the total. Above 1 it is
-                    // multiplied, so 2.5 × 4 gives 10.
+                    // Without a typed quantity (0) the typed price is the total. Otherwise it is
+                    // multiplied, so 2.5 × 4 gives 10 and 36 × 0.5 gives 18.
                     precoTotal = quantidade > 1 ? (precoVenda * quantidade) : precoVenda;
                 }
 
