@@ -314,11 +314,11 @@ namespace SOLNOREN.PedidoDelivery
 
             decimal perDescontoMaximo = Global.par.Geral.DescontoMaximoPermitido;
             if (perDescontoMaximo > 0)
-                vlrDesconto = vlrDesconto = precoVenda * perDescontoMaximo / 100;
+                vlrDesconto = vlrDesconto = _objProduto.VlrVenda * perDescontoMaximo / 100;
             else
                 vlrDesconto = 0;
 
-            vlrDesconto = precoVenda - vlrDesconto;
+            vlrDesconto = _objProduto.VlrVenda - vlrDesconto;
             // The value is formatted and parsed back so it has the same number of decimals as the
             // price before it is compared.
             vlrDesconto = vlrDesconto.ToString(FNC.formataMascara(Global.par.Geral.DigitsPrecoVenda)).ToDecimal();
