@@ -509,7 +509,7 @@ namespace SOLNOREN.PedidoDelivery
                     precoVenda = preco[0].ToDecimal();
                     // Without a typed quantity (0) the typed price is the total. Otherwise it is
                     // multiplied, so 2.5 × 4 gives 10 and 36 × 0.5 gives 18.
-                    precoTotal = quantidade > 1 ? (precoVenda * quantidade) : precoVenda;
+                    precoTotal = quantidade > 0 ? (precoVenda * quantidade) : precoVenda;
                 }
 
                 // Editing a saved order that has no discount or surcharge needs permission before
