@@ -362,6 +362,30 @@ namespace SOLNOREN.Tests
         }
 
         [Fact]
+        public void Preco_digitado_vale_pela_quantidade_dele_e_abaixo_do_desconto_maximo_pede_o_administrador()
+        {
+            DatabaseConnection db = Dados();
+            db.Executar("UPDATE PARAM_GERAL SET DESCONTOMAXIMOPERMITIDO = 10");
+            Global.Conectar(Banco.Argumentos);
+            using (var t = Pagamento(new Telas(), "").Ao<LoginAdm>(l => l.DialogResult = DialogResult.Cancel))
+            NaTela(f =>
+            {
+                Global.objDllBina.IT_BINA.Chamar("(11) 3333-4444");
+                Digitar(f, "txtCodVendedor", "1");
+                Digitar(f, "txtCodBarra", "0,5*36:202");
+                Digitar(f, "txtCodBarra", "35:201");
+                // A quantity that three decimal places make zero can't be added.
+                Digitar(f, "txtCodBarra", "0,0001*201");
+                f.btnConfirmar.PerformClick();
+
+                Assert.Contains("O valor é maior do que o desconto máximo permitido.\nInforme uma senha de administrador para prosseguir!", t.Mensagens);
+                Assert.Contains("Ocorreu um erro ao tentar adicionar este item!\nUm log de erro foi gerado!", t.Mensagens);
+            });
+
+            Assert.Equal("201 1.000 40.00, 202 0.500 18.00", string.Join(", ", db.AsDataset("SELECT CODBARRA || ' ' || QTDE || ' ' || TOTALITEM FROM PEDIDOITEM ORDER BY CODBARRA").Tables[0].Rows.Cast<System.Data.DataRow>().Select(r => r[0])));
+        }
+
+        [Fact]
         public void So_pedido_aberto_e_baixado_na_aba_de_pedidos()
         {
             DatabaseConnection db = Dados();

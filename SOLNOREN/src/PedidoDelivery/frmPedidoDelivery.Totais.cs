@@ -503,6 +503,12 @@ namespace SOLNOREN.PedidoDelivery
                 {
                     quantidade = segundaOp[0].ToDecimal();
                 }
+                else
+                {
+                    // A price typed without a quantity does not take the quantity of the
+                    // previous code: zero, as below, means none was typed.
+                    quantidade = decimal.Zero;
+                }
 
                 if (preco.Length == 2)
                 {
