@@ -262,9 +262,9 @@ namespace SOLNOREN
 				if (msg == "")
 				{
 					txtPrecoVenda.Text = "";
-					// Suggests the product price times quantity as a default. This is filled in
-					// only when the quantity was not missing too.
-					txtPrecoVenda.AsDecimal = _objProd.VlrVenda * txtQuantidade.AsDecimal;
+					// Suggests the product price as a default. This is filled in only when the
+					// quantity was not missing too.
+					txtPrecoVenda.AsDecimal = _objProd.VlrVenda;
 					this.txtPrecoVenda.Select();
 					
 				}

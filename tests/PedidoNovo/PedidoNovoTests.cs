@@ -269,6 +269,29 @@ namespace SOLNOREN.Tests.PedidoNovo
         }
 
         [Fact]
+        public void ItemConfirmadoSemPrecoTomaOPrecoDoProduto()
+        {
+            Dados();
+            var f = Tela();
+            decimal[] item = null;
+            using (var t = new Telas().Ao<frmItens>(i =>
+            {
+                // Confirmed (F3) with the price emptied: the box is given the unit price, and confirmed again.
+                i.txtPrecoVenda.Text = "";
+                i.btnConfirmar.PerformClick();
+                i.btnConfirmar.PerformClick();
+            }).Ao<frmPedeVendedor>(v => { v.txtCodVendedor.Text = "1"; v.btnConfirmar.PerformClick(); }))
+                Executar(f, t, p =>
+                {
+                    Chamar(p, "pesquisaCliente", 1, false);
+                    Item(p, "3*1001");
+                    var tab = Campo<bsPEDIDO>(p, "_bsPedido").PedidoItens.Single().Tab;
+                    item = new[] { tab.PRECOVEND, tab.TOTALITEM };
+                }, confirmar: false);
+            Assert.Equal(new[] { 2.5m, 7.5m }, item);
+        }
+
+        [Fact]
         public void InformacaoTecnicaAbertaSemCodigoEDeProdutoInativoSemADoAnterior()
         {
             var db = Dados();
