@@ -488,13 +488,12 @@ namespace SOLNOREN
 
 			// Rebuilds the unit price before discount and surcharge from the saved total. Example:
 			// TOTALITEM 90, VLRDESC 10, VLRACRES 0, QTDE 2 gives (90 + 10 - 0) / 2 = 50. A stored
-			// QTDE of 0 makes this division throw, even though the quantity box above falls back
-			// to 1.
-			decimal  precoUnitTemp = (_bsItem.Tab.TOTALITEM + _bsItem.Tab.VLRDESC - _bsItem.Tab.VLRACRES) / _bsItem.Tab.QTDE;
+			// QTDE of 0 counts as 1, as in the quantity box above.
+			decimal  precoUnitTemp = (_bsItem.Tab.TOTALITEM + _bsItem.Tab.VLRDESC - _bsItem.Tab.VLRACRES) / ultimaQuantidade;
 			// Spreads the saved discount over the units. Example: VLRDESC 10 over QTDE 4 is 2.5
 			// per unit. It stays 0 when there is no discount.
-			decimal vlrDescTemp = _bsItem.Tab.VLRDESC > 0 ? _bsItem.Tab.VLRDESC / _bsItem.Tab.QTDE : 0;
-			decimal vlrAcressTemp = _bsItem.Tab.VLRACRES > 0 ? _bsItem.Tab.VLRACRES / _bsItem.Tab.QTDE : 0;
+			decimal vlrDescTemp = _bsItem.Tab.VLRDESC > 0 ? _bsItem.Tab.VLRDESC / ultimaQuantidade : 0;
+			decimal vlrAcressTemp = _bsItem.Tab.VLRACRES > 0 ? _bsItem.Tab.VLRACRES / ultimaQuantidade : 0;
             // The stored sale price is used when the line carried a discount, a surcharge, a
             // manual price change or complements. Otherwise the product's original price is used.
             decimal precoCalculado = (vlrDescTemp > 0 || vlrAcressTemp > 0 || _bsItem.Tab.PRECOVENDMODIFICADO || _bsItem.Tab.PRECOCOMCOMPLEMENTO) ? _bsItem.Tab.PRECOVEND : _bsItem.Tab.PRECOVENDORIG;
