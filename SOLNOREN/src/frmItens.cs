@@ -509,10 +509,10 @@ namespace SOLNOREN
             {
                 txtPrecoVenda.AsDecimal = _bsItem.Tab.PRECOVENDORIG;
             }
-			// Baseline used to detect price edits in Automatico mode. It is built the same way as
-			// the price shown above. The price leave handler and ToConfirm compare against it to
-			// decide whether to ask about clearing the header discount and surcharge.
-			ultimoPreco = _bsItem.Tab.PRECOVEND + vlrDescTemp - vlrAcressTemp;
+			// Baseline used to detect price edits in Automatico mode: the price shown above. The
+			// price leave handler and ToConfirm compare against it to decide whether to ask about
+			// clearing the header discount and surcharge.
+			ultimoPreco = txtPrecoVenda.AsDecimal;
 
 			this.txtPercDesconto.AsDecimal = _bsItem.Tab.PERDESC;
 			txtValorDesconto.AsDecimal = _bsItem.Tab.VLRDESC;

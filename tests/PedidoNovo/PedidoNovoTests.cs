@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -289,6 +290,36 @@ namespace SOLNOREN.Tests.PedidoNovo
                     item = new[] { tab.PRECOVEND, tab.TOTALITEM };
                 }, confirmar: false);
             Assert.Equal(new[] { 2.5m, 7.5m }, item);
+        }
+
+        [Fact]
+        public void ItemGravadoAbertoParaAlterarSemQuantidadeOuComDescontoRateado()
+        {
+            Dados();
+            var lidos = new List<decimal>();
+            using (new Telas().Ao<frmItens>(i =>
+            {
+                // Leaving the price untouched keeps the discount that the order spread over the line.
+                Chamar(i, "txtPrecoVenda_Leave", i.txtPrecoVenda, EventArgs.Empty);
+                lidos.AddRange(new[] { i.txtQuantidade.AsDecimal, i.txtValorDesconto.AsDecimal });
+                i.btnCancelar.PerformClick();
+            }))
+                foreach (decimal qtde in new[] { 0m, 3m })
+                {
+                    // Opened for editing as the delivery screen opens a saved line.
+                    var i = new frmItens(1) { StatusForm = enmStatusForm.Edit, ObjProd = new Prod { CodBarra = "1002", Descricao = "CADERNO", VlrVenda = 10 } };
+                    i.Item.Tab.CODBARRA = "1002";
+                    i.Item.Tab.CODVENDEDOR = 1;
+                    i.Item.Tab.QTDE = qtde;
+                    i.Item.Tab.PRECOVENDORIG = 10;
+                    // As saved: 1 off the 3 x 10, and the unit price 29 / 3 cut to the column's 4 digits.
+                    i.Item.Tab.VLRDESC = qtde == 0 ? 0 : 1;
+                    i.Item.Tab.TOTALITEM = qtde == 0 ? 0 : 29;
+                    i.Item.Tab.PRECOVEND = qtde == 0 ? 0 : 9.6667m;
+                    i.TipoDesconto = Draberix.Solus.Data.enmTipoDesconto.DescontoValor;
+                    i.Confirmed();
+                }
+            Assert.Equal(new[] { 1m, 0m, 3m, 1m }, lidos);
         }
 
         [Fact]
