@@ -419,6 +419,8 @@ namespace SOLNOREN
 
 				txtQuantidade.AsDecimal = valor;
 				txtPrecoVenda.AsDecimal = _objProd.VlrVenda;
+				// Baseline for price-change detection, as CarregaDadosAlteracao sets it for a saved line.
+				ultimoPreco = txtPrecoVenda.AsDecimal;
 
 			}
 			else
