@@ -166,12 +166,12 @@ namespace SOLNOREN
                             }
                             else
                             {
-                                // The user declined. The quantity is restored and the dialog stays
-                                // open. Only the quantity is restored here, even when the price
-                                // was what changed.
+                                // The user declined. The quantity and the price are restored and
+                                // the dialog stays open.
                                 if (this.ultimaQuantidade != txtQuantidade.AsDecimal || this.ultimoPreco != txtPrecoVenda.AsDecimal)
                                 {
                                     txtQuantidade.AsDecimal = this.ultimaQuantidade;
+                                    txtPrecoVenda.AsDecimal = this.ultimoPreco;
                                     this.txtQuantidade.Select();
                                 }
                                 else
