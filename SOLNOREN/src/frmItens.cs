@@ -515,6 +515,9 @@ namespace SOLNOREN
 			// price leave handler and ToConfirm compare against it to decide whether to ask about
 			// clearing the header discount and surcharge.
 			ultimoPreco = txtPrecoVenda.AsDecimal;
+			// The item holds the price shown, as the order screens set it for a new line, so a price
+			// left as it was asks for no password.
+			_bsItem.PrecoVendaItem = ultimoPreco;
 
 			this.txtPercDesconto.AsDecimal = _bsItem.Tab.PERDESC;
 			txtValorDesconto.AsDecimal = _bsItem.Tab.VLRDESC;

@@ -296,14 +296,16 @@ namespace SOLNOREN.Tests.PedidoNovo
         public void ItemGravadoAbertoParaAlterarSemQuantidadeOuComDescontoRateado()
         {
             Dados();
+            // Leaving a price untouched changes nothing, so it asks no administrator.
+            Global.par.Vendas.ExigirSenhaAdmAlterarPrecoVenda = true;
             var lidos = new List<decimal>();
-            using (new Telas().Ao<frmItens>(i =>
+            using (new Telas().Ao<frmItens>(i => i.BeginInvoke((Action)(() =>
             {
                 // Leaving the price untouched keeps the discount that the order spread over the line.
                 Chamar(i, "txtPrecoVenda_Leave", i.txtPrecoVenda, EventArgs.Empty);
-                lidos.AddRange(new[] { i.txtQuantidade.AsDecimal, i.txtValorDesconto.AsDecimal });
+                lidos.AddRange(new[] { i.txtQuantidade.AsDecimal, i.txtValorDesconto.AsDecimal, i.txtPrecoVenda.AsDecimal });
                 i.btnCancelar.PerformClick();
-            }))
+            }))).Ao<LoginAdm>(l => l.DialogResult = DialogResult.Cancel))
                 foreach (decimal qtde in new[] { 0m, 3m })
                 {
                     // Opened for editing as the delivery screen opens a saved line.
@@ -319,7 +321,7 @@ namespace SOLNOREN.Tests.PedidoNovo
                     i.TipoDesconto = Draberix.Solus.Data.enmTipoDesconto.DescontoValor;
                     i.Confirmed();
                 }
-            Assert.Equal(new[] { 1m, 0m, 3m, 1m }, lidos);
+            Assert.Equal(new[] { 1m, 0m, 10m, 3m, 1m, 10m }, lidos);
         }
 
         [Fact]
