@@ -256,6 +256,33 @@ namespace SOLNOREN.Tests
             Assert.Equal(10m, db.SQL("SELECT ESTOATU FROM CDPRODUTOS WHERE CODBARRA = '301'").ToDecimal());
         }
 
+        [Fact]
+        public void Pedido_alterado_depois_de_recusar_reiniciar_guarda_a_forma_de_pagamento_dele()
+        {
+            DatabaseConnection db = Dados();
+            db.Executar("INSERT INTO CDFORMAPGTO (CODFORMA, DESCRICAO) VALUES (3, 'A PRAZO')");
+            int pagamentos = 0;
+            // The order is paid A PRAZO; the edit's payment screen is confirmed as it opens.
+            using (var t = new Telas().Ao<frmPagamentoDelivery>(p => { if (pagamentos++ == 0) Escolher(p, "cbForma", "A PRAZO"); p.btnConfirmar.PerformClick(); }))
+            NaTela(f =>
+            {
+                Global.objDllBina.IT_BINA.Chamar("(11) 3333-4444");
+                Digitar(f, "txtCodVendedor", "1");
+                Digitar(f, "txtCodBarra", "301");
+                f.btnConfirmar.PerformClick();
+                Login(t);
+                C<TabControl>(f, "tcEdit").SelectedIndex = 1;
+                C<kcmListview>(f, "lstPedidos").Items[0].Selected = true;
+                C<Button>(f, "btnEditarPedido").PerformClick();
+                t.RespostaPergunta = false;
+                C<Button>(f, "btnReiniciar").PerformClick();
+                t.RespostaPergunta = true;
+                f.btnConfirmar.PerformClick();
+            });
+
+            Assert.Equal("3 13.00 AB", db.SQL("SELECT CODFORMA || ' ' || VLRTITULO || ' ' || STATUS FROM LANC_FIN WHERE TIPOTRANS = 'C'").ToString());
+        }
+
         /// <summary>The payment answered with what the customer hands over (nothing: the total) in the first form (cash).</summary>
         static Telas Pagamento(Telas t, string entregue, string desconto = "")
         {

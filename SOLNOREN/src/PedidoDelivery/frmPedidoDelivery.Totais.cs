@@ -441,9 +441,9 @@ namespace SOLNOREN.PedidoDelivery
         {
             if (txtCodCliente.AsInt != 0 || StatusForm == enmStatusForm.Edit)
             {
-                StatusForm = enmStatusForm.Read;
                 if (Msg.Question("Deseja reiniciar a venda?"))
                 {
+                    StatusForm = enmStatusForm.Read;
                     ReiniciaDelivery();
                 }
             }
